@@ -1,0 +1,221 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDInterface; 
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Style;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Clipping;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Grouping;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Layout;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Menu;
+using CoDIA.Basic.Attributes;
+using CoDIA.DataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.MasterModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.SimpleEDDModules;
+using CoDIA.Infrastructure.Utilities;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure;
+using CoDIA.Services.DocumentServices.ListItemServices;
+using CoDIA.Services.DocumentServices.VisualizationServices;
+using CoDIA.Services.DocumentServices.VisualizationServices.GroupingServices;
+using CoDIA.Services.DocumentServices.VisualizationServices.LayoutServices;
+using CoDIA.Services.DocumentServices.VisualizationServices.SynchronisationServices;
+using CoDIA.Services.DocumentServices.VisualizationServices.ClippingServices;
+using CoDIA.Services.DocumentServices.VisualizationServices.StyleServices;
+
+
+// !!!!!!!!!!!! don't change the namespace !!!!!!!!!!!!
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    class Download_Dataset_Restore_NotSameDevice_MenuItemsList: IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("SU_Temperature_1"),
+				new ParameterMenuListItem("SU_Pressure_1"),
+				new ParameterMenuListItem("SU_ScaledVariableUnit_1"),
+				new ParameterMenuListItem("HO_SVSelector_1"),
+				new ParameterMenuListItem("HO_TVSelector_1"),
+				new ParameterMenuListItem("HO_QVSelector_1"),
+				new ParameterMenuListItem("STDCO_ProcessVariableOutputCurrent_1"),
+				new ParameterMenuListItem("DISP_Keylock_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces01_1"),
+				new ParameterMenuListItem("DISP_InputSelector01_1"),
+				new ParameterMenuListItem("DISP_InputSelector02_1"),
+				new ParameterMenuListItem("DISP_InputSelector03_1"),
+				new ParameterMenuListItem("DISP_InputSelector04_1"),
+				new ParameterMenuListItem("DISP_MainMeasFormat_1"),
+				new ParameterMenuListItem("DISP_VisuFormat_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces02_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces03_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces04_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstControl_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstCommand_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode1_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode2_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode3_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode4_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstMinPeriod_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstMaxPeriod_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstTriggerLevel_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode5_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode6_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode7_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode8_1"),
+				new ParameterMenuListItem("SELDAVIK_BurstControl_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstCommand_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode1_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode2_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode3_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode4_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstMinPeriod_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstMaxPeriod_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstTriggerLevel_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode5_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode6_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode7_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode8_2"),
+				new ParameterMenuListItem("SELDAVIK_BurstControl_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstCommand_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode1_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode2_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode3_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode4_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstMinPeriod_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstMaxPeriod_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstTriggerLevel_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode5_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode6_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode7_3"),
+				new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode8_3"),
+				new ParameterMenuListItem("HO_MinNrPreambleResp_1"),
+				new ParameterMenuListItem("HO_Latitude_1"),
+				new ParameterMenuListItem("HO_Longitude_1"),
+				new ParameterMenuListItem("HO_Altitude_1"),
+				new ParameterMenuListItem("HO_LocationMethode_1"),
+				new ParameterMenuListItem("HO_LocationDescription_1"),
+				new ParameterMenuListItem("HO_ProcessUnitTag_1"),
+				new ParameterMenuListItem("PRES_PressureDamping_1"),
+				new ParameterMenuListItem("PRES_PressureUpperRangeValue_1"),
+				new ParameterMenuListItem("PRES_PressureLowerRangeValue_1"),
+				new ParameterMenuListItem("PRES_PressureTrfFunction_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[0].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[1].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[2].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[3].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[4].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[5].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[6].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[7].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[8].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[9].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[10].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[11].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[12].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[13].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[14].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[15].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[16].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[17].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[18].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[19].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[20].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[21].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[22].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[23].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[24].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[25].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[26].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[27].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[28].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[29].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[30].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_CT_X_Point_1[31].PRES_CT_X_Point_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableTrfFunction_1"),
+				new ParameterMenuListItem("PRES_ScaledVariablePoint_1_Y_1"),
+				new ParameterMenuListItem("PRES_ScaledVariablePoint_2_Y_1"),
+				new ParameterMenuListItem("PRES_ScaledVariablePoint_1_X_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[0].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[1].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[2].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[3].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[4].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[5].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[6].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[7].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[8].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[9].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[10].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[11].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[12].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[13].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[14].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[15].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[16].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[17].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[18].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[19].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[20].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[21].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[22].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[23].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[24].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[25].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[26].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[27].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[28].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[29].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[30].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_CT_Y_Point_1[31].PRES_CT_Y_Point_1"),
+				new ParameterMenuListItem("PRES_PressureProcessAlertLow_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableProcessAlertLow_1"),
+				new ParameterMenuListItem("PRES_PressureProcessAlert_1"),
+				new ParameterMenuListItem("PRES_ScaledVariablePoint_2_X_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableProcessAlert_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableUpperRangeValue_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableLowerRangeValue_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableLowCut_1"),
+				new ParameterMenuListItem("PRES_CT_ActTable_1"),
+				new ParameterMenuListItem("PRES_PressureLowCut_1"),
+				new ParameterMenuListItem("PRES_AdjEventAlertPressureDetected_1"),
+				new ParameterMenuListItem("PRES_AdjEventAlertSVDetected_1"),
+				new ParameterMenuListItem("PRES_PressureProcessAlertHigh_1"),
+				new ParameterMenuListItem("PRES_AlertPressureBehaviour_1"),
+				new ParameterMenuListItem("PRES_AlertScaledVariableBehaviour_1"),
+				new ParameterMenuListItem("PRES_ScaledVariableProcessAlertHigh_1"),
+				new ParameterMenuListItem("SP_AdjEventSensorRange_1"),
+				new ParameterMenuListItem("SP_AdjEventProcessTemperature_1"),
+				new ParameterMenuListItem("SP_SensorRangeBehaviour_1"),
+				new ParameterMenuListItem("SP_AdjEventAlertTemperatureDetected_1"),
+				new ParameterMenuListItem("SP_Temperature1ProcessAlert_1"),
+				new ParameterMenuListItem("SP_AlertTemperatureBehaviour_1"),
+				new ParameterMenuListItem("SP_Temperature1ProcessAlertLow_1"),
+				new ParameterMenuListItem("SP_Temperature1ProcessAlertHigh_1"),
+				new ParameterMenuListItem("SIL_SILBluetoothLocking_1"),
+				new ParameterMenuListItem("STD_HardwareVersion_1"),
+				new ParameterMenuListItem("STD_MessageFlag_1"),
+				new ParameterMenuListItem("STDCO_LoopCurrentMode_1"),
+				new ParameterMenuListItem("STDCO_FailureBehaviorCurrentOut_1"),
+				new ParameterMenuListItem("STDCO_FailureCurrent_1"),
+				new ParameterMenuListItem("STDCO_FixedCurrent_1"),
+				new ParameterMenuListItem("STDCO_MeasuringModeCurrentOutput_1"),
+				new ParameterMenuListItem("STDCO_CurrentRangeOutput_1"),
+				new ParameterMenuListItem("STDCO_LowerRangeValueOutput_1"),
+				new ParameterMenuListItem("STDCO_UpperRangeValueOutput_1"),
+				new ParameterMenuListItem("SPV_AlarmDelay_1"),
+				new ParameterMenuListItem("SU_DecimalPlacesPressure_1"),
+				new ParameterMenuListItem("SU_ScaledVariableCustomUnitText_1"),
+				new ParameterMenuListItem("SU_DecimalPlacesScaledVariable_1")
+            };
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,108 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+#region CompilerDirectives
+// <COMPILERDIRECTIVE>
+// </COMPILERDIRECTIVE>
+#endregion CompilerDirectives
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Keeps the pressure drag minimum in the unit and decimal precision currently chosen on the
+    /// device, so its shown and edited number follow a unit or precision change.
+    /// </summary>
+    public class HBTR_SensorPressureDragMin_1_GlobalDep : AttributeDependency
+    {
+        ///<summary>This method is called by the calculator item in each xxx.cs creates in the EDD Explorer. 
+        ///<param name="calcInfo">This argument has all of the information the <see cref="DoCalculate"/>
+        /// method needs to carry out its assigned tasks including:
+        /// references to the data objects the methods sets or gets as in input/output, the <see cref="State"/> enumeration and <see cref="_arguments">arguments</see>.
+        /// The single argument is a <see cref="CalcInfo"/> class object.
+        /// </param>
+        ///<seealso cref="CalcInfo"/>
+        ///<seealso cref="State"/>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject arg0 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDU8DataObject arg1 = _arguments[1] as EDDU8DataObject;
+            EDDEnumerated16DataObject arg2 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDFloatDataObject arg3 = _arguments[3] as EDDFloatDataObject;
+            EDDFloatDataObject arg4 = _arguments[4] as EDDFloatDataObject;
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+
+            // The unit comes from the third argument, not the first, which here holds the
+            // precision selector; swapping them would write a selector label into the unit.
+            calcInfo.CheckArgument(arg2);
+            EnumListItem enumListItem = arg2.GetCurrentItem();
+
+            if (enumListItem != null)
+            {
+                // The unit text is the description of the chosen list entry, so renaming an entry
+                // in the list changes the unit shown for this value.
+                dataObject.Unit = enumListItem.Description;
+            }
+            else
+            {
+                // With no current entry the old unit is left in place and only logged, so the
+                // value keeps showing its previous unit.
+                Log.Error(this, "Current item is null! DataObject: " + arg2.Tag);
+            }
+
+            calcInfo.CheckAttribute(dataObject, "Unit");
+            calcInfo.CheckAttribute(dataObject, "Default");
+
+            calcInfo.CheckArgument(arg0);
+            calcInfo.CheckArgument(arg1);
+
+            // A selector value that matches none of the cases leaves both formats untouched, so
+            // the last chosen precision stays in effect.
+            switch (arg0.Value)
+            {
+                case (ushort)UnitCodes.UnitSelectSpecificUnits:
+                    // The second argument gives the number of decimals, e.g. a value of 3 gives
+                    // "6.3f"; the byte is used as is, with no upper bound.
+                    dataObject.DisplayFormat = "6." + arg1.Value.ToString() + "f";
+                    dataObject.EditFormat = "6." + arg1.Value.ToString() + "f";
+                    break;
+                // Each fixed choice sets display and edit format to the same string so a typed
+                // number is not rounded differently from the shown one.
+                case (ushort)UnitCodes.UnitSelectWholeUnits:
+                    dataObject.DisplayFormat = "6.0f";
+                    dataObject.EditFormat = "6.0f";
+                    break;
+
+                case (ushort)UnitCodes.UnitSelectOneDecimalPlace:
+                    dataObject.DisplayFormat = "6.1f";
+                    dataObject.EditFormat = "6.1f";
+                    break;
+
+                case (ushort)UnitCodes.UnitSelectTwoDecimalPlaces:
+                    dataObject.DisplayFormat = "6.2f";
+                    dataObject.EditFormat = "6.2f";
+                    break;
+
+                case (ushort)UnitCodes.UnitSelectThreeDecimalPlaces:
+                    dataObject.DisplayFormat = "6.3f";
+                    dataObject.EditFormat = "6.3f";
+                    break;
+
+                case (ushort)UnitCodes.UnitSelectFourDecimalPlaces:
+                    dataObject.DisplayFormat = "6.4f";
+                    dataObject.EditFormat = "6.4f";
+                    break;
+            }
+
+            // Both formats are reported on every pass, also when no case matched and nothing
+            // changed.
+            calcInfo.CheckAttribute(dataObject, "DisplayFormat");
+            calcInfo.CheckAttribute(dataObject, "EditFormat");
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Has no online check. The four protection bits 256, 512, 1024 and 4096 alone decide
+    /// writability.
+    /// </summary>
+    public class HO_Altitude_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject eDDFloatDataObject_4 = this.DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject eDDBitEnumerated16DataObject_5 = this._arguments[0] as EDDBitEnumerated16DataObject;
+
+            Log.Debug (this, "Parameter: HO_Altitude_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(eDDBitEnumerated16DataObject_5);
+            // A mask of 0x0400 (1024) locks the parameter, while 0x0001 does not.
+            if((eDDBitEnumerated16DataObject_5.Value & 256) != 256 && (eDDBitEnumerated16DataObject_5.Value & 1024) != 1024 && (eDDBitEnumerated16DataObject_5.Value & 512) != 512 && (eDDBitEnumerated16DataObject_5.Value & 4096) != 4096)
+            {
+                eDDFloatDataObject_4.IsDeviceWritable = true;
+            }
+            else
+            {
+                eDDFloatDataObject_4.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(eDDFloatDataObject_4, "Handling");
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using CoDIA.Base.Modules.ModelBase.Certificates;
+using CoDIA.BasicDataTypes;
+using CoDIA.Exceptions;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.Certificates;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Base;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.APIConfiguration;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.Base;
+using System;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    #region Lists
+
+    /// <summary>
+    /// The menu list items of the '' menu. Object identifier: 'Online_MeasAdjustsPV_1091372412_1313968575_1'.
+    /// </summary>
+    internal class Online_MeasAdjustsPV_1091372412_1313968575_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        #region Methods
+
+        /// <summary>
+        /// Gets a list of the '' menu's menu items.
+        /// </summary>
+        /// <returns>A list of menu items.</returns>
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The selector is listed before the damping, matching the order of the help groups.
+            // The submenu name must exactly match the help area identifier.
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_PVSelector_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PRES_PressureDamping_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_MeasAdjustsPV_HelpArea_1091372412_1313968575_1")};
+        }
+
+        #endregion Methods
+    }
+    #endregion Lists
+
+    #region Pages
+
+    #endregion Pages
+}

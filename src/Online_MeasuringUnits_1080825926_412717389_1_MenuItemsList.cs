@@ -1,0 +1,46 @@
+using CoDIA.Base.Modules.ModelBase.Certificates;
+using CoDIA.BasicDataTypes;
+using CoDIA.Exceptions;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.Certificates;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Base;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.APIConfiguration;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.Base;
+using System;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    #region Lists
+
+    /// <summary>
+    /// The menu list items of the '' menu. Object identifier: 'Online_MeasuringUnits_1080825926_412717389_1'.
+    /// </summary>
+    internal class Online_MeasuringUnits_1080825926_412717389_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        #region Methods
+
+        /// <summary>
+        /// Gets a list of the '' menu's menu items.
+        /// </summary>
+        /// <returns>A list of menu items.</returns>
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // This list holds only a link to a nested menu. An empty list would result if that
+            // name did not resolve to a menu.
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_MeasuringUnits_1650879239_1080825926_1")};
+        }
+
+        #endregion Methods
+    }
+    #endregion Lists
+
+    #region Pages
+
+    #endregion Pages
+}

@@ -1,0 +1,23 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	public class Online_PSResult_HelpArea_2027376213_1939288220_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+		/// Marks the menu item at index 3 as not printable on every recalculation, regardless of
+		/// device values. If the data object is not a menu, the as-cast yields null and throws.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			(this.DataObject as EDDMenuDataObject).SetItemPrintability(3, false);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+
+    /// <summary>
+    /// Shows the menu only when the transfer function equals one of two enumeration codes.
+    /// </summary>
+    public class Online_Record_ScaledVariablePoint_1_XY_613359970_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDMenuDataObject dataObject = DataObject as EDDMenuDataObject;
+            EDDEnumerated16DataObject Online_Record_ScaledVariablePoint_1_TrfFunc = _arguments[0] as EDDEnumerated16DataObject;
+
+            calcInfo.CheckArgument(Online_Record_ScaledVariablePoint_1_TrfFunc);
+            Log.Debug(this, "IsVisible Dependency: IsScaledVariableTrfFunctionNotLinearizationTable");
+            // Every other code, including zero, hides the menu.
+            if (((Online_Record_ScaledVariablePoint_1_TrfFunc.Value == 33183) || (Online_Record_ScaledVariablePoint_1_TrfFunc.Value == 33085)))
+            {
+                dataObject.IsVisible = true;
+            }
+            else
+            {
+                dataObject.IsVisible = false;
+            }
+            // Registers the Validity attribute with calcInfo after visibility is set.
+            calcInfo.CheckAttribute(dataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,174 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+   /// <summary>
+   ///  Global defined Attribute dependency.
+   /// </summary>
+   public class SELDAVIK_BurstDeviceVariableCode6_2_GlobalDep : AttributeDependency
+   {
+      /// <summary>
+      /// Calculate value
+      /// </summary>
+      public override void DoCalculate(
+         CalcInfo calcInfo)
+      {
+         // The argument order must match slot 5: 0 burst command, 1 number of burst variables, 2
+         // support flags, 3 software options.
+         EDDEnumerated8DataObject objSELDAVIK_BurstDeviceVariableCode6_2 = DataObject as EDDEnumerated8DataObject;
+         EDDEnumerated8DataObject objSELDAVIK_BurstCommand = _arguments[0] as EDDEnumerated8DataObject;
+         EDDI32DataObject objSELDAVIK_BurstDeviceVariablesValue = _arguments[1] as EDDI32DataObject;
+         EDDBitEnumerated16DataObject objSELDAVIK_BurstDeviceVariablesSupportflag = _arguments[2] as EDDBitEnumerated16DataObject;
+         EDDBitEnumerated32DataObject objSELDAVIK_SoftwareOptions = _arguments[3] as EDDBitEnumerated32DataObject;
+
+         
+         Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
+         calcInfo.CheckArgument(
+                     objSELDAVIK_BurstCommand);
+         // The slot is shown and printed only for burst command 9. Any other command value hides
+         // it and keeps it off printouts.
+         if (objSELDAVIK_BurstCommand.Value == 9)
+                {
+                   objSELDAVIK_BurstDeviceVariableCode6_2.IsVisible = true;
+                   objSELDAVIK_BurstDeviceVariableCode6_2.IsPrintable = true;
+                }
+                else
+                {
+                    objSELDAVIK_BurstDeviceVariableCode6_2.IsVisible = false;
+                   objSELDAVIK_BurstDeviceVariableCode6_2.IsPrintable = false;
+                }
+         // Registers the visibility outcome under Validity, so it is recalculated when the burst
+         // command changes.
+         calcInfo.CheckAttribute(
+                     objSELDAVIK_BurstDeviceVariableCode6_2,
+                     AttributeNames.Validity);
+         
+         Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode6_2 start WriteProtection Dependency");
+         calcInfo.CheckArgument(
+                     objSELDAVIK_BurstDeviceVariablesSupportflag);
+         
+          // Writing is allowed only if all four support bits 0x0100, 0x0200, 0x0400 and 0x1000 are
+          // clear. A value of 0x1000 alone already makes the slot read only.
+          if (((objSELDAVIK_BurstDeviceVariablesSupportflag.Value & 0x0100) != 0x0100)  && ((objSELDAVIK_BurstDeviceVariablesSupportflag.Value & 0x0400) != 0x0400) &&   ((objSELDAVIK_BurstDeviceVariablesSupportflag.Value & 0x0200) != 0x0200) && ((objSELDAVIK_BurstDeviceVariablesSupportflag.Value & 0x1000) != 0x1000) )
+         {
+            objSELDAVIK_BurstDeviceVariableCode6_2.IsDeviceWritable  = true;
+         }
+         else 
+         {
+            objSELDAVIK_BurstDeviceVariableCode6_2.IsDeviceWritable = false;
+         }
+
+         // Registers the write state under Handling, tied to the support flags.
+         calcInfo.CheckAttribute(
+                     objSELDAVIK_BurstDeviceVariableCode6_2,
+                     AttributeNames.Handling);
+
+                    Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode6_2 start IsDynamicEnum Dependency: IsSwOptionEnabledHeartbeatVerificationAndMonitoring");
+                calcInfo.CheckArgument(
+                     objSELDAVIK_SoftwareOptions);
+                // Entries 5 and 6 are offered only when both option bits 0x20 and 0x40 are set. A
+                // value of 0x60 or 0xFF qualifies, but 0x40 alone does not.
+                if (((objSELDAVIK_SoftwareOptions.Value & 0x00000020) == 0x00000020) && ((objSELDAVIK_SoftwareOptions.Value & 0x00000040) == 0x00000040))
+                {
+                     objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(5, true);
+                }
+                else
+                {
+                     objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(5, false);
+                }
+
+         
+                Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode6_2 start IsDynamicEnum Dependency: IsSwOptionEnabledHeartbeatVerificationAndMonitoring");
+                calcInfo.CheckArgument(
+                     objSELDAVIK_SoftwareOptions);
+                if (((objSELDAVIK_SoftwareOptions.Value & 0x00000020) == 0x00000020) && ((objSELDAVIK_SoftwareOptions.Value & 0x00000040) == 0x00000040))
+                {
+                     objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(6, true);
+                }
+                else
+                {
+                     objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(6, false);
+                }
+
+
+                Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode6_2 start IsDynamicEnum Dependency: IsSwOptionEnabledHeartbeatVerificationAndMonitoring");
+                calcInfo.CheckArgument(
+                     objSELDAVIK_SoftwareOptions);
+                // Entries 7 to 9 require at least two burst variables on top of both option bits.
+                // A count of 0 or 1 removes them even with options 0x60.
+                if (objSELDAVIK_BurstDeviceVariablesValue.Value >= 2)
+                {
+                    // For example, a count of 3 with options 0x60 offers the entry, while a count
+                    // of 3 with options 0x40 withholds it.
+                    if (((objSELDAVIK_SoftwareOptions.Value & 0x00000020) == 0x00000020) && ((objSELDAVIK_SoftwareOptions.Value & 0x00000040) == 0x00000040))
+                    {
+                        objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(7, true);
+                    }
+                    else
+                    {
+                        objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(7, false);
+                    }
+                }
+                else
+                {
+                    objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(7, false);
+                }
+
+
+                Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode6_2 start IsDynamicEnum Dependency: IsSwOptionEnabledHeartbeatVerificationAndMonitoring");
+                calcInfo.CheckArgument(
+                     objSELDAVIK_SoftwareOptions);
+                if (objSELDAVIK_BurstDeviceVariablesValue.Value >= 2)
+                {
+                    if (((objSELDAVIK_SoftwareOptions.Value & 0x00000020) == 0x00000020) && ((objSELDAVIK_SoftwareOptions.Value & 0x00000040) == 0x00000040))
+                    {
+                        objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(8, true);
+                    }
+                    else
+                    {
+                        objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(8, false);
+                    }
+                }
+                else
+                {
+                    objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(8,false);
+                }
+
+                Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode6_2 start IsDynamicEnum Dependency: IsSwOptionEnabledHeartbeatVerificationAndMonitoring");
+                calcInfo.CheckArgument(
+                     objSELDAVIK_SoftwareOptions);
+                if (objSELDAVIK_BurstDeviceVariablesValue.Value >= 2)
+                {
+                    if (((objSELDAVIK_SoftwareOptions.Value & 0x00000020) == 0x00000020) && ((objSELDAVIK_SoftwareOptions.Value & 0x00000040) == 0x00000040))
+                    {
+                        objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(9, true);
+                    }
+                    else
+                    {
+                        objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(9, false);
+                    }
+                }
+                else
+                {
+                    objSELDAVIK_BurstDeviceVariableCode6_2.SetItemValidity(9, false);
+                }
+
+
+        
+
+
+
+            // Each pass assigns true or false to entries 5 to 9 explicitly, so earlier states
+            // never linger. This registration ties the enumeration list to both inputs.
+            calcInfo.CheckAttribute(
+                    objSELDAVIK_BurstDeviceVariableCode6_2,
+                    "EDDEnumerationlist");
+
+
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// *******************User defined using - regionstart -
+#region UserUsings
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Logging;
+#endregion
+// *******************User defined using - regionend -
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+   	/// <summary>
+   	/// Takes this value's unit text from the currently selected item of SPVUnit_1, and keeps it
+   	/// read-only while offline.
+   	/// </summary>
+   	public class SPV_TemperaturePointerMax_1_GlobalDep : AttributeDependency
+	{
+	/// <summary>
+	/// Calculation definition for EDDFloat EDDFloatDataObject
+	/// </summary>
+	public override void DoCalculate( CalcInfo calcInfo )
+		{
+		// Get attribute affected by the dependency.
+		EDDFloatDataObject affectedAttribute = this.DataObject as EDDFloatDataObject;
+		// Get arguments affecting the dependency.
+		EDDEnumerated16DataObject argSPVUnit_1 = _arguments[0] as EDDEnumerated16DataObject;
+		
+		// default settings when ParameterHandlingMode is "Online"
+		if( !calcInfo.IsParameterOnline( affectedAttribute ) )
+			{
+			affectedAttribute.IsDeviceWritable = false;
+			}
+#region UserCode
+		Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+		
+		// Registers the unit parameter as an input, so selecting another unit reruns this
+		// calculation.
+		calcInfo.CheckArgument(argSPVUnit_1);	
+		EnumListItem elistitem = argSPVUnit_1.GetCurrentItem();
+		
+		// When there is no current item, the unit keeps its previous text and an error is logged.
+		if (elistitem!=null) 
+		{
+		affectedAttribute.Unit = elistitem.Description;
+		} 
+		else
+		{
+		Log.Error(this, "Current item is null! DataObject: " + argSPVUnit_1.Tag);
+		}
+		
+		
+		
+#endregion
+		// Reports Unit and Default as possibly changed, in this order.
+		calcInfo.CheckAttribute( affectedAttribute, "Unit" );
+		calcInfo.CheckAttribute( affectedAttribute, "Default" );
+	
+		}//end of DoCalculate
+	}
+}

@@ -1,0 +1,112 @@
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Interfaces.EDDExpression;
+using CoDIA.Extension.Interfaces.EDDExpression.Values;
+using CoDIA.Extension.Interfaces.EDDExpression.ParameterReferences;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    //Dependencies from parameter SP_Pressure1RawPressureValue_1
+    //Dependency 651. Unit changes Unit, Default, MinEditRange and MaxEditRange
+
+    //Dependency 653. DisplayFormat
+
+    //Dependency 655. EditFormat
+
+    public class SP_Pressure1RawPressureValue_1_GlobalDep : AttributeDependency
+    {
+
+        /// <summary>
+        /// Calculates this instance.
+        /// </summary>
+        /// <param name="calcInfo">Supplies the calculation information</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Argument order: index 0 is the preferred unit, 1 the decimal places, 2 the sensor
+            // unit; indexes 3 and 4 are read but never used.
+            EDDFloatDataObject description = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject PressureSensorUnitPreferred = _arguments[0] as EDDEnumerated16DataObject;
+            EDDU8DataObject PressureDecimalPlaces = _arguments[1] as EDDU8DataObject;
+            EDDEnumerated16DataObject Sensor1PressureSensorUnit = _arguments[2] as EDDEnumerated16DataObject;
+            // Reading these elements still requires the argument list to hold at least five
+            // entries, or the index throws.
+            _ = _arguments[3];
+            _ = _arguments[4];
+            
+            #region Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(Sensor1PressureSensorUnit);
+            // There is no online check in this class, so writability is never changed; only the
+            // unit and formats are updated.
+            EnumListItem CurrentItem = Sensor1PressureSensorUnit.GetCurrentItem();
+            if (CurrentItem != null)
+            {
+                description.Unit = CurrentItem.Description;
+            }
+            else 
+            {
+                // A missing enumeration entry keeps the previous unit and logs an error without
+                // stopping the calculation.
+                Log.Error(this, "Current item is null! DataObject: " + Sensor1PressureSensorUnit.Tag);
+            }
+            calcInfo.CheckAttribute(description ,"Unit");
+            calcInfo.CheckAttribute(description, "Default");
+            #endregion
+
+
+            #region Parameter: SP_Pressure1RawPressureValue_1 start DisplayFormat and EditFormat Dependency
+            calcInfo.CheckArgument(PressureSensorUnitPreferred);
+            calcInfo.CheckArgument(PressureDecimalPlaces);
+            // Code 3346 takes its precision from the decimal places value, so 1 gives "6.1f". The
+            // codes 33132 to 33136 fix the precision at 0 to 4 digits. Unlisted codes keep the
+            // existing formats.
+            switch (PressureSensorUnitPreferred.Value)
+            {
+                case 3346:
+                {
+                        description.DisplayFormat = "6."+ PressureDecimalPlaces.Value.ToString() + "f";
+                        description.EditFormat = "6."+ PressureDecimalPlaces.Value.ToString() + "f";
+                        break;
+                    }
+                case 33132:
+                {
+                        description.DisplayFormat = "6.0f";
+                        description.EditFormat = "6.0f";
+                        break;
+                    }
+                case 33133:
+                {
+                        description.DisplayFormat = "6.1f";
+                        description.EditFormat = "6.1f";
+                        break;
+                    }
+                case 33134:
+                {
+                        description.DisplayFormat = "6.2f";
+                        description.EditFormat = "6.2f";
+                        break;
+                    }
+                case 33135:
+                {
+                        description.DisplayFormat = "6.3f";
+                        description.EditFormat = "6.3f";
+                        break;
+                    }
+                case 33136:
+                {
+                        description.DisplayFormat = "6.4f";
+                        description.EditFormat = "6.4f";
+                        break;
+                    }
+            }
+            calcInfo.CheckAttribute(description, "DisplayFormat");
+            calcInfo.CheckAttribute(description, "EditFormat");
+            #endregion
+        }
+    }
+}
