@@ -20,8 +20,8 @@ using CoDIA.Extension.DataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Starts verification. It replaces the stored validation time with the value that
-    /// HBTRUTCDateTime derives from it, then writes command 1429 to the control. The time is
+    /// Starts verification. It replaces the stored validation time with the current UTC time from
+    /// HBTRUTCDateTime, then writes command 1429 to the control. The time is
     /// computed when ExecuteMethod runs, not when the events execute.
     /// </summary>
     public class Button_StartHBVerification_Method : EDDMethodDependency

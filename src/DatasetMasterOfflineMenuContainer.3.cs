@@ -1,21 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Services.Elements.Encoding.Serialization;
-    using CoDIA.Services.Elements.Logging;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.CollectionObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.CollectionObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseClasses;
-    using CoDIA.Extension.Frameworks.DataObjects.Communication;
-    using CoDIA.Extension.Frameworks.DataObjects.IndependentDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Services.Elements.Encoding.Serialization;
+    using global::CoDIA.Services.Elements.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CollectionObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.CollectionObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseClasses;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Communication;
+    using global::CoDIA.Extension.Frameworks.DataObjects.IndependentDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase {
         
         /// <summary>

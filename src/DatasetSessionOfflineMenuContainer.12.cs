@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Offline HART session for this device model. Its behaviour comes from HARTOfflineSessionBase;
     /// this class only adds the path that locates the local user level among the dataset's items.
     /// </summary>
-    public class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
+    public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
         /// <summary>
         /// Dotted path from the dataset root to the local user level. Its first segment matches the

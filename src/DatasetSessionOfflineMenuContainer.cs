@@ -1,19 +1,19 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.DataTypes;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Services;
-   using CoDIA.Extension.Frameworks.DataObjects;
-   using CoDIA.Extension.Frameworks.DataObjects.Adapters;
-   using CoDIA.Extension.Frameworks.DataObjects.Events;
-   using CoDIA.Extension.Frameworks.DataObjects.Framework;
-   using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-   using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-   using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-   using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-   using CoDIA.Extension.EDDDataTypes;
+   using global::CoDIA.Extension.DataTypes;
+   using global::CoDIA.BasicDataTypes;
+   using global::CoDIA.Services;
+   using global::CoDIA.Extension.Frameworks.DataObjects;
+   using global::CoDIA.Extension.Frameworks.DataObjects.Adapters;
+   using global::CoDIA.Extension.Frameworks.DataObjects.Events;
+   using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+   using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+   using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+   using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+   using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+   using global::CoDIA.Extension.EDDDataTypes;
 
    public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {

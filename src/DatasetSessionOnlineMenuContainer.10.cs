@@ -1,21 +1,20 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using System.ComponentModel.Design;
-	using System.Windows.Forms;
 
-	using CoDIA.Base.Framework.Common;
+	using global::CoDIA.Base.Framework.Common;
 
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjectCore;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjectCore.DataTypeBuilder;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectCore;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectCore.DataTypeBuilder;
 
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.EDDDataTypes;
 	
 	
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase

@@ -8,17 +8,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class ExpressionFunctions
     {
         /// <summary>
-        /// The argument is ignored. DateTime.Now is local time, so the result follows the machine's
-        /// time zone.
+        /// The argument is ignored. The result is the current UTC time, whatever the machine's time
+        /// zone.
         /// </summary>
         public ulong ProoftestUTCDateTime(ulong SIL_SILProofUTCTimeInt1)
         {
-            return Convert.ToUInt64(DateTime.Now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds);
+            return Convert.ToUInt64(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds);
         }
 
         public ulong HBTRUTCDateTime(ulong HBTR_UTCTimeInt1)
         {
-            return Convert.ToUInt64(DateTime.Now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds);
+            return Convert.ToUInt64(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds);
         }
     }
 }

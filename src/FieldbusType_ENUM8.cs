@@ -4,6 +4,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
+using ListItem = CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListReference;
 using CoDIA.Extension.EDDDataTypes;

@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"7888aa9c-7477-7501-0b0c-0c0903fd041c",
 						"Active diagnostics",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"4a434344-6be6-07b5-ace8-ddd902e208e9",
 						"Displays the currently active diagnostic message.\n\nIf there is more than one pending diagnostic event, the message for the diagnostic event with the highest priority is displayed.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"Active diagnosticsTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"0a193728-0b14-1507-0408-09182002130d",
 						"Timestamp",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"cbf110e9-27f6-00da-a9ba-ccd0966b9287",
 						"Displays the timestamp for the currently active diagnostic message.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"TimestampTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"6b80a597-7e88-7a73-6f19-fe133408e61e",
 						"Previous diagnostics",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"43686a2a-8754-644d-3041-f6f1dedcfc11",
 						"Displays the diagnostic message for the last diagnostic event that has ended.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"Previous diagnosticsTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"0a193728-0b14-1507-0408-09182002130d",
 						"Timestamp",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"d7f7fedf-20fa-06de-b8e1-bbebdcc58ea1",
 						"Displays the timestamp of the diagnostic message generated for the last diagnostic event that has ended.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"TimestampTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"73869c6e-7d83-7d60-6188-6b799a770a09",
 						"Operating time from restart",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"4b206f51-976a-5a42-373d-041af2e4c415",
 						"Indicates how long the device has been in operation since the last time the device was restarted.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"Operating time from restartTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"73869c28-0b14-100e-fb15-f61828030a09",
 						"Operating time",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"d0cc1aeb-00f9-08ab-a5c0-6d7794758795",
 						"Indicates how long the device has been in operation.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"Operating timeTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"98eea6ba-be80-9668-1c13-086e40576c86",
 						"This device supports 2 user roles:\n\"Maintenance\" and \"Operator\".\nThe \"Operator\" user role is only available after a \"Maintenance\" password has been defined.\nThe \"Maintenance\" user role has read/write access rights.\nThe \"Operator\" user role has read-only access rights.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
 				new StringMenuListItem(
 					0,
 					new LocalizedString(
@@ -369,7 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"e91a4844-5b09-2a11-fa8d-879ad9a9b3b6",
 						" ",
 						" "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
 				new StringMenuListItem(
 					0,
 					new LocalizedString(
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"798b9b28-0b14-1303-0a08-0af32008162c",
 						"Reset password",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -392,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"c6ee26c6-13e6-0ad7-c5ec-d2bb0fb5bc88",
 						"Enter a code to reset the current \"Maintenance\" password.\nThe code is delivered by your local support.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"Reset passwordTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"8188a98c-5082-8884-7117-0b170ff51628",
 						"Status password entry",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"b5f316ec-11f4-f8ad-b4cb-eff10acbdd73",
 						"Use this function to display the status of the password verification.",
 						"Wizard help text"),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{
@@ -448,7 +448,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"",
 						"\n*    *    *",
 						"Status password entryTest "),
-					new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,
 					new string[]
 					{

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Infrastructure;
-   using CoDIA.Infrastructure.Localization;
-   using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::CoDIA.Infrastructure;
+   using global::CoDIA.Infrastructure.Localization;
+   using global::CoDIA.BasicDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes.ListItem;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
    // Menu items list class for HELP menu of menu HART information
    internal class Offline_Hartinformation20Page_HelpArea_776332713_244293173_1_MenuItemsList : IEDDMenuItemsListProvider

@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Guards;
-	using CoDIA.Extension.Helper;
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Services.Frameworks.CodiaApplication;
-	using CoDIA.Infrastructure.Logging;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.Guards;
+	using global::CoDIA.Extension.Helper;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Services.Frameworks.CodiaApplication;
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Infrastructure.Localization;
 
 	/// <summary>
 	/// Dependency to calculate the visibility of menu items of a dynamic menu

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
     
     internal class Online_OutputSettingsScaledVariable1_HelpArea_1291484888_1313968575_1_MenuItemsList : IEDDMenuItemsListProvider {
         public MenuListItem[] GetList() {

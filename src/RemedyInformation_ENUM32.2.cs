@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
     public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
     {

@@ -1,26 +1,26 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
     using System;
 
     /// <summary>
     /// Implementation for types and methods of LocalDependency SELDAVIK_BurstDeviceVariableCode8_2_GlobalDep.
     /// </summary>
     [Serializable()]
-    [CoDIA.Extension.Interfaces.Frameworks.AssemblyProducerAttribute("UNKNOWN",2)]
+    [global::CoDIA.Extension.Interfaces.Frameworks.AssemblyProducerAttribute("UNKNOWN",2)]
     public class SELDAVIK_BurstDeviceVariableCode8_2_GlobalDep : AttributeDependency
     {
     	/// <summary>
         /// Determine the Calculate of the call.
         /// </summary>
         /// <param name="calcInfo">Object used to define dpendency and argument.</param>
-		[CoDIA.Extension.Interfaces.Frameworks.AssemblyProducerAttribute("UNKNOWN",2)]
+		[global::CoDIA.Extension.Interfaces.Frameworks.AssemblyProducerAttribute("UNKNOWN",2)]
         public override void DoCalculate(CalcInfo calcInfo)
         {
             // Argument order is fixed: burst command, device revision, write-protection state,

@@ -1,38 +1,38 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.BasicDataTypes;
 
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Basic;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Media;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Macro;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Method;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Minimum;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Parameter;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Record;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Reference;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Units;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Variable;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Basic;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Media;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Macro;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Method;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Minimum;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Parameter;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Record;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Reference;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Units;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Variable;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Basic;
-    using CoDIA.Extension.Frameworks.DataObjects.Media;
-    using CoDIA.Extension.Frameworks.DataObjects.Macro;
-    using CoDIA.Extension.Frameworks.DataObjects.Method;
-    using CoDIA.Extension.Frameworks.DataObjects.Minimum;
-    using CoDIA.Extension.Frameworks.DataObjects.Parameter;
-    using CoDIA.Extension.Frameworks.DataObjects.Record;
-    using CoDIA.Extension.Frameworks.DataObjects.Reference;
-    using CoDIA.Extension.Frameworks.DataObjects.Units;
-    using CoDIA.Extension.Frameworks.DataObjects.Variable;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Basic;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Media;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Macro;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Method;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Minimum;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Parameter;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Record;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Reference;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Units;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Variable;
 
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ExpressionModel;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ExpressionModel;
  
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
  
     /// <summary>
     /// This rule uses the same combination as the detected-alert parameter. It shows the parameter

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// on the bit enumerated "class" values and sets the display
 		/// and edit format.
 		/// </summary>
-		public override void DoCalculate (CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			// Each argument is cast with "as", so an argument of another type becomes null here
 			// rather than failing at the cast.
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckArgument (SSD_BaselineSignalNoiseUpperLimitRange_1);
 			calcInfo.CheckArgument (SSD_BaselineSignalNoiseLowerLimitRange_1);
 			
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = SSD_BaselineSignalNoiseMeasurementUnit_2.GetCurrentItem ();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = SSD_BaselineSignalNoiseMeasurementUnit_2.GetCurrentItem ();
 			// When the unit enumeration has no current item, Unit keeps its previous text and only
 			// an error is logged.
 			if (currentItem != null) {

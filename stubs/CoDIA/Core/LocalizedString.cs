@@ -1,0 +1,46 @@
+// Stand-in for the host framework's localized text: no resource files exist here, so the text
+// shown is always the fallback text given by the caller, formatted with its arguments.
+namespace CoDIA.Infrastructure.Localization
+{
+    public class LocalizedString
+    {
+        public LocalizedString(string resourceName, string key, string id, string fallbackText, string description = null, params object[] arguments)
+        {
+            Key = key;
+            FallbackText = fallbackText;
+            Description = description;
+            Arguments = arguments ?? new object[0];
+        }
+
+        public string Key { get; }
+        public string FallbackText { get; }
+        public string Description { get; }
+        public object[] Arguments { get; }
+
+        public override string ToString()
+        {
+            return Arguments.Length == 0 ? FallbackText : string.Format(FallbackText, Arguments);
+        }
+    }
+}
+
+namespace CoDIA.Infrastructure.Localization
+{
+    /// <summary>Stand-in: names an image of a resource file; images are carried, not drawn.</summary>
+    public class LocalizedImage
+    {
+        public LocalizedImage(string resourceName, string imageName)
+        {
+            ResourceName = resourceName;
+            ImageName = imageName;
+        }
+
+        public string ResourceName { get; }
+        public string ImageName { get; }
+
+        public override string ToString()
+        {
+            return ImageName;
+        }
+    }
+}
