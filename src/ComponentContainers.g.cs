@@ -99,6 +99,7 @@ private static DataObjectDecoratorAttributeBase[] STD_SetWriteProtection_1_Attrs
     };
     return attrs;
 }
+public EDDStringASCIIDataObject STD_ManufacturerName_1;
 private static DataObjectDecoratorAttributeBase[] STD_ManufacturerName_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
@@ -128,6 +129,7 @@ private static DataObjectDecoratorAttributeBase[] STD_ManufacturerName_1_Attrs()
     };
     return attrs;
 }
+public EDDStringASCIIDataObject STD_OEMDeviceNameDeltapilot_1;
 private static DataObjectDecoratorAttributeBase[] STD_OEMDeviceNameDeltapilot_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
@@ -156,6 +158,7 @@ private static DataObjectDecoratorAttributeBase[] STD_OEMDeviceNameDeltapilot_1_
     };
     return attrs;
 }
+public EDDU16DataObject STD_OEMDeviceTypeDeltapilot_1;
 private static DataObjectDecoratorAttributeBase[] STD_OEMDeviceTypeDeltapilot_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
@@ -180,6 +183,7 @@ private static DataObjectDecoratorAttributeBase[] STD_OEMDeviceTypeDeltapilot_1_
     };
     return attrs;
 }
+public EDDEnumerated16DataObject STD_UserLevelDesired_1;
 private static DataObjectDecoratorAttributeBase[] STD_UserLevelDesired_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
@@ -208,6 +212,7 @@ private static DataObjectDecoratorAttributeBase[] STD_UserLevelDesired_1_Attrs()
     };
     return attrs;
 }
+public EDDStringASCIIDataObject STD_ENPDeviceFirmwareRevision_1;
 private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceFirmwareRevision_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
@@ -242,7 +247,6 @@ private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceFirmwareRevision_
 
         #region Parameters
         public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
         public EDDFloatDataObject Local_ScaledVariablePoint_1_Y_1;
         public EDDFloatDataObject Local_ScaledVariablePoint_1_X_1;
         public EDDFloatDataObject Local_ScaledVariablePoint_2_Y_1;
@@ -288,8 +292,6 @@ private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceFirmwareRevision_
         public EDDU16DataObject STD_SetWriteProtection_1;
         public EDDEnumerated16DataObject STD_PasswordIsDefined_1;
         public EDDEnumerated16DataObject STD_PasswordFeedback_1;
-        public EDDStringPasswordDataObject STD_PasswordDefine_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         public EDDEnumerated16DataObject STD_UserLevel_1;
         public EDDEnumerated16DataObject STDCO_FailureBehaviorCurrentOut_1;

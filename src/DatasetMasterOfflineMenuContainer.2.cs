@@ -27,13 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
 
 
-        /// <summary>
-        /// Key of the parameter that every UserLevelValidityAttribute in this file checks. The
-        /// DependencyAttribute lists spell the same key as a literal, so renaming it means changing
-        /// both places, or the visibility check and the re-evaluation trigger will watch different
-        /// parameters.
-        /// </summary>
-        static readonly private string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         /// <summary>
         /// Help page attached to the pressure range menu. Help areas pass the style as the raw

@@ -18,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase {
         
-        /// <summary>
-        /// Every menu in this class passes this one field to UserLevelValidityAttribute. Changing
-        /// the parameter it names changes the visibility rule for all of them at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// This is a top-level tree node whose items come from a constant list. Visible from user

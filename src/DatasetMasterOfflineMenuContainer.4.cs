@@ -4,6 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System.ComponentModel.Design;
 	using System.Drawing.Design;
 	using System.Runtime.CompilerServices;
+	using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using global::CoDIA.BasicDataTypes.Framework;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
@@ -35,12 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
         
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this field as its second argument,
-        /// so every menu entry with a user-level rule reads the same key. Renaming or re-pointing
-        /// it changes the visibility of all those entries at once.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
         
         ///<summary>
         ///<para>Returns the attributes for Offline_MeasurementAdjustmentUnits_1983668393_1313968575_1</para>

@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Xml.Serialization;
     using System.Runtime.CompilerServices;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceApplicationModules;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.DataTypes;

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
 		#region Static members
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		private static DataObjectDecoratorAttributeBase[] Display_Menu_Instance_1_Attrs()
 		{

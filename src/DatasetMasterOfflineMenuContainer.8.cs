@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// Path of the parameter both pages test for the user level; each
-		/// UserLevelValidityAttribute reads the current level from it.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 		/// <summary>
 		/// Decorator for the Offline_ImportExport_WizardStartPage_0_1_Attrs

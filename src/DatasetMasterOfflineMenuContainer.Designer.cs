@@ -41,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
   
   public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase {
     
-    private static readonly string _String_Parameters_LocalUserLevel;
     
     private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HART20_784336408_412717389_1_Attrs() {
       return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {

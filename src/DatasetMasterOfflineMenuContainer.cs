@@ -9,13 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
         #region user variables depends on UserLevel
 
-        /// <summary>
-        /// Only declared here and never assigned in this file, so every UserLevelValidityAttribute
-        /// below receives whatever value it holds when the attribute arrays are built. Any
-        /// assignment must run before the first Attrs method is called, because each array captures
-        /// the field's value at construction.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #endregion
         /// <summary>

@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetMasterOfflineMenuContainer
   {
-    /// <summary>
-    /// Every UserLevelValidityAttribute in this file takes this field as its second argument.
-    /// Renaming it or changing its value therefore affects the visibility check of every menu below
-    /// at once.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// This is the only top-level menu whose item list is dynamic. Its DependencyAttribute names

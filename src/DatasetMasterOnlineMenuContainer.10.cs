@@ -15,13 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     ///</summary>
     public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// This holds the parameter path that every UserLevelValidityAttribute in this file
-        /// compares its minimum level against. Renaming the parameter means changing this one
-        /// string. The pressure range dependency below spells the same path inline, so that copy
-        /// must be changed too.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
         /// <summary>
         ///  Label: Pressure    Description: no description available

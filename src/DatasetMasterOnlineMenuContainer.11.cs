@@ -20,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Key of the parameter every UserLevelValidityAttribute in this class checks against.
-        /// Renaming it here moves the visibility gate of every menu at once, so it must match the
-        /// parameter path "Parameters.LocalUserLevel" that the dependency attributes spell out
-        /// literally.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
         /// <summary>
         /// Builds the attribute set for the proof-test result window. It is visible only from user

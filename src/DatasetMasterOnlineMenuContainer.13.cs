@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Private Resource Constants
 
-		/// <summary>
-		/// Resource key of the local user-level parameter. Every UserLevelValidityAttribute in this
-		/// file pairs its required level with this key, so renaming it changes the access check for
-		/// every menu below at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#endregion
 

@@ -10,7 +10,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        private static readonly String _String_Parameters_LocalUserLevel;
         
         
         private static DataObjectDecoratorAttributeBase[] ModuleInfo_Menu_Instance_2_Attrs()

@@ -8,11 +8,6 @@ using System.Collections.Generic;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase {
         /// <summary>
-        /// Shared path of the parameter that every user-level gate and dependency in this class
-        /// reads; all entries must name the same parameter for gating to stay consistent.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
-        /// <summary>
         /// Help pages carry no label or user-level attribute, so they rely on the defaults of the
         /// menu framework and are not gated by Parameters.LocalUserLevel here.
         /// </summary>

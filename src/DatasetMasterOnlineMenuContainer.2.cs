@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this class reads this field as its second argument,
-		/// so all menus share one source for the user level. Only the first argument (1 or 2)
-		/// differs between menus.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Help area for the sensor calibration menu below. Its label key, id and text match that

@@ -11,12 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
     {
         /// <summary>
-        /// Key of the parameter that holds the local user level. Every page below hands it to its
-        /// UserLevelValidityAttribute, and the Finish page also uses it as the source of its
-        /// dependency, so renaming the parameter means changing only this string.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel".ToStringWithCapacity();
-        /// <summary>
         /// Measurement adjustment menu. The user level check uses LOWER_LIMIT against the local
         /// user level. The label arguments are resource file, key, id, fallback text and
         /// description. The fallback text appears to apply when the key cannot be resolved.

@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 		#region Local Attributes
-		/// <summary>
-		/// Every page passes this as the second argument of UserLevelValidityAttribute, next to its
-		/// required level. Because it is static readonly, only a static initializer of this partial
-		/// class can give it a value.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This is the only page whose sequence dependency and dynamic item list share one

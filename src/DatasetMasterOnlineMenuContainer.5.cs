@@ -10,13 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         
-        /// <summary>
-        /// Shared user-level parameter reference passed to every UserLevelValidityAttribute in this
-        /// class. Changing it changes how visibility is checked for every menu here at once. It is
-        /// static readonly, so only a static initializer or static constructor of this partial
-        /// class can set it.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the attributes for the Preparation menu. It has a constant entry list and is

@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer :
     HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every page in this container passes this value as the second argument of its
-        /// UserLevelValidityAttribute. Changing it moves all pages at once, whatever first-argument
-        /// level each page uses.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Maintenance";
 
 
     /// <summary>

@@ -8,12 +8,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOnlineMenuContainer: global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase {
         /// <summary>
-        /// Shared by every UserLevelValidityAttribute below as the name of the parameter each
-        /// menu's level number is checked against. It is assigned outside these methods, so it must
-        /// be set before any of the attribute factories run.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Builds the decorator set for the Electronics window. Each call returns a new array, so
         /// callers never share or mutate one list between menu instances. This is the only menu
         /// here at level 3, the highest number used in this file.

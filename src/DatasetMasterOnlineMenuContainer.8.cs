@@ -39,11 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
     public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// This is the name of the user level parameter passed to every UserLevelValidityAttribute
-		/// in this file. Each menu pairs it with a numeric level of 1 or 2.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// This temperature range wizard is the only menu here that uses a dynamic item list with
         /// two nine-element bool arrays. Both arrays must keep one entry per item in the list type,

@@ -11,12 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this container is built with this field as its
-        /// second argument, next to its numeric level. It is the only shared state these factories
-        /// read, so all menus here check their level against the same source.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Menu_Dataset master
 

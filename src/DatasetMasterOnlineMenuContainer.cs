@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 		/// <summary>
-		/// Every user-level restriction in this container passes this same field as its second
-		/// argument. Pointing one entry at a different source would make it disagree with all the
-		/// others.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Every builder below returns a fresh array on each call, so callers never share or mutate
 		/// one another's attribute sets. Each array is sized to exactly the number of slots filled.
 		/// Adding an attribute without growing the array throws IndexOutOfRangeException; growing

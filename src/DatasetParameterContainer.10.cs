@@ -25,15 +25,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// breaks the link silently, because the compiler does not check the names.
         /// </summary>
         public EDDEnumerated16DataObject HBTR_VerificationSensMembrIntegResult_1;
-        public EDDEnumerated16DataObject HBTR_SSDActive_1;
         public EDDEnumerated8DataObject SP_Sensor1Type_1;
         public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
         public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject SU_Pressure_1;
         public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
         public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
 
+        public EDDU8DataObject HO_RevDevice_1;
         /// <summary>
         /// This is the device revision, shown in hex. The default 2 is displayed as "0x2". It is
         /// read-only (DeviceReadableWritable true,false,false) and limited to Service level.
@@ -55,6 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject HO_LocationDescription_1;
         private static DataObjectDecoratorAttributeBase[] HO_LocationDescription_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -73,6 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationSensorIntegResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationSensorIntegResult_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -93,6 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDFloatDataObject HBTR_SSDSignalBaselineUcl_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SSDSignalBaselineUcl_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -112,6 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDU16DataObject HBTR_ProcessTemperatureUnderCounter_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_ProcessTemperatureUnderCounter_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -126,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDU16DataObject HBTR_ProcessPressureOverCounter_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_ProcessPressureOverCounter_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -140,6 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject HBTR_SSDSignalStatus_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SSDSignalStatus_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -158,6 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDFloatDataObject HBTR_SensorPressureDragMin_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SensorPressureDragMin_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -176,6 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDFloatDataObject HBTR_SSDSignalNoiseBaselineUcl_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SSDSignalNoiseBaselineUcl_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -195,6 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationOverallResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationOverallResult_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -210,6 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDFloatDataObject HBTR_TerminalVoltageActual_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_TerminalVoltageActual_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -226,6 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationMainElectronicResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationMainElectronicResult_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -242,6 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationSPDResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationSPDResult_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -274,6 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDFloatDataObject HBTR_TerminalVoltageMax_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_TerminalVoltageMax_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]

@@ -16,6 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region Decorator definition HBTR_VerificationChecksumROMResult_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBTR_VerificationChecksumROMResult_1;
         /// <summary>
         /// The three verification results (ROM, software integrity, sensor temperature) share
         /// verificationresult_enum16_list and the same U16 default. EDDEnumValidationRule checks
@@ -69,6 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_Pressure1InstallOffset_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_Pressure1InstallOffset_1;
         /// <summary>
         /// The unit and limits come from SU_Pressure_1 and the install-offset min/max parameters
         /// through HBTR_Pressure1InstallOffset_1_GlobalDep. The "6.4f" format shows width 6 with 4
@@ -96,6 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_UTCTimeInt_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU64DataObject HBTR_UTCTimeInt_1;
         /// <summary>
         /// This integer time has no DeviceReadableWritableAttribute and no NotVisibleAttribute,
         /// unlike the string time it feeds. Its RefreshParametersAttribute names
@@ -122,6 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_SSDSystemStatus_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBTR_SSDSystemStatus_1;
         /// <summary>
         /// This parameter is hidden and depends on HBTR_SSDActive_1, as do the other SSD parameters
         /// in this group. Its value is checked against ssdsystemstatus_enum8_list with a default of
@@ -149,6 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_TerminalVoltageMin_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_TerminalVoltageMin_1;
         /// <summary>
         /// Minimum terminal voltage uses the constant unit V and the default 50.0, the same as the
         /// SPD upper limit. It has no dependency attribute, so nothing shown here changes its
@@ -175,6 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_VerificationSensorTempResult_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBTR_VerificationSensorTempResult_1;
         /// <summary>
         /// This parameter is hidden by default. Its dependency on SP_Sensor1TraceableAvailable_1
         /// goes through a GlobalDep class, and that class is the only hook shown here that can
@@ -227,6 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_SSDSignalNoiseStatus_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBTR_SSDSignalNoiseStatus_1;
         /// <summary>
         /// It uses ssdmonitoringstatus_enum8_list, not the system-status list, even though it has
         /// the same U8 default of 0 and the same HBTR_SSDActive_1 dependency.
@@ -253,6 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_VerificationCounter_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HBTR_VerificationCounter_1;
         /// <summary>
         /// This counter has no default attribute and no range attribute. Only U16MinMaxRule
         /// constrains it.
@@ -275,6 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_Sensor1AnalogPathDeviation_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_Sensor1AnalogPathDeviation_1;
         /// <summary>
         /// This has the same hidden-by-default pattern and the same SP_Sensor1TraceableAvailable_1
         /// dependency as the sensor temperature result. The "6.1f" format shows one decimal, so
@@ -303,6 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_SensorTemperature_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_SensorTemperature_1;
         /// <summary>
         /// The dynamic default of 273.15 equals 0 °C when it is read in kelvin. The unit is dynamic
         /// and depends on SU_Temperature_1, so the same number means something else under another
@@ -330,6 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_VerificationSWIntegResult_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBTR_VerificationSWIntegResult_1;
         /// <summary>
         /// The value is validated against the shared verification-result list. It is read-only from
         /// the device because the flags are (true, false, false), as for the other device
@@ -355,6 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_SensorPressure_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_SensorPressure_1;
         /// <summary>
         /// This is the only parameter here whose display format is dynamic ("6.0f", meaning width 6
         /// and 0 decimals). Its dependencies include SU_DecimalPlacesPressure_1 and
@@ -382,6 +394,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_SSDSignalNoiseBaselineActual_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_SSDSignalNoiseBaselineActual_1;
         /// <summary>
         /// The unit and limits follow SU_Pressure_1 and the sensor range limits. HBTR_SSDActive_1
         /// is also listed, so the dependency class can react to the SSD state as well.
@@ -409,6 +422,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Decorator definition HBTR_SPDTerminalVoltageUpperLimit_1
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject HBTR_SPDTerminalVoltageUpperLimit_1;
         /// <summary>
         /// The constant unit is volts with a default of 50.0. Its only dependency is
         /// HBTR_SPDActive_1.

@@ -23,23 +23,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// that names it breaks the dependency without a build error.
         /// </summary>
         public EDDEnumerated16DataObject HBTR_SSDActive_1;
-        public EDDEnumerated8DataObject SP_Sensor1Type_1;
         public EDDFloatDataObject SP_Temperature1LowerRangeLimit_1;
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
         public EDDFloatDataObject SP_Temperature1UpperRangeLimit_1;
         /// <summary>
         /// SU_Temperature_1 is listed as a dependency by all three temperature floats here. It is
         /// listed with DynamicUnitAttribute, so it drives their shown unit.
         /// </summary>
         public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
-        /// SU_Pressure_1 is listed as a dependency by both SSD baseline control lines, together
-        /// with the two pressure range limits and HBTR_SSDActive_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
 
 
+        public EDDFloatDataObject HBTR_SensorTemperatureDragMax_1;
         /// <summary>
         /// This is the attribute set for the maximum sensor temperature. Its dependency lists the
         /// temperature unit and both temperature range limits, so a change to any of these three
@@ -63,6 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDFloatDataObject HBTR_SSDSignalBaselineLcl_1;
         /// <summary>
         /// This is the attribute set for the SSD baseline signal lower control line.
         /// NotVisibleAttribute keeps it off the display while it is still read over HART. It
@@ -86,6 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDFloatDataObject HBTR_ElectronicTemperatureActual_1;
         /// <summary>
         /// This is the attribute set for the actual electronics temperature. Unlike the other
         /// floats in this group, it carries no NotPersistentAttribute. Its only dependency is the
@@ -106,6 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDEnumerated16DataObject HBTR_VerificationTerminalVoltResult_1;
         /// <summary>
         /// This is the attribute set for the terminal voltage verification result. The default and
         /// the list are checked together by EDDEnumValidationRule, so the default must stay a
@@ -125,6 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDEnumerated16DataObject HBTR_VerificationSSDResult_1;
         /// <summary>
         /// This is the attribute set for the SSD verification result. It uses the same list,
         /// default and validation rule as the other verification results. Only the command, help
@@ -144,6 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDFloatDataObject HBTR_ElectronicTemperatureMin_1;
         /// <summary>
         /// This is the attribute set for the minimum electronics temperature. Its default is
         /// 1000.0, while the other temperature floats in this group default to 0.0. Its only
@@ -165,6 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDEnumerated16DataObject HBTR_VerificationCurrentOutputResult_1;
         /// <summary>
         /// This is the attribute set for the output current verification result. It is built the
         /// same way as the other verification results, with its own HART command and help page.
@@ -183,6 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDFloatDataObject HBTR_SSDSignalNoiseBaselineLcl_1;
         /// <summary>
         /// This is the attribute set for the baseline signal noise lower control line. Its
         /// attributes and dependency list match the baseline signal control line above, including
@@ -206,6 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDEnumerated16DataObject HBTR_VerificationMembraneIntegResult_1;
         /// <summary>
         /// This is the attribute set for the membrane integrity result. It is the only verification
         /// result here with no HART command attribute and no NotPersistentAttribute. It is also
@@ -245,6 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDFloatDataObject HBTR_FieldbusSignalQuality_1;
         /// <summary>
         /// This is the attribute set for the HART signal quality. It uses a constant percent unit
         /// and a constant default, so unlike the other floats it needs no dependency on a unit
@@ -286,6 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDU16DataObject HBTR_SensorPressureOverCounter_1;
         /// <summary>
         /// This is the attribute set for the counter of overruns of the sensor Pmax. It has no
         /// default, unit or display format attribute. Its range comes only from U16MinMaxRule.
@@ -302,6 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDU16DataObject HBTR_ProcessTemperatureOverCounter_1;
         /// <summary>
         /// This is the attribute set for the counter of overruns of the user limit Tmax. It is
         /// built like the pressure counters, with a U16 range rule and no unit.
@@ -318,6 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDU16DataObject HBTR_SensorPressureUnderCounter_1;
         /// <summary>
         /// This is the attribute set for the counter of underruns of the sensor Pmin. It has the
         /// same structure as the Pmax overrun counter, with its own HART command.
@@ -334,6 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDU32DataObject HBTR_SSDBaselineBuildCounter_1;
         /// <summary>
         /// This is the attribute set for the SSD baseline build counter. It is the only counter
         /// here checked by U32MinMaxRule rather than U16MinMaxRule. It is hidden and depends only
@@ -353,6 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ushort)1)
             };
         }
+        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
         /// <summary>
         /// This is the attribute set for the verification execution status. Its values come from
         /// executionstatus_enum16_list, not from the verification result list. The default 33161

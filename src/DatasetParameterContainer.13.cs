@@ -14,6 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject HBT_VerificationVersion_1;
         /// <summary>
         /// Verification version is held as an unsigned 8-bit value, 0 to 255 by the U8 rule, with a
         /// default of 1. It is not persisted, so every load starts again from the default or from
@@ -49,6 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HBT_VerificationCounter_1;
         /// <summary>
         /// Counter displayed as the verification ID. The U16 rule limits it to 0 to 65535. There is
         /// no default attribute, and the value is not persisted.
@@ -83,6 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_PerformVerification_1;
         /// <summary>
         /// Command parameter that starts a verification. While it is shown, the listed values are
         /// refreshed, presumably every 3000 ms going by the argument. The list also contains this
@@ -127,6 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_LoopCurrentMode_1;
         /// <summary>
         /// Loop current mode is hidden and shown through an enable/disable enumeration. Its global
         /// dependency reads STDCO_LoopCurrentMode_1, so any change there is reflected here.
@@ -164,6 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDFunctionEnableDisable_1;
         /// <summary>
         /// Enables or disables the statistical sensor diagnostics. It is hidden and follows
         /// SSD_SSDActive_1 through its global dependency. It uses the same enable/disable list and
@@ -199,6 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_DummyExpression_1;
         /// <summary>
         /// Float value shown with the format 6.4f, that is four decimal places. The second argument
         /// of FloatMinMaxRule, 1e-5f, is passed with the same value as on the scaling points.
@@ -263,6 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary7_1;
         /// <summary>
         /// Status summary 7 uses the same dynamic enumeration as summaries 5 and 6. Unlike them,
         /// its dependency covers only the user level and the monitoring system status, not the
@@ -377,6 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Local_Location_1;
         /// <summary>
         /// Free-text location of at most 96 characters. An empty string is allowed, because the
         /// regex quantifier is {0,96}. Permitted characters are printable ASCII from U+0020 to
@@ -408,6 +416,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary6_1;
         /// <summary>
         /// Status summary 6 depends on the user level and on the signal, noise and system
         /// monitoring statuses. Its default differs from those of summaries 5 and 7. The label GUID
@@ -447,6 +456,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SquareRootOfPV_1;
         /// <summary>
         /// Yes/no question about the output current. It carries two dependencies. The global one
         /// has no input parameters. The far-value dependency is tied to PRES_PressureTrfFunction_1,
@@ -529,6 +539,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary5_1;
         /// <summary>
         /// Status summary 5 has the same dependencies and enumeration as summary 6 but the default
         /// of summary 7. It is hidden and valid only from user level 2.
@@ -608,6 +619,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_OfflinePreselectionMode_1;
         /// <summary>
         /// Offline pre-selection mode has a constant enumeration and default. No dependency and no
         /// device communication attribute are attached here.

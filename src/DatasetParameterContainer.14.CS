@@ -28,6 +28,7 @@
     {
         public partial class DatasetParameterContainer : DataObjectContainerBase
         {
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary1_1;
         private static DataObjectDecoratorAttributeBase[] Local_SSDStatusSummary1_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),
@@ -41,6 +42,7 @@ new ConstantLabelAttribute("DeviceModelResources","StatusSummary", "f302fddd-2cf
 new UserLevelValidityAttribute(2)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_OfflineSensorRangeMax_1;
         private static DataObjectDecoratorAttributeBase[] Local_OfflineSensorRangeMax_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute(@""),
@@ -56,6 +58,7 @@ new ConstantLabelAttribute("DeviceModelResources","UpperRangeValue", "bcd316f8-1
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Local_DummyInvisibleParam_1;
         private static DataObjectDecoratorAttributeBase[] Local_DummyInvisibleParam_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),
@@ -66,6 +69,7 @@ new DependencyAttribute(typeof(Local_DummyInvisibleParam_1_GlobalDep), "STD_User
 new UserLevelValidityAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_TerminalVoltageMaxRange_1;
         private static DataObjectDecoratorAttributeBase[] Local_TerminalVoltageMaxRange_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),
@@ -92,6 +96,7 @@ new ConstantLabelAttribute("DeviceModelResources","LowFlowCutoff", "b7fa18bc-18f
 new UserLevelAttribute(1, 2)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Local_VerificationMessage_1;
         private static DataObjectDecoratorAttributeBase[] Local_VerificationMessage_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute("Local_VerificationMessage_1_1.html"),
@@ -101,6 +106,7 @@ new UserLevelAttribute(1),
 new ConstantEDDVariableStyleAttribute(EDDVariableStyle.Multiline(150, 150))};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject Local_DoNotShowAgain_1;
         private static DataObjectDecoratorAttributeBase[] Local_DoNotShowAgain_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new NotPrintableAttribute(),
@@ -116,6 +122,7 @@ new ConstantLabelAttribute("DeviceModelResources","DoNotShowAgain", "e100efbd-12
 new UserLevelAttribute(2, 1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject Local_SILWelcomeCheckbox_1;
         private static DataObjectDecoratorAttributeBase[] Local_SILWelcomeCheckbox_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute("Local_SILWelcomeCheckbox_1_1.html"),
@@ -127,6 +134,7 @@ new ConstantLabelAttribute("DeviceModelResources","SILProoftestWelcomeCheckbox",
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_OfflineSensorRangeMin_1;
         private static DataObjectDecoratorAttributeBase[] Local_OfflineSensorRangeMin_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute(@""),
@@ -142,6 +150,7 @@ new ConstantLabelAttribute("DeviceModelResources","LowerRangeValue", "bcca1500-1
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Local_PlantOperator_1;
         private static DataObjectDecoratorAttributeBase[] Local_PlantOperator_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute("Local_PlantOperator_1_1.html"),
@@ -152,6 +161,7 @@ new ConstantLabelAttribute("DeviceModelResources","PlantOperator", "d4fdf9fd-28f
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_Result_1;
         private static DataObjectDecoratorAttributeBase[] Local_Result_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),
@@ -163,6 +173,7 @@ new ConstantLabelAttribute("DeviceModelResources","Summary", "3b788a8a-b685-837c
 new UserLevelValidityAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_OfflineSelectionOk_1;
         private static DataObjectDecoratorAttributeBase[] Local_OfflineSelectionOk_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute(@""),
@@ -173,6 +184,7 @@ new ConstantLabelAttribute("DeviceModelResources","SelectionOk", "c9e307ee-16fb-
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary9_1;
         private static DataObjectDecoratorAttributeBase[] Local_SSDStatusSummary9_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),
@@ -186,6 +198,7 @@ new ConstantLabelAttribute("DeviceModelResources","StatusSummary", "f302fddd-2cf
 new UserLevelValidityAttribute(2)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_TerminalVoltageMinRange_1;
         private static DataObjectDecoratorAttributeBase[] Local_TerminalVoltageMinRange_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),
@@ -198,6 +211,7 @@ new ConstantLabelAttribute("DeviceModelResources","MaxTerminalVoltage", "4215673
 new UserLevelValidityAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_AssignHartVariables_1;
         private static DataObjectDecoratorAttributeBase[] Local_AssignHartVariables_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute("Local_AssignHartVariables_1_1.html"),
@@ -208,6 +222,7 @@ new ConstantLabelAttribute("DeviceModelResources","AssignHartVariables", "447215
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Local_Inspector_1;
         private static DataObjectDecoratorAttributeBase[] Local_Inspector_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute("Local_Inspector_1_1.html"),
@@ -219,6 +234,7 @@ new ConstantLabelAttribute("DeviceModelResources","Inspector", "798b9646-a861-90
 new UserLevelAttribute(2, 1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Local_WizardHelper_1;
         private static DataObjectDecoratorAttributeBase[] Local_WizardHelper_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute(@""),
@@ -229,6 +245,7 @@ new ConstantLabelAttribute("DeviceModelResources","Help", "6f85a77a-bb77-5369-3e
 new UserLevelAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary8_1;
         private static DataObjectDecoratorAttributeBase[] Local_SSDStatusSummary8_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false, false),

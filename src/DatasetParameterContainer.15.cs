@@ -33,12 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_3;
 
-        /// <summary>
-        /// Shared by all three modules: the hardware revision and serial number dependencies of
-        /// every module list this one locking state, not a per-module one.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
+        public EDDU32DataObject MDI_ModuleFirmwareRevision_1;
         /// <summary>
         /// Firmware version of module 1 as a U32 packed as Main*10000 + Major*100 + Minor. For
         /// example, 20317 reads as 2.03.17. Major and Minor must stay below 100 or they overflow
@@ -79,6 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(1)};
         }
 
+        public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_1;
         /// <summary>
         /// Hardware revision string of module 1, fixed at 16 characters. The regex allows 0 to 16
         /// printable Latin-1 characters, so an empty value passes validation. The default "- none
@@ -105,6 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelAttribute(3, 4)};
         }
 
+        public EDDU32DataObject MDI_ChecksumPS_1;
         /// <summary>
         /// Program storage checksum of module 1, shown and edited as hex ("#x"). Per its
         /// description, 0 is returned when the module does not support the feature, so 0 means
@@ -125,6 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(1)};
         }
 
+        public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_1;
         /// <summary>
         /// Firmware build number of module 1, limited to U16 (0 to 65535). Per its description it
         /// only ever increments across builds and is independent of the version number, so it can
@@ -145,6 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(3)};
         }
 
+        public EDDStringASCIIDataObject MDI_ModuleSerialNumber_1;
         /// <summary>
         /// Serial number of module 1, with the same 16-character field and regex as the hardware
         /// revision. The default is space-padded to 16 characters. It depends on both the
@@ -168,6 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelAttribute(3, 4)};
         }
 
+        public EDDU32DataObject MDI_ModuleFirmwareRevision_2;
         /// <summary>
         /// Module 2 counterpart of the module 1 firmware version. The second
         /// CommunicationConfigHART argument (1) sets the module index on the shared command 135.
@@ -205,6 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(1)};
         }
 
+        public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_2;
         /// <summary>
         /// Hardware revision of module 2 on command 137, index 1. It keeps the same 16-character
         /// padding rule as module 1.
@@ -227,6 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelAttribute(3, 4)};
         }
 
+        public EDDU32DataObject MDI_ChecksumPS_2;
         /// <summary>
         /// Checksum of module 2 on command 637, index 1. As for module 1, 0 means unsupported, and
         /// it is persisted and always visible.
@@ -244,6 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(1)};
         }
 
+        public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_2;
         /// <summary>
         /// Build number of module 2 on command 150, index 1, U16 range.
         /// </summary>
@@ -262,6 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(3)};
         }
 
+        public EDDStringASCIIDataObject MDI_ModuleSerialNumber_2;
         /// <summary>
         /// Serial number of module 2 on command 141, index 1. It is gated by MDI_ModuleAvailable_2
         /// and the shared STD_LockingState_1.
@@ -284,6 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelAttribute(3, 4)};
         }
 
+        public EDDU32DataObject MDI_ModuleFirmwareRevision_3;
         /// <summary>
         /// Firmware version of module 3 on command 135, index 2, using the same packed
         /// Main/Major/Minor encoding.
@@ -319,6 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(1)};
         }
 
+        public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_3;
         /// <summary>
         /// Hardware revision of module 3 on command 137, index 2. Its default is space-padded to
         /// the 16-character field.

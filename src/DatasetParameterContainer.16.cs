@@ -30,6 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {//****************************************** begin partial class body  for MDI_ChecksumPS_3  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject MDI_ChecksumPS_3;
         private static DataObjectDecoratorAttributeBase[] MDI_ChecksumPS_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -47,6 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ChecksumPS_3  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleFirmwareBuildNumber_3  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject MDI_ModuleFirmwareBuildNumber_3;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareBuildNumber_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -65,6 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleFirmwareBuildNumber_3  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleSerialNumber_3  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject MDI_ModuleSerialNumber_3;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleSerialNumber_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -85,6 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleSerialNumber_3  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleFirmwareRevision_4  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject MDI_ModuleFirmwareRevision_4;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareRevision_4_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -103,6 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleFirmwareRevision_4  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleAvailable_4  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleAvailable_4_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -119,6 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleAvailable_4  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleHardwareRevision_4  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject MDI_ModuleHardwareRevision_4;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleHardwareRevision_4_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -139,6 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleHardwareRevision_4  ******************************************
         
 //****************************************** begin partial class body  for MDI_ChecksumPS_4  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject MDI_ChecksumPS_4;
         private static DataObjectDecoratorAttributeBase[] MDI_ChecksumPS_4_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -156,6 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ChecksumPS_4  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleFirmwareBuildNumber_4  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject MDI_ModuleFirmwareBuildNumber_4;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareBuildNumber_4_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -174,6 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleFirmwareBuildNumber_4  ******************************************
         
 //****************************************** begin partial class body  for MDI_ModuleSerialNumber_4  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject MDI_ModuleSerialNumber_4;
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleSerialNumber_4_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -194,6 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for MDI_ModuleSerialNumber_4  ******************************************
         
 //****************************************** begin partial class body  for PRES_PressureSimulatedValue_1  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureSimulatedValue_1;
         private static DataObjectDecoratorAttributeBase[] PRES_PressureSimulatedValue_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -214,6 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for PRES_PressureSimulatedValue_1  ******************************************
         
 //****************************************** begin partial class body  for PRES_ZeroWetCalibration_1  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject PRES_ZeroWetCalibration_1;
         private static DataObjectDecoratorAttributeBase[] PRES_ZeroWetCalibration_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -232,6 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for PRES_ZeroWetCalibration_1  ******************************************
         
 //****************************************** begin partial class body  for PRES_ScaledVariablePoint_1_X_1  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariablePoint_1_X_1;
         private static DataObjectDecoratorAttributeBase[] PRES_ScaledVariablePoint_1_X_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  
@@ -254,6 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 //****************************************** end partial class body  for PRES_ScaledVariablePoint_1_X_1  ******************************************
         
 //****************************************** begin partial class body  for PRES_PressureProcessUnderCounter_1  ******************************************
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject PRES_PressureProcessUnderCounter_1;
         private static DataObjectDecoratorAttributeBase[] PRES_PressureProcessUnderCounter_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {  

@@ -12,6 +12,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariableLowCut_1;
         /// <summary>
         /// Attribute set for the scaled-variable low cut. It is hidden, and it is the only float
         /// here with a constant default and range rather than dynamic ones. Its unit is fixed to
@@ -58,6 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureSimulatedValueMax_1;
         /// <summary>
         /// Attribute set for an internal limit value. It is not persistent, not printable and not
         /// in any dataset, and it needs user level 5. The DeviceReadableWritableAttribute flags
@@ -98,6 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_AlertScaledVariableBehaviour_1;
         /// <summary>
         /// Attribute set for the diagnostic behavior of the scaled-variable alert. It is a hidden
         /// event-class enum that shares its default and list with PRES_AlertPressureBehaviour_1.
@@ -132,6 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_ScaledVariableProcessAlert_1;
         /// <summary>
         /// Attribute set for the scaled-variable process alert switch, with the off/on enum list.
         /// It is visible and is the object that PRES_ScaledVariableProcessAlertLow_1 and
@@ -166,6 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariableProcessAlertLow_1;
         /// <summary>
         /// Attribute set for the low alert value of the scaled variable. It is hidden, and its
         /// dynamic unit and format follow the scaled-variable unit and decimal places. Its global
@@ -206,6 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureLowerRangeValue_1;
         /// <summary>
         /// Attribute set for the pressure lower range value. Its dynamic range starts as
         /// float.MinValue to float.MaxValue. The scaled-variable floats use ±3.0e38 instead.
@@ -247,6 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_ScaledVariableTrfFunction_1;
         /// <summary>
         /// Attribute set for the scaled-variable transfer function. Its enumerated list is dynamic,
         /// while the other enums here use constant lists. Its global dependency includes
@@ -286,6 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariableUpperRangeValue_1;
         /// <summary>
         /// Attribute set for the scaled-variable upper range value. The default is 100.0 and the
         /// range is ±3.0e38. It depends on the scaled-variable unit and decimal places and on the
@@ -362,6 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_AlertPressureBehaviour_1;
         /// <summary>
         /// Attribute set for the diagnostic behavior of the pressure alert. It depends on
         /// PRES_PressureProcessAlert_1 and the locking state.
@@ -396,6 +405,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_CT_ActTable_1;
         /// <summary>
         /// Attribute set for the table activation command, a hidden enum.
         /// </summary>

@@ -18,6 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region Private Methods
 
 		// PRES_ScaledVariableUpperRangeLimit_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariableUpperRangeLimit_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_ScaledVariableUpperRangeLimit_1_Attrs()
 		{ 
   			// Attribute set for the scaled variable upper range limit. It is not persisted and is
@@ -45,6 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_PressureAlarmValueMin_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureAlarmValueMin_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_PressureAlarmValueMin_1_Attrs()
 		{ 
   			// Attribute set for the lower pressure alarm limit. It is read-only, not persisted and
@@ -72,6 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_ScaledVariablePoint_2_Y_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariablePoint_2_Y_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_ScaledVariablePoint_2_Y_1_Attrs()
 		{ 
   			// Attribute set for Y value of scaling point 2. It carries two dependencies: the
@@ -126,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_ScaledVariable_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariable_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_ScaledVariable_1_Attrs()
 		{ 
   			// Attribute set for the live scaled variable value. The second argument on the HART
@@ -150,6 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_AdjEventAlertPressureDetected_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_AdjEventAlertPressureDetected_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_AdjEventAlertPressureDetected_1_Attrs()
 		{ 
   			// Attribute set for the event category of diagnostic 500. The default 192 must be one
@@ -201,6 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_ScaledVariablePoint_1_Y_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariablePoint_1_Y_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_ScaledVariablePoint_1_Y_1_Attrs()
 		{ 
   			// Attribute set for Y value of scaling point 1, the counterpart of point 2. The far
@@ -228,6 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_CT_SelectedYpoint_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_CT_SelectedYpoint_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_CT_SelectedYpoint_1_Attrs()
 		{ 
   			// Attribute set for the Y value of the point selected in the user table. It is
@@ -253,6 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_AdjEventAlertSVDetected_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_AdjEventAlertSVDetected_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_AdjEventAlertSVDetected_1_Attrs()
 		{ 
   			// Attribute set for the event category of diagnostic 501. It matches the one for 500
@@ -277,6 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		// PRES_PressureSimulatedValueMin_1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureSimulatedValueMin_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_PressureSimulatedValueMin_1_Attrs()
 		{ 
   			// Attribute set for the lower limit of the simulated pressure value. It is read-only,

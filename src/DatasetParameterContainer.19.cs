@@ -20,6 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariableLowerRangeValue_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_ScaledVariableLowerRangeValue_1_Attrs()
 		{
 			// Lower range value of the scaled variable, read and written at HART address 470. Its
@@ -40,6 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PRES_PressureProcessAlert_1;
 		/// <summary>
 		/// Process alert on/off switch at HART address 466. It shares offon_enum16_list and default
 		/// 33004 with PRES_PressureSimulationActivation_1, so a change to either list entry affects
@@ -61,6 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureProcessAlertLow_1;
 		/// <summary>
 		/// Hidden low alert threshold, HART address 463. Its dependencies include
 		/// PRES_PressureAlarmValueMin_1/Max_1 and PRES_PressureProcessAlert_1, so the bound limits
@@ -85,6 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureUpperRangeValue_1;
 		/// <summary>
 		/// Pressure upper range value at HART address 390, default 500. The other pressure floats
 		/// here with default 500 are PRES_PressureProcessAlertHigh_1 and
@@ -108,6 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject PRES_CT_EditMode_1;
 		/// <summary>
 		/// Table edit mode, never persisted and not shown. Default 22 must remain an entry of
 		/// customtableeditmode_enum8_list, or EDDEnumValidationRule rejects the default.
@@ -151,6 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(5) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject PRES_PressureProcessOverCounter_1;
 		/// <summary>
 		/// Counter of user-limit overruns. The extra true flag on HART address 182 is set only here
 		/// in this file. It has no default and is checked only by U16MinMaxRule. The alert switch
@@ -170,6 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(1) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariableLowerRangeLimit_1;
 		/// <summary>
 		/// Lower range limit of the scaled variable, read-only and not persisted. It depends on
 		/// HO_PVSelector_1, so a change of the primary-variable selection reaches its dependency.
@@ -192,6 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(1) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureAlarmValueMax_1;
 		/// <summary>
 		/// Read-only internal upper alarm bound, default 3e36, at user level 5. The low and high
 		/// alert values name it as a dependency.
@@ -214,6 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(5) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject PRES_SpanWetCalibration_1;
 		/// <summary>
 		/// Span wet-calibration trigger at HART address 783, not persisted, default 0. After it
 		/// runs, the active table, both scaling points and the output range values are refreshed,
@@ -254,6 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_PressureProcessAlertHigh_1;
 		private static DataObjectDecoratorAttributeBase[] PRES_PressureProcessAlertHigh_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] 
@@ -272,6 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2) 
 			};
 		}
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PRES_ScaledVariablePoint_2_X_1;
 		/// <summary>
 		/// Scaling point 2, X (pressure high point), hidden, default 500. It carries two dependency
 		/// attributes: the global one for unit, format, range limits and transfer function, and

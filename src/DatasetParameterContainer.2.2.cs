@@ -10,6 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_PercentMinus100_1;
         /// <summary>
         /// Builds the attribute set for a float field whose default is -100 and whose unit is fixed
         /// to percent. The label is "Min.", so it pairs with Local_Percent100_1_Attrs, whose label
@@ -34,6 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary4_1;
         /// <summary>
         /// Status summary field 4. It is hidden and its value comes from the device (readable
         /// only). The value list is dynamic, so the entries offered depend on the dependency inputs
@@ -59,6 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_ElectronicModuleReplacement_1;
         /// <summary>
         /// Flag for whether the electronic module was replaced, chosen from the no/yes list. It is
         /// kept in sync between online and offline views but is not persisted, so it always falls
@@ -108,6 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_PrintProtocol_1;
         /// <summary>
         /// Yes/no choice for saving a protocol. Its dependency class is registered with no input
         /// names, so it is not triggered by changes to named fields.
@@ -128,6 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject Local_DefaultValue100_1;
         /// <summary>
         /// A 16-bit field with a fixed default of 100 and a U16 min/max rule. It has no label, unit
         /// or display format.
@@ -146,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_TemperatureMinus10_1;
         /// <summary>
         /// Temperature lower value with a default of -10. The default and the unit are both dynamic
         /// and depend on SU_Temperature_1, so changing the temperature unit can change both.
@@ -169,6 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject Local_MessageFlagHelper_1;
         /// <summary>
         /// A 32-bit message bit field. Each bit maps to an entry in messageflag_bit_enum32_list,
         /// and the default 0 means no bits are set.
@@ -189,6 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary3_1;
         /// <summary>
         /// Status summary field 3. It matches variant 4 except that it has default 3398 and also
         /// depends on SSD_BaselineIsAvailable_1.
@@ -234,6 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_Temperature40_1;
         /// <summary>
         /// Temperature upper value with a dynamic default of 40. Like the -10 field, its unit
         /// follows SU_Temperature_1.
@@ -254,6 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_Percent100_1;
         /// <summary>
         /// Percent upper limit with a constant default of 100 and the label "Max.".
         /// </summary>
@@ -275,6 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_CurrentReadbackDeltaMax_1;
         /// <summary>
         /// Upper bound for the current readback delta in mA. The default is 0.5, shown with format
         /// "6.4f", so it displays as "0.5000".
@@ -296,6 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject Local_SILProofWelcomeCheckbox_1;
         /// <summary>
         /// Checkbox for the proof-test welcome step, stored as an 8-bit bit field. A default of 0
         /// means no bit is set, so the box starts unchecked.
@@ -316,6 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Local_VerificationDateTime_1;
         /// <summary>
         /// Date/time text for the verification entry. Its default is "--------", and the regex only
         /// allows printable characters in the ranges 0x20–0x7E and 0xA1–0xFF.
@@ -339,6 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SSDStatusSummary2_1;
         /// <summary>
         /// Status summary field 2, with default 4011. Its dependencies are the same as variant 3.
         /// </summary>
@@ -360,6 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_OfflineSensorRangeSelection_1;
         /// <summary>
         /// Offline sensor range choice. Its dependency class differs in kind (FarValueDep) from the
         /// GlobalDep classes used elsewhere in this file.
@@ -381,6 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject Local_DefaultValue0_1;
         /// <summary>
         /// A U16 field with a min/max rule and no default attribute. It declares no label, unit or
         /// format.
@@ -397,6 +413,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return result;
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_CurrentReadbackDeltaMin_1;
         /// <summary>
         /// Lower bound for the current readback delta, with a default of -0.5 mA, shown as
         /// "-0.5000" with format "6.4f".

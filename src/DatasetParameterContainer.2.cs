@@ -37,6 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     {
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_HeartbeatMonitoringSPD_Button;
         /// <summary>
         /// Online buttons carry a DynamicLabelAttribute with a layout string instead of a
         /// ConstantLabelAttribute. They have no UserLevelValidityAttribute, only
@@ -71,6 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_PSSILProofTest_Button;
         private static DataObjectDecoratorAttributeBase[] Online_PSSILProofTest_Button_Attrs()
 
         {
@@ -97,6 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_CompareModule_1;
         private static DataObjectDecoratorAttributeBase[] Local_CompareModule_1_Attrs()
 
         {
@@ -121,6 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_EnterPassword_1;
         private static DataObjectDecoratorAttributeBase[] Local_EnterPassword_1_Attrs()
 
         {
@@ -151,6 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SSDRebuildBaseline_1;
         private static DataObjectDecoratorAttributeBase[] Local_SSDRebuildBaseline_1_Attrs()
 
         {
@@ -179,6 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_ChangePassword_1;
         private static DataObjectDecoratorAttributeBase[] Local_ChangePassword_1_Attrs()
 
         {
@@ -209,6 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_CancelResetPassword_1;
         private static DataObjectDecoratorAttributeBase[] Local_CancelResetPassword_1_Attrs()
 
         {
@@ -235,6 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_Linearization_1;
         private static DataObjectDecoratorAttributeBase[] Local_Linearization_1_Attrs()
 
         {
@@ -261,6 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_BackPassword_1;
         private static DataObjectDecoratorAttributeBase[] Local_BackPassword_1_Attrs()
 
         {
@@ -287,6 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SILProofSimulateHA_1;
         private static DataObjectDecoratorAttributeBase[] Local_SILProofSimulateHA_1_Attrs()
 
         {
@@ -313,6 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SPDRebuildBaseline_1;
         private static DataObjectDecoratorAttributeBase[] Local_SPDRebuildBaseline_1_Attrs()
 
         {
@@ -341,6 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_EventLogBook_1;
         private static DataObjectDecoratorAttributeBase[] Local_EventLogBook_1_Attrs()
 
         {
@@ -365,6 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_CancelPassword_1;
         private static DataObjectDecoratorAttributeBase[] Local_CancelPassword_1_Attrs()
 
         {
@@ -391,6 +404,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SSDBuildBaseline_1;
         private static DataObjectDecoratorAttributeBase[] Local_SSDBuildBaseline_1_Attrs()
 
         {
@@ -419,6 +433,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_LogoutMaintenance_1;
         private static DataObjectDecoratorAttributeBase[] Local_LogoutMaintenance_1_Attrs()
 
         {
@@ -449,6 +464,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SILProofSimulateLA_1;
         private static DataObjectDecoratorAttributeBase[] Local_SILProofSimulateLA_1_Attrs()
 
         {
@@ -475,6 +491,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_DiagnosticList_1;
         private static DataObjectDecoratorAttributeBase[] Local_DiagnosticList_1_Attrs()
 
         {
@@ -499,6 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_DocumentationParameterReport_1;
         private static DataObjectDecoratorAttributeBase[] Local_DocumentationParameterReport_1_Attrs()
 
         {
@@ -523,6 +541,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_StartHBVerification_1;
         private static DataObjectDecoratorAttributeBase[] Local_StartHBVerification_1_Attrs()
 
         {
@@ -551,6 +570,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SaveRestoreModule_1;
         private static DataObjectDecoratorAttributeBase[] Local_SaveRestoreModule_1_Attrs()
 
         {
@@ -575,6 +595,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SaveRestoreModule_Offline_1;
         private static DataObjectDecoratorAttributeBase[] Local_SaveRestoreModule_Offline_1_Attrs()
 
         {
@@ -599,6 +620,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_DefinePassword_1;
         private static DataObjectDecoratorAttributeBase[] Local_DefinePassword_1_Attrs()
 
         {

@@ -39,6 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
+		public EDDFloatDataObject PRES_ScaledVariableProcessAlertHigh_1;
 		/// <summary>
 		/// Attribute set for the scaled-variable high alert value, sent with HART command 493 and
 		/// kept hidden from the parameter view. The range of -3E+38 to 3E+38 sits just inside the
@@ -63,6 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 			};
 		}
+		public EDDEnumerated16DataObject PRES_ResetPressureProcessCounter_1;
 		/// <summary>
 		/// Attribute set for the command that resets the user defined pressure and temperature
 		/// counters. It is not persistent, so it is never stored in a dataset and is only sent to
@@ -109,6 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 			};
 		}
+		public EDDU16DataObject SP_Temperature1ProcessUnderCounter_1;
 		/// <summary>
 		/// Attribute set for a read-only counter of user Tmin underruns. The second HART argument
 		/// marks this counter as a dynamic value, unlike the writable settings.
@@ -126,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(1),
 			};
 		}
+		public EDDEnumerated16DataObject SP_AlertTemperatureBehaviour_1;
 		/// <summary>
 		/// Attribute set for the diagnostic behavior of event 502. Changing it rereads the three
 		/// "alert detected" flags for pressure, scaled variable and temperature. No refresh delay
@@ -147,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 			};
 		}
+		public EDDU16DataObject SP_Temperature1OverTempCounter_1;
 		/// <summary>
 		/// Attribute set for a read-only count of sensor Tmax overruns. The dependency gives no
 		/// parameter names, so the rule type alone decides its state.
@@ -181,6 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(1),
 			};
 		}
+		public EDDEnumerated8DataObject SP_Pressure1ZeroInstallOffset_1;
 		/// <summary>
 		/// Attribute set for the zero adjustment trigger. It is only an enumerated command, and its
 		/// effect appears in SP_Pressure1InstallOffset_1. For that reason both the offset and this
@@ -202,6 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 			};
 		}
+		public EDDFloatDataObject SP_Pressure1RawPressureValue_1;
 		/// <summary>
 		/// Attribute set for the read-only sensor pressure. Its display is bounded by the sensor
 		/// range limits named in the dependency, and it is visible only from user level 3.
@@ -221,6 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelValidityAttribute(3),
 			};
 		}
+		public EDDFloatDataObject SP_Pressure1MaxValue_1;
 		/// <summary>
 		/// Attribute set for the read-only peak pressure. It defaults to -3E+38, so any real
 		/// reading will exceed it.
@@ -262,6 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 			};
 		}
+		public EDDFloatDataObject SP_Pressure1InstallOffsetMax_1;
 		/// <summary>
 		/// Upper bound for the install offset, which the device reports as read-only. The default
 		/// of 3E+36 applies until the bound has been read. The field is hidden from printouts and
@@ -282,6 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(5),
 			};
 		}
+		public EDDFloatDataObject SP_Pressure1InstallOffsetMin_1;
 		/// <summary>
 		/// Lower bound for the install offset, the mirror of the maximum, with a default of -3E+36.
 		/// </summary>

@@ -56,6 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1MinSpan_1;
         /// <summary>
         /// Minimum pressure span. It has no refresh targets of its own. The absolute range re-reads
         /// this value when it changes.
@@ -78,6 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1UpperCalMeasured_1;
         /// <summary>
         /// Upper sensor trim measured value. Unlike the range limits, it has no
         /// DeviceReadableWritableAttribute. It is tied to the up/download dataset, and
@@ -102,6 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SP_AdjEventAlertTemperatureDetected_1;
         /// <summary>
         /// Event category for event 502. The value is hidden and belongs to the up/download
         /// dataset.
@@ -127,6 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1AbsoluteRange_1;
         /// <summary>
         /// Absolute pressure range. Its label text states the rule this parameter keeps. It has no
         /// limit of its own because it is an input, together with the lower and upper range limits,
@@ -153,6 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SP_AdjEventSensorRange_1;
         /// <summary>
         /// Event category for event 841. It has the same enumerated list, default and refresh
         /// targets as event 502 but is visible. Its dependency lists only the locking state.
@@ -196,6 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1LowerCalMeasured_1;
         /// <summary>
         /// Lower sensor trim measured value. Its attributes match the upper trim except for the
         /// command number, the default and the unit key.
@@ -219,6 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SP_Temperature1ProcessOverCounter_1;
         /// <summary>
         /// Counter of overruns of the user Tmax limit. It is hidden and bounded only by
         /// U16MinMaxRule. Its dependency is on the temperature process alert setting.
@@ -240,6 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1MinValue_1;
         /// <summary>
         /// Minimum sensor temperature. It also sets the true flag on its command.
         /// </summary>
@@ -261,6 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             } ;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SP_Pressure1OverPressureCounter_1;
         /// <summary>
         /// Counter of overruns of the sensor Pmax limit. The dependency is declared without any
         /// watched parameters.

@@ -55,6 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SP_Temperature1ProcessAlert_1;
 		/// <summary>
 		/// The temperature process alert is an off/on 16-bit enumeration that belongs to dataset 1
 		/// for upload and download. It is gated by the locking state. Changing it re-reads the
@@ -86,6 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1ScaleSensorOffset_1;
 		/// <summary>
 		/// The scale sensor offset is read only, not printed, and visible only at user level 5. Its
 		/// global dependency has no inputs, so it is evaluated without reacting to other
@@ -109,6 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SP_Temperature1UnderTempCounter_1;
 		/// <summary>
 		/// The counter of Tmin underruns is a read-only unsigned 16-bit value. It has no default
 		/// and no label-specific range beyond the U16 rule, so the constraint accepts the full 0 to
@@ -130,6 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SP_Pressure1SensorTrimReset_1;
 		/// <summary>
 		/// Sensor trim reset is an 8-bit enumeration with default 0, is never persisted, and is
 		/// blocked through the locking-state dependency. After a write it refreshes its own value
@@ -195,6 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1SensorValue_1;
 		/// <summary>
 		/// Sensor temperature is read only. The second argument of the HART config is true here, as
 		/// for the under-temperature counter, which sets these two apart from the other entries.
@@ -222,6 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SP_Sensor1MeasurementType_1;
 		/// <summary>
 		/// The measurement type is read at register 593 and is not persisted. Other entries, such
 		/// as the reference install offset, list it as a dependency input.
@@ -244,6 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SP_AdjEventProcessTemperature_1;
 		/// <summary>
 		/// The event category for diagnostic 822 is written at register 611. A change re-reads the
 		/// current and previous system condition unions and the separated event category, so the
@@ -275,6 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1CalWrittenMax_1;
 		/// <summary>
 		/// Written calibration maximum, a read-only float at register 596. Its default of 3E+38
 		/// lies just below float.MaxValue (about 3.4E+38), so in effect no upper bound is set until
@@ -304,6 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1CalWrittenMin_1;
 		/// <summary>
 		/// Counterpart of the written maximum at register 597, with the default -3E+38. Keep the
 		/// two defaults symmetric so that the unset state means the full range in both directions.
@@ -331,6 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_PressureMaxTurnDown_1;
 		/// <summary>
 		/// This entry carries two DependencyAttribute entries. The global dependency has no inputs.
 		/// The far-value dependency watches the minimum span, the absolute range and the pressure
@@ -364,6 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1ReferenceInstallOffset_1;
 		/// <summary>
 		/// The reference install offset is hidden but still exchanged at HART register 605. Its
 		/// dependency lists the pressure unit, the decimal-place settings, both sensor range
@@ -433,6 +444,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SP_ProcessTemperatureBehaviour_1;
 		/// <summary>
 		/// Uses the alarm/warning/remark list without the special entry and carries the same
 		/// default as the sensor range behaviour. It is read only and has no dependencies, so the

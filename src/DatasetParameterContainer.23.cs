@@ -15,6 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1MaxValue_1;
         private static DataObjectDecoratorAttributeBase[] SP_Temperature1MaxValue_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -48,6 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1ScaleSensorGain_1;
         private static DataObjectDecoratorAttributeBase[] SP_Pressure1ScaleSensorGain_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -84,6 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1ProcessAlertHigh_1;
         private static DataObjectDecoratorAttributeBase[] SP_Temperature1ProcessAlertHigh_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -103,6 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Pressure1MinValue_1;
         private static DataObjectDecoratorAttributeBase[] SP_Pressure1MinValue_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -120,6 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SP_Sensor1DeviceName_1;
         private static DataObjectDecoratorAttributeBase[] SP_Sensor1DeviceName_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -138,6 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SP_Temperature1ProcessAlertLow_1;
         private static DataObjectDecoratorAttributeBase[] SP_Temperature1ProcessAlertLow_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -174,6 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SP_Pressure1UnderPressureCounter_1;
         private static DataObjectDecoratorAttributeBase[] SP_Pressure1UnderPressureCounter_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -241,6 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 };
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SIL_CRCOperatorStoredTimeStamp_1;
         private static DataObjectDecoratorAttributeBase[] SIL_CRCOperatorStoredTimeStamp_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]

@@ -36,18 +36,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// value it watches.
         /// </summary>
         public EDDEnumerated16DataObject DISP_BluetoothDisplayAvailable_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
         public EDDStringASCIIDataObject HBTR_UTCTimeString_1;
         public EDDStringASCIIDataObject HBTR_OperationHours_1;
-        public EDDU8DataObject MDI_ModuleAvailable_3;
         public EDDEnumerated8DataObject SP_Sensor1DeviceType_1;
         public EDDStringASCIIDataObject SIL_SILProofUTCTimeString_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         #endregion
 
         #region private methods
 		
+        public EDDEnumerated16DataObject SIL_SILProofTestActions_1;
         /// <summary>
         /// This is the proof-test preparation action. It has no help link and no
         /// NotPersistentAttribute, and SIL_SILProofTestActions_1_GlobalDep is attached without a
@@ -169,6 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new UserLevelAttribute((int)1),
             };
         }
+        public EDDEnumerated16DataObject SIL_SILBluetoothLocking_1;
         /// <summary>
         /// The value is hidden but has dataset affinity via _String_UpDownloadDatasetParameter, so
         /// it takes part in dataset upload and download despite not being shown. The dependency

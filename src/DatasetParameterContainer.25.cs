@@ -37,12 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       
       public EDDFloatDataObject STDCO_TerminalCurrent_1;
       
-      public EDDEnumerated16DataObject SU_Pressure_1;
-      
-      public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
-      
-      public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-      
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SIL_ReadBackFailsafeMode_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
@@ -80,6 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDStringASCIIDataObject SIL_CharacterTestString_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SIL_CharacterTestString_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[11];
@@ -151,6 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDEnumerated16DataObject SILProof_DecisionOfInspector_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_DecisionOfInspector_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
@@ -181,6 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDFloatDataObject SILProof_TerminalCurrent2_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_TerminalCurrent2_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
@@ -201,6 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDFloatDataObject SILProof_SetPoint1_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_SetPoint1_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[12];
@@ -260,6 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDEnumerated16DataObject SILProof_ConfirmDeviceIdentification_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_ConfirmDeviceIdentification_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[7];
@@ -275,6 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDFloatDataObject SILProof_LocalTerminalCurrent_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_LocalTerminalCurrent_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
@@ -294,6 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDFloatDataObject SILProof_LocalFailureCurrent_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_LocalFailureCurrent_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
@@ -310,6 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDEnumerated16DataObject SILProof_ConfirmLocalFailureCurrent_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_ConfirmLocalFailureCurrent_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[7];
@@ -323,6 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         return atts;
       }
       
+      public EDDStringASCIIDataObject SILProof_VisualInspectionMessage_1;
       private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILProof_VisualInspectionMessage_1_Attrs()
       {
         DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[5];

@@ -32,6 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		#region Attributes
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SetPoint2_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_SetPoint2_1_Attrs()
 		{
 			// The setpoint is not persisted and not visible, so it only exists during a proof test
@@ -55,6 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject SILProof_FunctionTriggeredLowAlarm_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_FunctionTriggeredLowAlarm_1_Attrs()
 		{
 			// The default of 0 leaves every bit of the yes bit list cleared, which means nothing
@@ -73,6 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_VisualInspection_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_VisualInspection_1_Attrs()
 		{
 			// The default of 451 is shared with the other please select, passed or failed lists,
@@ -89,6 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_SelectSILOrWHG_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_SelectSILOrWHG_1_Attrs()
 		{
 			// There is no NotPersistentAttribute here, so the SIL or WHG choice is stored with the
@@ -105,6 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_SelectTestProcedure_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_SelectTestProcedure_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
@@ -119,6 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_SafetyFunction_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_SafetyFunction_1_Attrs()
 		{
 			// This parameter is persisted, unlike most of the proof test entries, so the chosen
@@ -151,6 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_CurrentDeviation2_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_CurrentDeviation2_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
@@ -202,6 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_SILStepHelper_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_SILStepHelper_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
@@ -217,6 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SILProof_ConfirmLocalTerminalCurrent_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_ConfirmLocalTerminalCurrent_1_Attrs()
 		{
 			// The confirmation depends on the measured high alarm current, so it is re-evaluated
@@ -235,6 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_PressureAfterDamping2_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_PressureAfterDamping2_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
@@ -252,6 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject SILProof_FunctionTriggeredHighAlarm_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_FunctionTriggeredHighAlarm_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
@@ -268,6 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_MeasuredCurrentLowAlarm_1;
 		private static DataObjectDecoratorAttributeBase[] SILProof_MeasuredCurrentLowAlarm_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
@@ -285,6 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject STD_GeniXMLBuildNumber_1;
 		private static DataObjectDecoratorAttributeBase[] STD_GeniXMLBuildNumber_1_Attrs()
 		{
 			// HART command 112 reads this number, and since the device side is read only it is
@@ -301,6 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS2_1;
 		private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderCodeAPS2_1_Attrs()
 		{
 			// HART command 103 carries this part of the order code.

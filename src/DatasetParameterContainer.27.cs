@@ -17,6 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject STD_LicenseCode_1;
         /// <summary>
         /// Licence code that activates a software option. It is not persisted, so a code is never
         /// carried along in a stored configuration. The range is the full uint span, so only the
@@ -35,6 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstantLabelAttribute("DeviceModelResources","ActivateSWOption","def200bc-fb3a-835e-697c-5c86974d3d73","Activate SW option","no description available"),
                       new ConstantHelpAttribute("DeviceModelResources","ActivateSWOption_TT","eed4cbea-becb-d570-7069-787c772b6593","Enter the application package code or code of another re-ordered functionality to enable it","no description available"),
                       new UserLevelAttribute(1, 2)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_OEMDeviceTypeCerabar_1;
         /// <summary>
         /// OEM device type code, with default 4394. Because the range covers every ushort, the rule
         /// only checks the type. It is not persisted, not printed, and limited to user level 4.
@@ -49,6 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstantRangeAttribute((ushort)0,(ushort) 65535),
                       new ConstraintAttribute(typeof(U16MinMaxRule)),
                       new UserLevelAttribute(4)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STD_FieldbusType_1;
         /// <summary>
         /// Fieldbus type, chosen from fieldbustype_enum8_list. The default 1 has to stay an entry
         /// of that list, or EDDEnumValidationRule rejects the default. Unlike most parameters here,
@@ -64,6 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                       new ConstantLabelAttribute("DeviceModelResources","FieldbusType","f3ee9c7b-5f58-664d-6574-666a967d6a82","Fieldbus Type","no description available"),
                       new UserLevelValidityAttribute(3)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_OEMDeviceNameDeltabar_1;
         /// <summary>
         /// OEM device name. The default is "Deltabar" padded with eight spaces to exactly 16
         /// characters, matching EDDStringSize(16) and the 0 to 16 length in the pattern. It is
@@ -80,6 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                       new EDDStringSizeAttribute(16),
                       new UserLevelAttribute(4)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STD_CustomizedData_1;
         /// <summary>
         /// Customized-data flag, sent on command 98. No default or range attribute is set, so
         /// U8MinMaxRule works only on what the framework supplies for the byte type. It takes the
@@ -156,6 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstantLabelAttribute("DeviceModelResources","SafetyUnlockingCode","3bce1e05-f7cc-efd3-c8f0-d2e5aea9ceee","Enter safety unlocking code","no description available"),
                       new ConstantHelpAttribute("DeviceModelResources","ResetWriteProtectionCode_TT","39366168-524b-4111-ebe5-dd91f3c0e907","Reset write protection code","no description available"),
                       new UserLevelAttribute(1, 2)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_MessageFlag_1;
         /// <summary>
         /// Message bit field. It is sent with the extra true flag on HART command 118. The default
         /// 0 means no bit is set. A change refreshes STDCO_FailureBehaviorCurrentOut_1 with the
@@ -174,6 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
                       new ConstantLabelAttribute("DeviceModelResources","Messages","6b80964d-8d46-855e-6f77-706a99f9e821","Messages","no description available"),
                       new UserLevelAttribute(1)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_HardwareVersion_1;
         /// <summary>
         /// Hardware version string. The default is "01.00.00" padded with eight spaces to the
         /// 16-character EDD size; a shorter default would not match the fixed field width. It is
@@ -191,6 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
                       new ConstantLabelAttribute("DeviceModelResources","HardwareVersion","d4e110f7-11d0-ee85-575d-5b8d847e697d","Hardware version","Hardware version"),
                       new UserLevelAttribute(1, 4)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_OEMDeviceTypeDeltabar_1;
         /// <summary>
         /// Counterpart of the other OEM device type code, sent on command 123 with default 4401. It
         /// has the same full 16-bit range, the same exclusions from storage and printing, and the
@@ -206,6 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstantRangeAttribute((ushort)0,(ushort) 65535),
                       new ConstraintAttribute(typeof(U16MinMaxRule)),
                       new UserLevelAttribute(4)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_UDLFeature_1;
         /// <summary>
         /// Bit set of upload/download features. The default 1 sets only the lowest bit, which has
         /// to be defined in udlfeature_bit_enum16_list for EDDBitEnumValidationRule to accept it.
@@ -261,6 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       new ConstantLabelAttribute("DeviceModelResources","OldPassword","eb050c01-e165-844d-2975-58879257686d","Old password","no description available"),
                       new ConstantHelpAttribute("DeviceModelResources","OldPassword_TT","01e010d0-e9cc-c430-6965-797781565fa0","Enter the current password to start a password change","no description available"),
                       new UserLevelAttribute(2)}; }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_UDLVerificationDelay_1;
         /// <summary>
         /// Delay for upload/download verification, in seconds, with default 5. No range attribute
         /// is set, so U16MinMaxRule bounds it only by the 16-bit type, from 0 to 65535 seconds.

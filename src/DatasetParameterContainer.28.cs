@@ -13,6 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_ResetLevel_1;
         /// <summary>
         /// Builds the attribute set for the reset-level selector. NotPersistentAttribute keeps the
         /// chosen reset level out of the stored dataset, so a saved configuration never carries a
@@ -150,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                               new UserLevelValidityAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS3_1;
         /// <summary>
         /// Attribute set for the third part of the extended order code, a string of at most 20
         /// characters.
@@ -194,6 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                                     , new UserLevelAttribute(1, 3)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_LocalSupportedLanguages_1;
         /// <summary>
         /// Attribute set for the local language selection. It has a label but no help text
         /// attribute.

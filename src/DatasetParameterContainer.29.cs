@@ -44,11 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Several attribute sets below name this field as a dependency source, so renaming it
-        /// breaks those lookups, which match by string.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// STD_LockingState_1 names this field both for periodic refresh and as a dependency
         /// source, so the two are tied by that string.
         /// </summary>
@@ -57,20 +52,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The password fields here are the targets of the refresh lists on the password chooser
         /// and define parameters. Their names must stay in step with those string lists.
         /// </summary>
-        public EDDStringPasswordDataObject STD_PasswordEnter_1;
-        public EDDStringPasswordDataObject STD_PasswordEnterRecovery_1;
-        public EDDStringPasswordDataObject STD_PasswordConfirm_1;
-        public EDDStringPasswordDataObject STD_PasswordEnterOld_1;
-        public EDDEnumerated16DataObject STD_PasswordIsDefined_1;
-        public EDDEnumerated16DataObject STD_PasswordFeedback_1;
         public EDDStringPasswordDataObject STD_PasswordDefine_1;
         /// <summary>
         /// The locking state is the parameter that most string parameters below depend on. Changing
         /// its name means updating every DependencyAttribute that refers to "STD_LockingState_1".
         /// </summary>
         public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
         /// <summary>
         /// Builds the attributes for the locking state: a 16-bit bit-enumerated value on HART index
@@ -98,6 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDU16DataObject STD_UDLRevision_1;
         /// <summary>
         /// Builds the attributes for a plain 16-bit value on HART index 115, default 1. It is
         /// checked only against the type's min/max, with no list.
@@ -118,6 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated16DataObject STD_UDLOperationCode_1;
         /// <summary>
         /// Builds the attributes for a 16-bit enumerated value on HART index 106. The default 33114
         /// has to be an entry of udloperationcode_enum16_list, or the enum validation rule will
@@ -140,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated16DataObject STD_PasswordActionChooser_1;
         /// <summary>
         /// Builds the attributes for the password action selector. It is not persisted, so it is
         /// never stored with a dataset, and its default 33296 must be valid in the dynamic
@@ -165,6 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS1_1;
         /// <summary>
         /// Builds the attributes for part one of the extended order code: 20 characters on HART
         /// index 102. The default of 20 dashes fills the field exactly, and the regex allows
@@ -190,6 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject STD_ENPDeviceSerialNumber_1;
         /// <summary>
         /// Builds the attributes for the serial number on HART index 82. The default "AAFFFFAAFFF"
         /// is 11 characters, the same as the field size and the regex upper bound.
@@ -239,6 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject STD_DeviceName_1;
         /// <summary>
         /// Builds the attributes for the device name on HART index 76. "Cerabar" plus nine spaces
         /// makes 16 characters, which fills the 16-character field.
@@ -262,6 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject STD_OEMDeviceNameCerabar_1;
         /// <summary>
         /// Builds the attributes for a 16-character name on HART index 119. It is neither persisted
         /// nor printed, and it carries no label or help text.
@@ -285,6 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject STD_ENPDeviceOrderIdent_1;
         /// <summary>
         /// Builds the attributes for the order code on HART index 84. "- none -" plus twelve spaces
         /// makes 20 characters, matching the field size.
@@ -332,6 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+        public EDDEnumerated16DataObject STD_UDLStatus_1;
         /// <summary>
         /// Builds the attributes for a 16-bit enumerated status on HART index 107. The default
         /// 33111 must be an entry of udlstatus_enum16_list.
@@ -352,6 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDStringASCIIDataObject STD_ENPDeviceName_1;
         /// <summary>
         /// Builds the attributes for the transmitter name on HART index 75. "Cerabar 5xB/7xB " with
         /// its trailing space is 16 characters, which fills the field.
@@ -377,6 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 
 
+        public EDDBitEnumerated32DataObject STD_LanguagesExpected_1;
         /// <summary>
         /// Builds the attributes for a 32-bit mask on HART index 114, default 1 (only bit 0 set).
         /// It shares the list with STD_LanguagesSupported_1, so both accept the same bits.
@@ -397,6 +395,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDU8DataObject STD_FactoryDataValid_1;
         /// <summary>
         /// Builds the attributes for an 8-bit value on HART index 115. No default attribute is
         /// given, so the starting value comes from whatever the data object uses when none is set.

@@ -31,12 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region - Member Fields -
 
         /// <summary>
-        /// The dependency attributes refer to these fields by name as strings. Renaming a field
-        /// silently breaks every dependency that lists the old name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
         /// Language, main measurement format and contrast depend on this field.
         /// </summary>
         public EDDEnumerated8DataObject DISP_DotMatrixDisplayAvailable_1;
@@ -47,17 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
         
         /// <summary>
-        /// Every setting here except the Bluetooth and key lock entries names this field as a
-        /// dependency.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
-        
-        /// <summary>
-        /// Every setting in this group lists this field as a dependency.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
         /// Only the language list depends on this field.
         /// </summary>
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
@@ -65,6 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         
         #region - Custom Code (End) -
+        public EDDEnumerated16DataObject DISP_BluetoothActivation_1;
         /// <summary>
         /// Each *_Attrs method returns a new array on every call. The enumerated default must be a
         /// code present in the attached list, or EDDEnumValidationRule rejects it.
@@ -87,6 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated8DataObject DISP_Keylock_1;
         private static DataObjectDecoratorAttributeBase[] DISP_Keylock_1_Attrs()
         {
       // The key lock has an empty help link and no label or help attribute. Its default of 0 must
@@ -103,6 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_VisuFormat_1;
         private static DataObjectDecoratorAttributeBase[] DISP_VisuFormat_1_Attrs()
         {
       // Every dependency array names STD_LockingState_1, so the lock state can affect every
@@ -123,6 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_InputSelector01_1;
         private static DataObjectDecoratorAttributeBase[] DISP_InputSelector01_1_Attrs()
         {
       // Value 1 uses the list without a "none" entry, so the first display slot can never be
@@ -143,6 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_Language_1;
         private static DataObjectDecoratorAttributeBase[] DISP_Language_1_Attrs()
         {
       // The language list is dynamic and depends on STD_LanguagesSupported_1 and dot-matrix
@@ -162,6 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_DecimalPlaces01_1;
         private static DataObjectDecoratorAttributeBase[] DISP_DecimalPlaces01_1_Attrs()
         {
       // Decimal places 1 and 2 share the same list and default and differ only in HART command
@@ -181,6 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDFloatDataObject DISP_AlternatingTime_1;
         private static DataObjectDecoratorAttributeBase[] DISP_AlternatingTime_1_Attrs()
         {
       // The display interval is limited to 1 to 10 seconds with default 5. Like contrast, it is
@@ -203,6 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_InputSelector02_1;
         private static DataObjectDecoratorAttributeBase[] DISP_InputSelector02_1_Attrs()
         {
       // Values 2 and 3 share one list and default, and that list allows an entry that Value 1
@@ -222,6 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDStringASCIIDataObject DISP_FreeText_1;
         /// <summary>
         /// The header text has a fixed 12-character limit and is NotPersistent. It is not included
         /// in the up/download dataset.
@@ -247,6 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_DecimalPlaces02_1;
         private static DataObjectDecoratorAttributeBase[] DISP_DecimalPlaces02_1_Attrs()
         {
       // This mirrors Decimal places 1; keep the list and default identical to that entry.
@@ -265,6 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_InputSelector03_1;
         private static DataObjectDecoratorAttributeBase[] DISP_InputSelector03_1_Attrs()
         {
       // Value 3 matches Value 2 in list, default and dependencies; only its HART command (177) and
@@ -284,6 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDEnumerated16DataObject DISP_MainMeasFormat_1;
         private static DataObjectDecoratorAttributeBase[] DISP_MainMeasFormat_1_Attrs()
         {
       // This choice list is dynamic rather than constant, and it is the only setting here that
@@ -305,6 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 };
         }
         
+        public EDDFloatDataObject DISP_Contrast_1;
         private static DataObjectDecoratorAttributeBase[] DISP_Contrast_1_Attrs()
         {
       // The contrast is a float from 20 to 80 percent with default 30; the "6.0f" edit format

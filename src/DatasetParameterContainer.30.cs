@@ -35,6 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_ManufacturerID_1;
         /// <summary>
         /// "The manufacturer identification which identifies the manufacturer of the device."
         /// </summary>
@@ -124,6 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STDCO_OutputCurrentStatus_1;
         /// <summary>
         /// There is no default and no range, so U8MinMaxRule works only from type limits. This
         /// object is not persistent and uses the two-argument HART config with true, like the
@@ -304,6 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)};
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject STDCO_CorrGain_1;
         /// <summary>
         /// "This variable is used to store D/A trim output gain corrections."
         /// </summary>

@@ -133,6 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject STDCO_CorrOffset_1;
 		///
 		/// <summary>Internal
 		/// </summary>
@@ -157,6 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject STDCO_OutputCurrent_1;
 		///
 		/// <summary>Output current (658)
 		/// </summary>
@@ -183,6 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject STDCO_FixedCurrent_1;
 		///
 		/// <summary>Fixed current (36)
 		/// </summary>
@@ -230,6 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject STDCO_SimulationValue_1;
 		///
 		/// <summary>Value current output (668)
 		/// </summary>
@@ -257,6 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SSD_SampleRate_1;
 		///
 		/// <summary>Sample rate (51)
 		/// </summary>
@@ -301,6 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SSD_SSDEventOutOfRangeCategory_1;
 		///
 		/// <summary>906  Event category
 		/// </summary>

@@ -30,9 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// string arrays below. Renaming a field without updating those strings breaks the link
         /// silently, because the names are plain strings and the compiler cannot check them.
         /// </summary>
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SSD_BaselineSignalNoiseUcl_1;
         public EDDFloatDataObject SSD_BaselineSignalNoiseCl_1;
         public EDDFloatDataObject SSD_BaselineSignalLcl_1;
@@ -43,10 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject SSD_BaselineSignalCl_1;
         public EDDFloatDataObject SSD_BaselineSignalNoiseLcl_1;
         public EDDEnumerated16DataObject SSD_BaselineIsAvailable_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
         
+        public EDDFloatDataObject SSD_BaselineSignalNoiseThresholdMax_1;
         /// <summary>
         /// Not persistent, so the value is only read from the device. The default -3.4E+38f lies
         /// close to the lowest float. Unlike the control-line parameters, it has no
@@ -135,6 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDFloatDataObject SSD_BaselineBuildProcess_1;
         /// <summary>
         /// Build progress in percent, shown with one decimal ("6.1f"). The HART command number is
         /// cast to short here, while the other parameters pass a plain int. It is not persistent,
@@ -155,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDEnumerated8DataObject SSD_MonitoringSystemStatus_1;
         /// <summary>
         /// Status is a U8 value checked against ssdsystemstatus_enum8_list, so the default 0 has to
         /// remain in that list. When this value changes, the tool re-reads every baseline result
@@ -184,6 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDFloatDataObject SSD_SignalNoiseHysteresis_1;
         /// <summary>
         /// Percent value within -100 to 100, default 10. Its label text says the SSD algorithm does
         /// not use it. It is not persistent and has an empty help link, so it is neither saved nor
@@ -207,6 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDFloatDataObject SSD_BaselineSignalThresholdMin_1;
         /// <summary>
         /// The default 3.0E+38f lies close to float.MaxValue. Like the noise threshold above, it is
         /// not persistent, has no range attribute, and sits at user level validity 2, so it is
@@ -234,6 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDU32DataObject SSD_MonitoringDelayTime_1;
         /// <summary>
         /// Delay in whole seconds, limited to 0 to 86400 (24 h × 3600 s). The default 60u is one
         /// minute. It depends only on STD_LockingState_1, so the lock state alone governs whether
@@ -310,6 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDEnumerated16DataObject SSD_RebuildBaseline_1;
         /// <summary>
         /// Rebuild command: hidden, not persistent, and listed without DatasetAffinityAttribute, so
         /// it never travels with the up/download dataset. The default 32979 must stay a member of
@@ -346,6 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDFloatDataObject SSD_StatisticalPressureOut_1;
         /// <summary>
         /// Shown under the label "Median of pressure signal", with an empty help link. There is no
         /// DatasetAffinityAttribute, so it is not part of the up/download dataset. Its unit and
@@ -372,6 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         
+        public EDDFloatDataObject SSD_BaselineSignalNoiseAct_1;
         /// <summary>
         /// Current noise value. Its dependencies match SSD_StatisticalPressureOut_1: unit, decimal
         /// places and sensor limits, but not the lock state. It is read with HART address 650 and

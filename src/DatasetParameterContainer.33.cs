@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SSD_MonitoringSignalStatus_1;
 		/// <summary>
 		/// Builds the decorators for the signal monitoring status, HART command 625. It is the only
 		/// parameter here with a refresh list of the SSD baseline values, the build counter and the
@@ -34,6 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			};
 		}
 		
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SSD_BaselineSignalThresholdMax_1;
 		/// <summary>
 		/// Builds the decorators for the upper signal threshold. It is not persistent and has a
 		/// dynamic default, a dynamic display format and a dynamic unit. Its dependency class is
@@ -89,6 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			};
 		}
 		
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SPV_SPDInternalActualTimestamp_1;
 		/// <summary>
 		/// Builds the decorators for the internal actual timestamp, HART command 762. It is an
 		/// unsigned 32-bit value under U32MinMaxRule. No default, format or label is given, so
@@ -109,6 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			};
 		}
 		
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SPV_ClearEventList_1;
 		/// <summary>
 		/// Builds the decorators for the clear-event-list command, HART command 279. The parameter
 		/// is not persistent, has no DeviceReadableWritableAttribute, and depends on
@@ -237,6 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			};
 		}
 		
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_OperationHoursSinceReset_1;
 		/// <summary>
 		/// Builds the decorators for the operating time since restart, HART command 287. The device
 		/// delivers this value as a string of up to 14 characters, not as a number. The default is
@@ -262,6 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			};
 		}
 		
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_Temperature_1;
 		/// <summary>
 		/// Builds the decorators for the electronics temperature, HART command 333. It shares the
 		/// temperature unit dependency on SU_Temperature_1 with the lower range limit. Its default
@@ -286,6 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			};
 		}
 		
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject SPV_SPDWelcomeCheckbox_1;
 		/// <summary>
 		/// Builds the decorators for the warning acknowledgement checkbox. It has no HART command
 		/// and no DeviceReadableWritableAttribute, so it exists only in the tool. Its dependency

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SPV_SPDBaselineStatus_1;
 
@@ -38,8 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_SPDPreviousBaselineTimestamp_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SPV_SPDBaselineIsAvailable_1;
-        
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_SPDPreviousBaselineResistance_1;
@@ -47,8 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_SPDActualBaselineTimestamp_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         
         /// <summary>
@@ -128,6 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_ClampingVoltage_1;
         /// <summary>
         /// Builds the attribute set for terminal voltage 1, read with command 331. The second
         /// argument, true, is set only on this parameter, on the update-event flag and on the
@@ -152,6 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_SPDVoltageDeviation_1;
         /// <summary>
         /// Builds the attribute set for the tolerated baseline deviation. It is read with command
         /// 314 and defaults to 1.5 V. It is limited to 0.5–3 V and shown with one decimal, for
@@ -180,6 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SPV_DiagnoseListeItemsNeedUpdate_1;
         /// <summary>
         /// Builds the attribute set for the update-event flag, read with command 358. When it is
         /// read, the current and previous timestamps are refreshed with no delay argument, unlike
@@ -240,6 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject SPV_EventListStatus_1;
         /// <summary>
         /// Builds the attribute set for the transfer preparation state, read with command 291 as an
         /// unsigned byte. There is no range attribute, so the U8 rule limits it to 0–255 by type
@@ -257,6 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_SPDBaselineBuildProcess_1;
         /// <summary>
         /// Builds the attribute set for baseline build progress, read with command 792 and shown in
         /// percent with one decimal. No range is set, so values outside 0–100 are not rejected
@@ -276,6 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SPV_SPDBuildBaseline_1;
         /// <summary>
         /// Builds the attribute set for the build-baseline trigger. It is a 16-bit no/yes enum with
         /// default 32979, and that default must be one of the values in noyes_enum16_list, or the
@@ -303,6 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
         /// <summary>
         /// Builds the attribute set for the maximum terminal voltage (drag pointer), read with
         /// command 330. It defaults to 0 V until a value is read from the device.
@@ -323,6 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SPV_TemperaturePointerMax_1;
         /// <summary>
         /// Builds the attribute set for the maximum electronics temperature, read with command 332.
         /// Its unit is dynamic and follows SU_Temperature_1, so the number shown changes with the
@@ -346,6 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return localResult;
         }
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject SPV_Version_1;
         /// <summary>
         /// Builds the attribute set for the version byte, read with command 277. The range 0–255
         /// covers every byte value, so the range check never rejects anything here.

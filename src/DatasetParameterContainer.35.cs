@@ -38,21 +38,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// including the _1 suffix.
 		/// </summary>
 		public EDDEnumerated16DataObject Local_CurrentEventCategorySeparated_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject SPV_SimulationActivation_1;
 		public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
 		public EDDEnumerated16DataObject SPV_SPDBaselineIsAvailable_1;
 		public EDDEnumerated8DataObject SPV_CurrentEventCategorySeparated_1;
-		/// <summary>
-		/// This field is listed as the dependency source of SPV_TemperaturePointerMin_1, which has
-		/// a dynamic unit and default.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		#region Parameter Attribute Constructors
 
+		public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1;
 		/// <summary>
 		/// The default of 50.0 V sits under a constant volt unit, unlike the temperature pointer,
 		/// whose unit is dynamic. There is no dataset affinity, so this value is not part of the
@@ -75,6 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDEnumerated16DataObject SPV_SPDEventCategory_1;
 		/// <summary>
 		/// The dependency and refresh lists are matched by name against the fields declared above.
 		/// A field rename that misses these strings breaks the link without any compile error. When
@@ -103,6 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDU8DataObject SPV_TransactionID_1;
 		/// <summary>
 		/// The range 0 to 255 spans every byte value, so U8MinMaxRule cannot reject any byte here.
 		/// The default 133 lies inside it. This is the only parameter in the file with a help link
@@ -122,6 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDFloatDataObject SPV_TemperaturePointerMin_1;
 		/// <summary>
 		/// Both the default and the unit are dynamic. The dependency lists SU_Temperature_1, so
 		/// changes to that parameter are what this value and its unit track. The 1000.0f given here
@@ -184,6 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDU16DataObject SPV_NumEntriesEventList_1;
 		/// <summary>
 		/// No default and no range are attached, so U16MinMaxRule has no bounds from this attribute
 		/// list. There is no dataset affinity either, so this count is not part of the up/download
@@ -202,6 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDEnumerated32DataObject SPV_SimulateDiagCode_1;
 		/// <summary>
 		/// This parameter carries two dependencies. One reacts to SPV_SimulationActivation_1 and
 		/// STD_LockingState_1. The other, SimulationDiagnosisListDependency, goes with the dynamic
@@ -226,6 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDEnumerated16DataObject SPV_SPDEventBehaviour_1;
 		/// <summary>
 		/// Like the event category, this one depends on the lock state and the software option
 		/// overview. It is hidden yet part of dataset 1, so it is still transferred on up/download.
@@ -269,6 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDU32DataObject SPV_SPDDelayTime_1;
 		/// <summary>
 		/// The delay is limited to 0 to 60 seconds. The default of 1 s lies inside that range, so a
 		/// fresh value passes U32MinMaxRule. Raising the default above 60 would make the initial
@@ -292,6 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDU32DataObject SPV_SPDInternalPreviousTimestamp_1;
 		/// <summary>
 		/// This parameter has no default and no range. It is still part of dataset 1, so it is
 		/// moved with the dataset even though it is labelled Internal.
@@ -357,6 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
+		public EDDEnumerated16DataObject SPV_SPDActive_1;
 		/// <summary>
 		/// This switch depends on SPV_SPDBaselineIsAvailable_1 as well as the lock state, so its
 		/// editability follows the baseline flag. Per its help text, disabling it stops analysis

@@ -20,6 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_OperationHours_1;
         /// <summary>
         /// Builds the decorators for the operating-time counter. It is read from the device under
         /// command 288 and validated as a string of up to 14 characters. This is the only HART
@@ -138,6 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }//SPV_SPDActualBaselineTimestamp_1_Attrs
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_FilterOptions_1;
         /// <summary>
         /// Builds the decorators for the event filter selection. It is marked NotPersistent, so it
         /// is not kept with the stored dataset. It uses UserLevel rather than UserLevelValidity,
@@ -256,6 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }//SPV_PreviousTimestamp_1_Attrs
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_ScaledVariableCustomUnitText_1;
         /// <summary>
         /// Builds the decorators for the custom unit text. It is not visible on its own and is tied
         /// to SU_ScaledVariableUnit_1 through a dependency, which in turn names this text, so the
@@ -393,6 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }//SU_Temperature_1_Attrs
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1_Local;
         /// <summary>
         /// This is a local mirror of SU_Temperature_1 with no command number, so it is never read
         /// from or written to the device. It is named in the offline unit dependency of
@@ -427,6 +431,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }//SU_Temperature_1_Local_Attrs
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1_Local1;
         /// <summary>
         /// This second local mirror is reached through the "$.Parameters." path in
         /// SU_Temperature_1_LocalParametersUnitDep. It keeps the same default of 1001 and the same
@@ -528,6 +533,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }//SU_ScaledVariableUnit_1_Attrs
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_ScaledVariableUnit_1_Local;
         /// <summary>
         /// This is a local mirror of SU_ScaledVariableUnit_1 with no command number. It is named in
         /// the offline unit dependency, and its default of 1342 and its list must match the device
@@ -560,6 +566,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }//SU_ScaledVariableUnit_1_Local_Attrs
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_ScaledVariableUnit_1_Local1;
         /// <summary>
         /// This second local mirror is reached through the "$.Parameters." path in
         /// SU_ScaledVariableUnit_1_LocalParametersUnitDep. It keeps the same default and list as

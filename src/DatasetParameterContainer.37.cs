@@ -50,6 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 		#endregion
 		#region Parameter SU_Pressure_1_Local
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1_Local;
 		/// <summary>
 		/// Local copy of the pressure unit with no HART address and no dataset membership, so it is
 		/// never transferred with the device. It keeps the unit's default 1138 and enum list so it
@@ -70,6 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 		#endregion
 		#region Parameter SU_Pressure_1_Local1
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1_Local1;
 		/// <summary>
 		/// Second local unit copy, set up like SU_Pressure_1_Local. The local unit dependency on
 		/// SU_Pressure_1 refers to this one by its "$.Parameters." path, while the offline

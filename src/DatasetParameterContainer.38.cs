@@ -150,6 +150,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
 	#region Parameters
+	public EDDU16DataObject MaxCountPrintableMenuParameter;
 	/// <summary>
 	/// Its only constraint is a fixed unsigned 16-bit default of 344, and NoConstraintsAttribute is
 	/// given, so no range rule applies.
@@ -162,6 +163,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		};
 	}
 
+	public EDDEnumerated32DataObject ExtendedConfigChangedEnumListForHISTOROM;
 	/// <summary>
 	/// The value must be one of the items in ExtendedConfigChangedEnumListForHISTOROM_ENUM32.
 	/// EDDEnumValidationRule rejects any value that is not listed there.
@@ -174,6 +176,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		};
 	}
 
+	public EDDEnumerated16DataObject ExtendedLocalUnitEnumListForHISTOROM;
 	/// <summary>
 	/// This works like the list above but uses the 16-bit local unit enumeration. The validation
 	/// rule ties valid values to that enumeration's items.
@@ -210,10 +213,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		};
 	}
 
-	/// <summary>
-	/// These fields have no initializer here. They are null until something else assigns them.
-	/// </summary>
-	public EDDI32DataObject LocalUserLevel;
 	/// <summary>
 	/// This is the dataset selector named by _String_UpDownloadDatasetParameter. The
 	/// DatasetAffinityAttribute on each point and category refers to it.

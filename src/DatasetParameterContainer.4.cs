@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Read by the burst device-variable dependencies through the name "LocalUserLevel" in
-        /// their Split lists, so renaming this field means changing those strings as well.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// Listed by name as a dependency of the device-variable codes and the trigger level, so
         /// its value is what those entries react to.
         /// </summary>
@@ -29,20 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Listed by name as a dependency of the maximum period and the trigger level.
         /// </summary>
         public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1;
-        /// <summary>
-        /// Used by name only in the decimal-places dependency list.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
-        /// <summary>
-        /// Appears in every dependency list in this file, so each dependent entry is re-evaluated
-        /// when the locking state changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Listed by name as a dependency of the burst device-variable codes only.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
+        public EDDEnumerated16DataObject DISP_DecimalPlaces03_1;
         /// <summary>
         /// Attributes for the third decimal-places selector. It is hidden and belongs to dataset 1,
         /// and its dependency reacts to module availability and the locking state.
@@ -95,6 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDU32DataObject SELDAVIK_BurstMaxPeriod_1;
         /// <summary>
         /// Attributes for the maximum burst update period, in milliseconds. The default is 2000 ms
         /// against the minimum period's 1000 ms, so the defaults keep max above min, but the range
@@ -130,6 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode5_1;
         /// <summary>
         /// Attributes for device-variable code 5, which is labelled "Burst variable 4". Each code
         /// slot N carries label N-1 and HART address 552+N, so here 552+5 = 557 would be wrong and
@@ -163,6 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode8_1;
         /// <summary>
         /// Attributes for device-variable code 8, which is labelled "Burst variable 7". It has the
         /// same default as code 7, and its help text mentions only command 33.
@@ -196,6 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode1_1;
         /// <summary>
         /// Attributes for device-variable code 1, which is labelled "Burst variable 0". It defaults
         /// to 0, and its help text covers commands 9 and 33.
@@ -229,6 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode4_1;
         /// <summary>
         /// Attributes for device-variable code 4, which is labelled "Burst variable 3" and defaults
         /// to 3. It is the last slot whose help text names command 9.
@@ -262,6 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDFloatDataObject SELDAVIK_BurstTriggerLevel_1;
         /// <summary>
         /// Attributes for the burst trigger level, a float. Its dependencies are the burst command,
         /// the trigger mode and the locking state.
@@ -297,6 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode7_1;
         /// <summary>
         /// Attributes for device-variable code 7, which is labelled "Burst variable 6". It defaults
         /// to the same value as code 8.
@@ -330,6 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode3_1;
         /// <summary>
         /// Attributes for device-variable code 3, which is labelled "Burst variable 2" and defaults
         /// to 2.
@@ -392,6 +383,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode6_1;
         /// <summary>
         /// Attributes for device-variable code 6, which is labelled "Burst variable 5".
         /// </summary>
@@ -423,6 +415,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
+        public EDDU32DataObject SELDAVIK_BurstMinPeriod_1;
         /// <summary>
         /// Attributes for the minimum burst update period. It is visible and depends only on the
         /// locking state, whereas the maximum period also depends on the trigger mode.

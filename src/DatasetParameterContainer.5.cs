@@ -18,17 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region DataObjects
 
         /// <summary>
-        /// These fields are the data objects that the dependency attributes name by string. Each
-        /// field name must match those strings exactly.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Burst command 1 is referenced by trigger mode 1 and by the message-1 variable slot.
-        /// </summary>
-        public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1;
-
-        /// <summary>
         /// Burst command 2 is referenced by every message-2 variable slot and by the trigger level.
         /// </summary>
         public EDDEnumerated8DataObject SELDAVIK_BurstCommand_2;
@@ -37,16 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Trigger mode 2 is referenced by the max period and by the trigger level.
         /// </summary>
         public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_2;
-
-        /// <summary>
-        /// The locking state is listed in every dependency in this file.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// The software option overview is referenced only by the device variable slots.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #endregion
         #region SELDAVIK_BurstTriggerMode_1
@@ -77,6 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstControl_1
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstControl_1;
         /// <summary>
         /// Burst control uses a constant enumerated list, so its choices are fixed. Its only
         /// dependency is the locking state.
@@ -99,6 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode2_1
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode2_1;
         /// <summary>
         /// Code2 of message 1 is labelled "Burst variable 1", and its default of 1 follows the slot
         /// index.
@@ -126,6 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstMaxPeriod_2
 
+        public EDDU32DataObject SELDAVIK_BurstMaxPeriod_2;
         /// <summary>
         /// Burst max period 2 depends on trigger mode 2, not on burst command 2.
         /// </summary>
@@ -152,6 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode5_2
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode5_2;
         /// <summary>
         /// The member name counts from 1 but the label counts from 0: Code5 is shown as "Burst
         /// variable 4". Its help text names only HART command 33, while slots 0 to 3 name commands
@@ -180,6 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode8_2
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode8_2;
         /// <summary>
         /// Slot 7 shares its default of 250 with slot 6, so two slots start with the same code.
         /// </summary>
@@ -202,6 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode1_2
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode1_2;
         /// <summary>
         /// Slots 0 to 3 of message 2 default to 0, 1, 2 and 3, matching the slot numbers.
         /// </summary>
@@ -224,6 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode4_2
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode4_2;
         /// <summary>
         /// Code4 is labelled "Burst variable 3" and defaults to 3.
         /// </summary>
@@ -246,6 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstTriggerLevel_2
 
+        public EDDFloatDataObject SELDAVIK_BurstTriggerLevel_2;
         /// <summary>
         /// The default, range, display format "6.2f" and constraint are all float-typed and should
         /// stay consistent with each other.
@@ -272,6 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode7_2
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode7_2;
         /// <summary>
         /// Slot 6 defaults to 250, the same value as slot 7.
         /// </summary>
@@ -294,6 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
         #region SELDAVIK_BurstDeviceVariableCode3_2
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode3_2;
         /// <summary>
         /// Code3 is labelled "Burst variable 2" and defaults to 2.
         /// </summary>

@@ -34,39 +34,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         #region Fields
 
         /// <summary>
-        /// Field local_user_level
-        /// </summary>
-        public DataObjects.EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Field burst_ctrl_codes_2
-        /// </summary>
-        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstCommand_2;
-
-        /// <summary>
-        /// Field burst_ctrl_codes_3
-        /// </summary>
-        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstCommand_3;
-
-        /// <summary>
         /// Field burst_trigger_mode_3
         /// </summary>
         public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_3;
-
-        /// <summary>
-        /// Field std_locking_state
-        /// </summary>
-        public DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Field std_sw_option
-        /// </summary>
-        public DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #endregion
 
         #region DataObject attributes
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode6_2;
         /// <summary>
         /// Settings ending in _2 use 1 as the second CommunicationConfigHART argument, and settings
         /// ending in _3 use 2. Keep that pairing when copying an entry from one message to the
@@ -91,6 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDU32DataObject SELDAVIK_BurstMinPeriod_2;
         /// <summary>
         /// The minimum period is entered in milliseconds and must lie between 1 and 3600000, which
         /// is 1 ms to one hour. The default of 1000 is one second. U32MinMaxRule enforces this
@@ -131,6 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstControl_2;
         /// <summary>
         /// Burst control takes its choices from the constant burstctrlcodes_enum8_list. The other
         /// enumerated settings here use dynamic lists. Its default is 0, and it depends only on the
@@ -151,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode2_2;
         /// <summary>
         /// Code 2 of message _2 is labeled "Burst variable 1" and defaults to 1. Its help text
         /// covers commands 9 and 33, like every code from 1 to 4. Codes 5 to 8 mention command 33
@@ -172,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDU32DataObject SELDAVIK_BurstMaxPeriod_3;
         /// <summary>
         /// The maximum period uses the same millisecond range of 1 to 3600000 as the minimum
         /// period. Its default of 2000 is two seconds, which is twice the minimum-period default of
@@ -194,6 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode5_3;
         /// <summary>
         /// Code 5 of message _3 is labeled "Burst variable 4" and defaults to 244. From this slot
         /// on, the help text refers to command 33 only.
@@ -213,6 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode8_3;
         /// <summary>
         /// Code 8 of message _3 is labeled "Burst variable 7" and is the highest slot shown. It
         /// shares the default of 250 with code 7.
@@ -232,6 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode1_3;
         /// <summary>
         /// Code 1 of message _3 is labeled "Burst variable 0" and defaults to 0. It is the first
         /// hidden device-variable slot of that message and depends on SELDAVIK_BurstCommand_3.
@@ -251,6 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode4_3;
         /// <summary>
         /// Code 4 of message _3 is labeled "Burst variable 3" and defaults to 3. It is the last
         /// slot whose help text mentions command 9.
@@ -270,6 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDFloatDataObject SELDAVIK_BurstTriggerLevel_3;
         /// <summary>
         /// The trigger level is the only float setting here. Its range of -3.4e+38 to 3.4e+38
         /// covers almost the whole single-precision span. The default of 2e-38f lies well inside
@@ -294,6 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 					new AttributesEDD.UserLevelAttribute(1, 2)
 				};}
 
+        public DataObjects.EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode7_3;
         /// <summary>
         /// Code 7 of message _3 is labeled "Burst variable 6" and defaults to 250, the same default
         /// as code 8.

@@ -37,6 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region SELDAVIK_BurstDeviceVariableCode3_3
 
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode3_3;
         private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstDeviceVariableCode3_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -77,6 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region SELDAVIK_BurstDeviceVariableCode6_3
 
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode6_3;
         private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstDeviceVariableCode6_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -97,6 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region SELDAVIK_BurstMinPeriod_3
 
 
+        public EDDU32DataObject SELDAVIK_BurstMinPeriod_3;
         private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstMinPeriod_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -136,6 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region SELDAVIK_BurstControl_3
 
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstControl_3;
         private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstControl_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -155,6 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region SELDAVIK_BurstDeviceVariableCode2_3
 
 
+        public EDDEnumerated8DataObject SELDAVIK_BurstDeviceVariableCode2_3;
         private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstDeviceVariableCode2_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -175,6 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region HO_ConfigChangedCounter_1
 
 
+        public EDDU16DataObject HO_ConfigChangedCounter_1;
         private static DataObjectDecoratorAttributeBase[] HO_ConfigChangedCounter_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -192,6 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region HO_LockCode_1
 
 
+        public EDDU8DataObject HO_LockCode_1;
         private static DataObjectDecoratorAttributeBase[] HO_LockCode_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -208,6 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region HO_RevSW_1
 
 
+        public EDDU8DataObject HO_RevSW_1;
         private static DataObjectDecoratorAttributeBase[] HO_RevSW_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -225,6 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region HO_Longitude_1
 
 
+        public EDDFloatDataObject HO_Longitude_1;
         private static DataObjectDecoratorAttributeBase[] HO_Longitude_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -241,11 +250,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                    new UserLevelAttribute(1, 2)
             };
         }
-        #endregion
-        #region HO_SVSelector_1
-
-
-        public EDDEnumerated16DataObject HO_SVSelector_1;
         #endregion
         #region HO_SvAssign_1
 
@@ -268,6 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region HO_Latitude_1
 
 
+        public EDDFloatDataObject HO_Latitude_1;
         private static DataObjectDecoratorAttributeBase[] HO_Latitude_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -285,11 +290,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
         #endregion
-        #region STD_LockingState_1
-
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        #endregion
         #region STD_ENPDeviceTag_1
 
 
@@ -298,6 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region HO_LongTag_1
 
 
+        public EDDStringASCIIDataObject HO_LongTag_1;
         private static DataObjectDecoratorAttributeBase[] HO_LongTag_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
@@ -316,16 +317,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                    new UserLevelAttribute(1, 2)
             };
         }
-        #endregion
-        #region LocalUserLevel
-
-
-        public EDDI32DataObject LocalUserLevel;
-        #endregion
-        #region STD_SWOptionActiveOverview_1
-
-
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         #endregion
         #endregion
     }

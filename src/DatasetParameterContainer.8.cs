@@ -20,28 +20,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// refresh lists; those strings must match these field names exactly.
         /// </summary>
         public EDDStringASCIIDataObject Tag;
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject HO_PVSelector_1;
         public EDDEnumerated16DataObject HO_QVSelector_1;
         public EDDU8DataObject HO_PVassign_1;
-        public EDDU8DataObject HO_QvAssign_1;
         public EDDFloatDataObject PRES_PressureRangeValueMax_1;
         public EDDFloatDataObject PRES_PressureRangeValueMin_1;
         public EDDFloatDataObject SP_Pressure1UpperRangeLimit_1;
         public EDDFloatDataObject SP_Pressure1LowerRangeLimit_1;
-        public EDDU16DataObject SIL_CRCOperatorCurrent_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject STDCO_ProcessVariableOutputCurrent_1;
-        public EDDFloatDataObject STDCO_UpperRangeValueOutput_1;
-        public EDDFloatDataObject STDCO_LowerRangeValueOutput_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         public EDDEnumerated16DataObject SU_ScaledVariableUnit_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
         public EDDEnumerated16DataObject SU_DecimalPlacesScaledVariable_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
 
+        public EDDFloatDataObject HO_Altitude_1;
         /// <summary>
         /// Altitude in metres, range -1e7..3e8. The 1e-5 passed to FloatMinMaxRule is the tolerance
         /// used when checking the float against the limits.
@@ -65,6 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDU32DataObject HO_FinalAssemblyNumber_1;
         /// <summary>
         /// Final assembly number: the range stops at 16777215 (0xFFFFFF), so only the low 3 bytes
         /// of the UINT32 can be used.
@@ -85,6 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDU8DataObject HO_MinNrPreambleResp_1;
         /// <summary>
         /// Number of response preambles, default 5, allowed 5..20 (0x05..0x14).
         /// </summary>
@@ -106,6 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDU16DataObject HO_ExpandedDeviceType_1;
         /// <summary>
         /// Expanded device type is shown and edited as hex ("#x"). It needs user level 4 and has no
         /// DatasetAffinityAttribute, so it is never downloaded with the dataset.
@@ -153,6 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDFloatDataObject HO_PercentOfRange_1;
         /// <summary>
         /// Read-only measured value: DeviceReadableWritableAttribute(true,false,false) and the
         /// second CommunicationConfigHARTAttribute argument set it apart from the configurable
@@ -177,6 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDFloatDataObject HO_QvValue_1;
         /// <summary>
         /// QV value is NotPersistent and NotVisible, so it is neither stored nor shown directly;
         /// its unit, format and default are Dynamic, and the dependency list names every unit,
@@ -228,6 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDStringASCIIDataObject HO_Descriptor_1;
         /// <summary>
         /// HART descriptor: the default is exactly 16 characters, padded with spaces, to match
         /// EDDStringSizeAttribute(16); the regex also caps the length at 16 and allows only upper
@@ -252,6 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDStringASCIIDataObject HO_Message_1;
         /// <summary>
         /// HART message follows the descriptor pattern with 32 characters: the padded default, the
         /// {0,32} regex and EDDStringSizeAttribute(32) must agree.
@@ -275,6 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDU8DataObject HO_PollingAddress_1;
         /// <summary>
         /// Short polling address on the HART bus, limited to 0..63 inclusive by the U8MinMaxRule.
         /// </summary>
@@ -316,6 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             return result;
         }
 
+        public EDDU16DataObject HO_ExpandedVendorID_1;
         /// <summary>
         /// Expanded manufacturer ID: hex format and user level 4 like the device type, and also
         /// outside the upload/download dataset.

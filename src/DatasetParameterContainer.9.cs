@@ -27,28 +27,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The DependencyAttribute and RefreshParametersAttribute entries refer to these fields by
         /// name as strings. Renaming a field means updating every one of those strings as well.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU8DataObject HO_SvAssign_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDEnumerated16DataObject HO_QVSelector_1;
         public EDDEnumerated16DataObject HO_SVSelector_1;
         public EDDEnumerated16DataObject HO_TVSelector_1;
         public EDDU8DataObject HO_QvAssign_1;
         public EDDU8DataObject HO_TvAssign_1;
-        public EDDFloatDataObject SP_Pressure1UpperRangeLimit_1;
-        public EDDFloatDataObject SP_Pressure1LowerRangeLimit_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDFloatDataObject STDCO_UpperRangeValueOutput_1;
-        public EDDFloatDataObject STDCO_LowerRangeValueOutput_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_ScaledVariableUnit_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesScaledVariable_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
         #endregion
+        public EDDFloatDataObject HO_TvValue_1;
         /// <summary>
         /// The TV value is read live from the device and is never stored with the project. It is
         /// hidden and has no dataset affinity, so it is left out of uploaded and downloaded
@@ -114,6 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelAttribute(1, 2)
 };
         }
+        public EDDEnumerated8DataObject HO_LocationMethode_1;
         /// <summary>
         /// The location method uses a constant enumeration list, unlike the dynamic lists of the
         /// selectors. It defaults to 0 and is locked only by STD_LockingState_1.
@@ -132,6 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelAttribute(1, 2)
 };
         }
+        public EDDStringASCIIDataObject HO_ProcessUnitTag_1;
         /// <summary>
         /// The default is "Process Unit Tag" (16 characters) padded with 16 spaces to the full 32
         /// characters. The regex accepts printable ASCII from 0x20 to 0x7E plus Latin-1 from 0xA1
@@ -152,6 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelAttribute(1, 2)
 };
         }
+        public EDDFloatDataObject HO_PvValue_1;
         /// <summary>
         /// Unlike SV and TV, the PV value has no NotVisibleAttribute, so it is shown. Its
         /// dependency list uses the output range values (STDCO_LowerRangeValueOutput_1 and
@@ -174,6 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelValidityAttribute(1)
 };
         }
+        public EDDStringASCIIDataObject HO_DateCode_1;
         /// <summary>
         /// The regex accepts years 1900 to 2099, months 01 to 12 and days 01 to 31. It does not
         /// check the day against the month, so "2021-02-31" passes. The size of 10 matches exactly
@@ -211,6 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelAttribute(1, 2)
 };
         }
+        public EDDFloatDataObject HO_SvValue_1;
         /// <summary>
         /// The SV value follows the same pattern as the TV value. It is read-only, hidden and not
         /// persisted, and its unit and format are worked out again from the decimal-place and unit
@@ -233,6 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelValidityAttribute(1)
 };
         }
+        public EDDU32DataObject HO_DeviceID_1;
         /// <summary>
         /// The device ID is edited and displayed in hex ("#x"). It has no DatasetAffinityAttribute,
         /// so it is not part of uploaded or downloaded datasets. Its DependencyAttribute names no
@@ -270,6 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelAttribute(1, 2)
 };
         }
+        public EDDU8DataObject HO_RevHART_1;
         /// <summary>
         /// The HART revision defaults to 7 and is readable from the device. No
         /// ConstantRangeAttribute is given, so U8MinMaxRule runs without an explicit range here.
@@ -287,6 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ,new UserLevelValidityAttribute(1)
 };
         }
+        public EDDStringASCIIDataObject HO_Tag_1;
         /// <summary>
         /// The short tag allows up to 8 characters: upper-case letters, digits and the listed
         /// punctuation. Lower-case letters are rejected, in line with the "packed ASCII" note in

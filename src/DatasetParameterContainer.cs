@@ -91,6 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       #region Array Decorators 
 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_AlarmDelay_1_SILPrecondition;
         /// <summary>
         /// Wizard-local copy of the alarm delay, tied to SPV_AlarmDelay_1 through its dependency.
         /// It carries two ConstantRangeAttribute entries, (0, 0) and (0, 60), while the Clone
@@ -111,6 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"AlarmDelayX", @"", @"Alarm delay ", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Local_LoopCurrentMode_1_SILPrecondition;
         /// <summary>
         /// Unlike the Clone variants, the SILPrecondition variants use bit-enumerated lists with
         /// EDDBitEnumValidationRule. They also set a U16 default, which is 2 here, and are marked
@@ -128,6 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"LoopCurrentMode", @"", @"Loop current mode", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Local_PVSelector_1_SILPrecondition;
         /// <summary>
         /// Default 1, list from the CurrentInputSelector bit-enum, mirrored from HO_PVSelector_1.
         /// </summary>
@@ -142,6 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"AssignPV", @"", @"Assign PV", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Local_PressureSimulationActivation_1_SILPrecondition;
         /// <summary>
         /// Default 1. It shares the "PressureSimulationActivation" label resource with its Clone
         /// variant, so both entries show the same caption.
@@ -157,6 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"PressureSimulationActivation", @"", @"Simulation pressure", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Local_SimulationActivation_1_SILPrecondition;
         /// <summary>
         /// Default 1, mirrored from SPV_SimulationActivation_1.
         /// </summary>
@@ -171,6 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"Simulation", @"", @"Simulation", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Local_CurrentOutputSimulation_1_SILPrecondition;
         /// <summary>
         /// Default 1. The fallback label text contains a double space and is kept as it stands to
         /// match the resource.
@@ -186,6 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"38_SimulationCurrentOutputX", @"", @"Current output  simulation", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject Local_CurrentRangeOutput_1_SILPrecondition;
         /// <summary>
         /// Default 7. This is the only SILPrecondition entry with two dependencies. The Org
         /// dependency also reacts to LocalUserLevel, STDCO_LoopCurrentMode_1 and
@@ -206,6 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"37_CurrentRangeOutputX", @"", @"Current range output ", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Local_AlarmDelay_1_Clone;
         /// <summary>
         /// Clone variants differ from the SILPrecondition ones in three ways. They have no
         /// DeviceReadableWritableAttribute and no default. Their GlobalDep also listens to
@@ -227,6 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"AlarmDelayX", @"", @"Alarm delay ", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_LoopCurrentMode_1_Clone;
         /// <summary>
         /// Uses the plain enabledisable_enum16_list with EDDEnumValidationRule, not the bit-enum
         /// pair. The list and the rule must change together.
@@ -243,6 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"LoopCurrentMode", @"", @"Loop current mode", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_PVSelector_1_Clone;
         /// <summary>
         /// Plain enum list for the PV assignment. It follows HO_PVSelector_1 and the locking state.
         /// </summary>
@@ -258,6 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"AssignPV", @"", @"Assign PV", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_PressureSimulationActivation_1_Clone;
         /// <summary>
         /// Shares offon_enum16_list with CurrentOutputSimulation below, so editing that list
         /// affects both.
@@ -274,6 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"PressureSimulationActivation", @"", @"Simulation pressure", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_SimulationActivation_1_Clone;
         /// <summary>
         /// Follows SPV_SimulationActivation_1. The locking state is added to its global dependency.
         /// </summary>
@@ -289,6 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"Simulation", @"", @"Simulation", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_CurrentOutputSimulation_1_Clone;
         /// <summary>
         /// Same on/off list as the pressure simulation clone.
         /// </summary>
@@ -304,6 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new ConstantLabelAttribute ( @"DeviceModelResources", @"38_SimulationCurrentOutputX", @"", @"Current output  simulation", @"" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_CurrentRangeOutput_1_Clone;
         /// <summary>
         /// Has three dependencies. The Org one repeats the SILPrecondition entry's inputs,
         /// LocalUserLevel, loop current mode and locking state. The global one follows the range
@@ -329,6 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
       #region Scalar Decorators 
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Offline_OfflinePreselection_Button;
         /// <summary>
         /// Offline buttons carry no dependency and no UserLevelAttribute, so nothing here restricts
         /// them by locking state or user level. The JumpToMenu target must match an existing menu
@@ -340,6 +355,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new JumpToMenuAttribute ( @"Offline_OfflinePreselection_178483310_0_1" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_HeartbeatMonitoringApplication_Button;
         /// <summary>
         /// Online buttons add a dependency and UserLevelAttribute(2, 2). This one re-evaluates on
         /// STD_SWOptionActiveOverview_1 and STD_LockingState_1.
@@ -356,6 +372,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                       )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Offline_HeartbeatMonitoringApplication_Button;
         /// <summary>
         /// Offline counterpart of the button above. It uses the same numeric suffix with the
         /// Offline_ prefix.
@@ -366,6 +383,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new JumpToMenuAttribute ( @"Offline_HeartbeatMonitoringApplication_508067746_564494157_1" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_Commissioning20_Button;
         /// <summary>
         /// Reacts only to STD_LockingState_1 and does not depend on a software option.
         /// </summary>
@@ -381,6 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                       )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Offline_Commissioning20_Button;
         /// <summary>
         /// Offline commissioning entry. It has no dependency and no user level, like the other
         /// Offline buttons.
@@ -391,6 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                new JumpToMenuAttribute ( @"Offline_Commissioning20_1313968575_924509887_1" )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_HeartbeatMonitoringSSD_Button;
         /// <summary>
         /// Same dependency set and user level as the application monitoring button.
         /// </summary>
@@ -406,6 +426,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                       )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_SILLocking_Button;
         /// <summary>
         /// The only button that also depends on STD_SWOptionEnabledOverview_1, in addition to the
         /// active-option overview and the locking state.
@@ -422,6 +443,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                                       )
       };}
 
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Online_PSHeartbeatVerification_Button;
         /// <summary>
         /// Depends only on STD_SWOptionActiveOverview_1. Unlike the other Online buttons, it does
         /// not react to STD_LockingState_1.

@@ -19,19 +19,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject HBTR_SPDActive_1;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_1;
-        public EDDEnumerated16DataObject HBTR_SSDActive_1;
-        public EDDFloatDataObject SP_Temperature1LowerRangeLimit_1;
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMax_1;
-        public EDDFloatDataObject SP_Pressure1SensorRangeLimitMin_1;
         public EDDEnumerated16DataObject SP_Sensor1TraceableAvailable_1;
-        public EDDFloatDataObject SP_Temperature1UpperRangeLimit_1;
         public EDDFloatDataObject SPV_TemperatureLowerRangeLimit_1;
         public EDDFloatDataObject SPV_TemperatureUpperRangeLimit_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
         
+        public EDDFloatDataObject HBTR_SensorTemperatureHBVExtended_1;
         /// <summary>
         /// Each *_Attrs method builds a fresh array of decorators for one parameter. All of them
         /// mark the parameter as device-readable only through DeviceReadableWritableAttribute(true,
@@ -50,6 +42,7 @@ new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05F), new DynamicUnitAttrib
 new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureVerification", "cabce3b7-5124-5a28-0b24-2c464c3d344e", "Sensor temperature at verification", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDU16DataObject HBTR_ProcessPressureUnderCounter_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_ProcessPressureUnderCounter_1_Attrs()
         {
             // For the counters, the constraint type sets the accepted width. U16MinMaxRule limits
@@ -58,6 +51,7 @@ new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureVerificatio
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x0265), new ConstantHelpLinkAttribute(@""), new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), new ConstantLabelAttribute("DeviceModelResources", "PressureProcessUnderCounter", "d2478257-3630-3729-205f-215e4f4b504b", "Counter underruns of user limit Pmin", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDU32DataObject HBTR_PowerOnCounter_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_PowerOnCounter_1_Attrs()
         {
             // The power-on counter uses U32MinMaxRule, unlike the 16-bit over and under counters.
@@ -73,6 +67,7 @@ new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureVerificatio
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x0144), new ConstantHelpLinkAttribute(@""), new ConstantU16DefaultAttribute((ushort)0x8054), new ConstantEDDEnumeratedListAttribute(enabledisable_enum16_list), new ConstraintAttribute(typeof (EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "XStatisticalPowerDiagnostics", "bfe7dfd5-e6a0-f0bf-c5ca-bccc00d5d00b", "Loop diagnostics", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationSensAnalogPathResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationSensAnalogPathResult_1_Attrs()
         {
             // This verification result shares its default 0x8189 and
@@ -82,6 +77,7 @@ new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureVerificatio
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x02FF), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"HBTR_VerificationSensAnalogPathResult_1_1.html"), new ConstantU16DefaultAttribute((ushort)0x8189), new ConstantEDDEnumeratedListAttribute(verificationresult_enum16_list), new ConstraintAttribute(typeof (EDDEnumValidationRule)), new DependencyAttribute(typeof (HBTR_VerificationSensAnalogPathResult_1_GlobalDep), new string[] { "SP_Sensor1TraceableAvailable_1"}), new ConstantLabelAttribute("DeviceModelResources", "AnalogPathIntegrity", "5a3b5a59-4b2d-5c59-f20f-3b247740c2e6", "Analog path integrity", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDFloatDataObject HBTR_CurrentReadbackDelta_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_CurrentReadbackDelta_1_Attrs()
         {
             // The unit here is constant mA, so no dependency array is needed. FloatMinMaxRule
@@ -89,6 +85,7 @@ new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureVerificatio
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x02C2), new ConstantHelpLinkAttribute(@""), new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "7a70826c-9172-6446-7889-69685e716f62", "mA", "UNIT"), new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05F), new ConstantLabelAttribute("DeviceModelResources", "CurrentReadbackDeltaValue", "51616f2f-4d4d-460c-a0e8-ded8e69fbaaf", "Output current deviation", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDFloatDataObject HBTR_ElectronicTemperatureMax_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_ElectronicTemperatureMax_1_Attrs()
         {
             // The default -1000.000 is dynamic and depends on SU_Temperature_1, as the unit does.
@@ -98,6 +95,7 @@ new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05F), new DynamicUnitAttrib
 new ConstantLabelAttribute("DeviceModelResources", "MaxElectronicsTemperature", "46025031-5b57-303d-175c-575108c2dcfe", "Maximum electronics temperature", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDFloatDataObject HBTR_SensorTemperatureDragMin_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SensorTemperatureDragMin_1_Attrs()
         {
             // The minimum sensor temperature depends on the temperature unit and on both sensor
@@ -108,6 +106,7 @@ new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05F), new DynamicUnitAttrib
 new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureMin", "4b306e3c-3055-6ade-c1a0-dbe506b9d2e9", "Minimum sensor temperature", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationSensorResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationSensorResult_1_Attrs()
         {
             // This result has no help link, unlike the RAM and analog path results. Its default
@@ -126,6 +125,7 @@ new ConstantLabelAttribute("DeviceModelResources", "SensorTemperatureMin", "4b30
 new DependencyAttribute(typeof (HBTR_CurrentSysConditionUnion_1_GlobalDep), new string[] { "HBTR_VerificationSystemCondResult_1"}), new ConstantLabelAttribute("DeviceModelResources", "ActiveDiagnostics", "57273d35-ede1-e5e7-a8cb-dfccf9daf5e9", "Active diagnostics", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "ActualDiagnostics_TT", "2312443c-5b3a-f5b6-bfec-bede05e3db0c", "Shows the current occured diagnostic event along with its diagnostic information", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDU16DataObject HBTR_SensorTemperatureOverCounter_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SensorTemperatureOverCounter_1_Attrs()
         {
             // This counter is 16-bit and read-only, like HBTR_SensorTemperatureUnderCounter_1.
@@ -133,6 +133,7 @@ new DependencyAttribute(typeof (HBTR_CurrentSysConditionUnion_1_GlobalDep), new 
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x0165), new ConstantHelpLinkAttribute(@""), new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), new ConstantLabelAttribute("DeviceModelResources", "Temperature1OverTempCounter", "bdd53345-5314-5a18-1a32-5b2582214979", "Counter limit overruns sensor Tmax", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDEnumerated16DataObject HBTR_VerificationChecksumRAMResult_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_VerificationChecksumRAMResult_1_Attrs()
         {
             // The help link names an HTML page, so that page must exist under this name for the
@@ -140,6 +141,7 @@ new DependencyAttribute(typeof (HBTR_CurrentSysConditionUnion_1_GlobalDep), new 
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x0218), new ConstantHelpLinkAttribute(@"HBTR_VerificationChecksumRAMResult_1_1.html"), new ConstantU16DefaultAttribute((ushort)0x8189), new ConstantEDDEnumeratedListAttribute(verificationresult_enum16_list), new ConstraintAttribute(typeof (EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "RAMCheck", "e3f51ceb-d3d0-a9bf-aabc-cabddfa4b6d3", "RAM check", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDFloatDataObject HBTR_SPDTerminalVoltageLowerLimit_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SPDTerminalVoltageLowerLimit_1_Attrs()
         {
             // The unit is constant volts and the default is a constant 0.0, so only the dependency
@@ -150,6 +152,7 @@ new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05F), new DependencyAttribu
 new ConstantLabelAttribute("DeviceModelResources", "SPDTerminalVoltageLowerLimit", "b0bdd74b-571b-4819-07e8-e944734c3842", "Lower voltage signal loop diagnostics", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDFloatDataObject HBTR_SensorPressureDragMax_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SensorPressureDragMax_1_Attrs()
         {
             // The display format here is dynamic, unlike the constant formats elsewhere. It lists
@@ -161,11 +164,13 @@ new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05F), new DynamicUnitAttrib
 new ConstantLabelAttribute("DeviceModelResources", "PressureMAX", "bffe10f9-02e3-c9d4-98b0-a978a6662486", "Pressure max", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDU16DataObject HBTR_SensorTemperatureUnderCounter_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SensorTemperatureUnderCounter_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false, false), new CommunicationConfigHARTAttribute((short)0x016C), new ConstantHelpLinkAttribute(@""), new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), new ConstantLabelAttribute("DeviceModelResources", "Temperature1UnderTempCounter", "d0dedb8c-454b-1e34-1617-4559692f0b73", "Counter limit underruns sensor Tmin", "no description available"), new UserLevelValidityAttribute(1) };
         }
 
+        public EDDFloatDataObject HBTR_SSDSignalBaselineActual_1;
         private static DataObjectDecoratorAttributeBase[] HBTR_SSDSignalBaselineActual_1_Attrs()
         {
             // This entry depends on HBTR_SSDActive_1 and on the pressure unit and sensor range

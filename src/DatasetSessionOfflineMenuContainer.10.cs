@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Shared by both pages as the parameter path their UserLevelValidityAttribute reads the
-        /// user level from.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// The order of the returned attributes is kept as the menu framework receives it. The

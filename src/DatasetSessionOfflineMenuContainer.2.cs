@@ -9,11 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// This field is shared by every UserLevelValidityAttribute below as the name of the user
-        /// level the entries are checked against. It is only ever read here, never assigned.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the attribute set for the Properties submenu. It is the only window submenu here

@@ -19,12 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this field as the parameter that
-        /// supplies the current user level. Each minimum level set in the methods below is compared
-        /// against that parameter.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         ///<summary>
         /// <para>Attributes of the ‘HART output’ menu.</para>

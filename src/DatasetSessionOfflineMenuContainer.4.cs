@@ -17,12 +17,6 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DynamicVisib
     
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Parameter path that every UserLevelValidityAttribute in this class reads the user level
-        /// from. The DependencyAttribute entries spell the same path out literally, so a rename has
-        /// to change both places.
-        /// </summary>
-        static readonly String _String_Parameters_LocalUserLevel = @"Parameters.LocalUserLevel";
         
         #region Static List Precondition Definitions and Helping Functions
         #region Precondition definitions and helping functions for Label 'HelpArea'

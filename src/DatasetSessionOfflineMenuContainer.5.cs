@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 	{
 		
-		/// <summary>
-		/// Parameter path handed to every UserLevelValidityAttribute in this class as the level to
-		/// compare against each menu's minimum. Nothing shown assigns it, so it keeps whatever the
-		/// static constructor or field initializer elsewhere in this partial class gives it.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Hybrid menu for output settings, visible from user level 1. Its entries are fixed by the

@@ -12,13 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		
 /// <summary>
-/// Key of the parameter that holds the local user level. Every UserLevelValidityAttribute in this
-/// class reads it. The DependencyAttribute entries name the same parameter as plain
-/// "Parameters.LocalUserLevel", without the surrounding @ signs, so renaming it means editing both
-/// forms.
-/// </summary>
-static readonly private string _String_Parameters_LocalUserLevel = "@Parameters.LocalUserLevel@";
-/// <summary>
 /// This is a page-style menu with read access and a constant entry list. It is visible from user
 /// level 1 upward.
 /// </summary>

@@ -38,11 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer :HARTOfflineSessionBase
     {
         /// <summary>
-        /// This field is passed as the second argument of every UserLevelValidityAttribute in this
-        /// part of the class. Its value applies to all menus that carry a user level.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs method returns a fresh array on every call, so callers never share
         /// attribute instances. This page requires user level 2, while Geolocation, System,
         /// Information and the diagnostics pages require level 1.

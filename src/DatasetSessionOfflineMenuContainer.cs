@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
         /// <summary>
-        /// Used as the second argument of every UserLevelValidityAttribute below. It is declared
-        /// readonly and no assignment appears in this class, so any value it has comes from a
-        /// static initializer in another part of this partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Root page of the offline tree, shown as a ribbon. Its label uses the same resource key
         /// prefix as the offline menu, but its text is "Online menu", so anyone who changes one
         /// label should check the other. It has no UserLevelValidityAttribute, so no level limits

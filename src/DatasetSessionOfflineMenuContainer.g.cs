@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase {
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         private static DataObjectDecoratorAttributeBase[] Display_Menu_Instance_1_Attrs()
         {

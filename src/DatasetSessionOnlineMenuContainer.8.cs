@@ -22,8 +22,6 @@ using CoDIA.Services;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 
-using ValueType     = ZenbeFen.Components.CoDIA.DeviceModel.Enums.ValueType;
-using Ex            = ZenbeFen.Components.CoDIA.DeviceModel.Expressions;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -12,6 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::CoDIA.Infrastructure.Logging;
     using System;
+    using U16 = System.UInt16;
     
     /// <summary>
     /// Depenednency describes relation between attributes and/or variables/parameters. See DependentAttributes 

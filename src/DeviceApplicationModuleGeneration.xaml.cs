@@ -40,6 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SSD_StatisticalPressureNoiseOut_1;
         /// <summary>
         /// The pressure noise output depends on the pressure unit, the decimal-place settings and
         /// the sensor range limits. A change to any of these re-evaluates its unit, format and
@@ -74,6 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SSD_SSDEventCategory_1;
         /// <summary>
         /// The event category refreshes four condition summaries 5000 ms after a change, so the
         /// current and previous system condition are shown with the new category. Its default must
@@ -109,6 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SSD_SSDEventBehaviour_1;
         /// <summary>
         /// The event behaviour default must be an entry of eventclasswarningremark_enum16_list, or
         /// EDDEnumValidationRule rejects the initial value. The write depends on
@@ -142,6 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SSD_SignalNoiseDetected_1;
         /// <summary>
         /// NotPersistent together with the constant "%" unit means this value is only read live
         /// from the device. Unlike the pressure-related values, it has no unit dependency. Its
@@ -172,6 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SSD_BaselineSignalNoiseThresholdMin_1;
         /// <summary>
         /// The default of 3E+38F is close to float.MaxValue, about 3.4E+38. With the "6.0f" format
         /// it is shown as a very long integer. This value is marked NotPersistent, so it is never
@@ -206,6 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SSD_BaselineCancelFunction_1;
         /// <summary>
         /// Cancel has no parameter names in its dependency, so its dependency class is not tied to
         /// any listed parameter. After a write it refreshes only SSD_SSDActive_1, after 1000 ms.
@@ -239,6 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SSD_MonitoringSignalNoiseStatus_1;
         /// <summary>
         /// The status drives the re-read of all nine baseline values, with no delay given. If a
         /// baseline parameter is added, it must go into this list and into SSD_SSDActive_1's list,
@@ -335,6 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SSD_EvenOutOfRangeDelayTime_1;
         /// <summary>
         /// The range is 0 to 604800 s, which is 7 days (7 × 24 × 3600). The default of 600 s is 10
         /// minutes. Both are unsigned 32-bit values and are checked by U32MinMaxRule, so negative
@@ -370,6 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SSD_BaselineSignalAct_1;
         /// <summary>
         /// This current baseline signal uses the same five unit and range dependencies as the noise
         /// output. Like that output, it carries no dataset affinity, so only device reads change
@@ -447,6 +456,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
        
             };
         }
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SSD_SSDEventOutOfRangeBehaviour_1;
         /// <summary>
         /// This setting uses HART command 319, while the other SSD settings use the 600 to 700
         /// range. Its enumerated list differs from the list of SSD_SSDEventBehaviour_1 by an extra

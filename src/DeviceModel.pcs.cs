@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_DeleteLinTable_1;
         //// function to build the attributes for dataobject "Local_DeleteLinTable_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_DeleteLinTable_1_Attrs() {
             // The label and availability depend on the transfer function, and the button method is
@@ -14,6 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_ForgotPassword_1;
         //// function to build the attributes for dataobject "Local_ForgotPassword_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_ForgotPassword_1_Attrs() {
             // The refresh list and its 2000 interval are the same as on Local_DeletePassword_1,
@@ -32,6 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_BackResetPassword_1;
         //// function to build the attributes for dataobject "Local_BackResetPassword_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_BackResetPassword_1_Attrs() {
             // The jump target is a semicolon-separated menu path that starts at rootMenu. Each
@@ -46,6 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SPDBuildBaseline_1;
         //// function to build the attributes for dataobject "Local_SPDBuildBaseline_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_SPDBuildBaseline_1_Attrs() {
             // Building a baseline refreshes both the actual and the previous baseline values. The
@@ -62,6 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_SILCommissioningReport_1;
         //// function to build the attributes for dataobject "Local_SILCommissioningReport_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_SILCommissioningReport_1_Attrs() {
             // This button shares the resource key "SaveResultAsX_PDF" with the PrintControl
@@ -75,6 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_DeletePassword_1;
         //// function to build the attributes for dataobject "Local_DeletePassword_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_DeletePassword_1_Attrs() {
             // This is the only password button that needs level 2 to be valid, while Forgot
@@ -93,6 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject Local_GoToLinearization_1;
         //// function to build the attributes for dataobject "Local_GoToLinearization_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_GoToLinearization_1_Attrs() {
             // This button has no user level validity or dependency, so it is always offered. It
@@ -104,6 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject PrintControl_SILCommissioningReport;
         //// function to build the attributes for dataobject "PrintControl_SILCommissioningReport"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] PrintControl_SILCommissioningReport_Attrs() {
             // The "@1" in the label is a placeholder. The last label argument gives the
@@ -117,6 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject PrintControl_SILProofPrintUtility;
         //// function to build the attributes for dataobject "PrintControl_SILProofPrintUtility"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] PrintControl_SILProofPrintUtility_Attrs() {
             // The file name must match the one in the module string below, as with the other
@@ -128,6 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject PrintControl_HeartbeatPrintUtility;
         //// function to build the attributes for dataobject "PrintControl_HeartbeatPrintUtility"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] PrintControl_HeartbeatPrintUtility_Attrs() {
             // The file name must match the one in the module string below, as with the other
@@ -177,6 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DownloadMode;
         //// function to build the attributes for dataobject "DownloadMode"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DownloadMode_Attrs() {
             // The byte default 0 must be a value of DownloadMode_ENUM8. No enum validation rule is
@@ -189,6 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject CountDownloadParameter;
         //// function to build the attributes for dataobject "CountDownloadParameter"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] CountDownloadParameter_Attrs() {
             // This count is not persisted, and CountDownloadParameterRule recalculates it whenever
@@ -203,6 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject CountUploadParameter;
         //// function to build the attributes for dataobject "CountUploadParameter"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] CountUploadParameter_Attrs() {
             // Unlike CountDownloadParameter, this count has no dependency rule, so it stays at its
@@ -213,6 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SerienNrParameter;
         //// function to build the attributes for dataobject "SerienNrParameter"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SerienNrParameter_Attrs() {
             // The default 32979 must be a value of NoYes_ENUM16, because the EDD enum rule is
@@ -243,6 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
         //// function to build the attributes for dataobject "OfflineConfiguration_SelectionOk_Local"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] OfflineConfiguration_SelectionOk_Local_Attrs() {
             // This parameter is hidden and uses the same NoYes_ENUM16 list and 32979 default as
@@ -258,6 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector04_1;
         //// function to build the attributes for dataobject "DISP_InputSelector04_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DISP_InputSelector04_1_Attrs() {
             // HART command 178, hidden. The default 32989 must be an entry of
@@ -279,6 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_DecimalPlaces04_1;
         //// function to build the attributes for dataobject "DISP_DecimalPlaces04_1"
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DISP_DecimalPlaces04_1_Attrs() {
             // HART command 191. It has the same structure as DISP_InputSelector04_1: hidden,

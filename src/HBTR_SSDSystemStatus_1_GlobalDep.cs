@@ -47,4 +47,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(ssdSystemStatus, "Validity");
         }
     }
+
+    /// <summary>
+    /// Codes of the enable selection (EnableDisable_ENUM16).
+    /// </summary>
+    internal enum SSEnable : ushort
+    {
+        Disabled = 32852,
+        Enabled = 32887
+    }
 }

@@ -102,4 +102,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EditFormat");
         }
     }
+
+    /// <summary>
+    /// Codes of the decimal-places selection (DecimalPlacesPressure_ENUM16): Automatic takes the
+    /// decimals from the device, the others fix them at 0 to 4.
+    /// </summary>
+    internal enum UnitCodes : ushort
+    {
+        UnitSelectSpecificUnits = 3346,
+        UnitSelectWholeUnits = 33132,
+        UnitSelectOneDecimalPlace = 33133,
+        UnitSelectTwoDecimalPlaces = 33134,
+        UnitSelectThreeDecimalPlaces = 33135,
+        UnitSelectFourDecimalPlaces = 33136
+    }
 }

@@ -83,4 +83,14 @@ new MenuMenuListItem("Offline_HARTInformation20_244293173_784336408_1"),
          };
       }
    }
+
+   /// <summary>
+   /// The device model's resource set. No resource file is compiled in, so every text falls back
+   /// to the fallback text given with it.
+   /// </summary>
+   internal static class DeviceModelResources
+   {
+      internal static readonly global::System.Resources.ResourceManager ResourceManager =
+         new global::System.Resources.ResourceManager("ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelResources", typeof(DeviceModelResources).Assembly);
+   }
 }

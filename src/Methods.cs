@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <summary>
   /// Summary description for Methods.
   /// </summary>
-  public class Methods : global::CoDIA.Extension.Frameworks.DataObjects.MethodsBase
+  public class Methods : MethodsBase
   {
 //CoDIA Method Helper Methods Begin
 //CoDIA Method Helper Methods End

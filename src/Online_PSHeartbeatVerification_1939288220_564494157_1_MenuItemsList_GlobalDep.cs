@@ -56,4 +56,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
             Log.Debug(this, "Menu Item Visibility Dependencies of menu PSHeartbeatVerification");
         }
     }
+
+    /// <summary>
+    /// Codes of the enumerated values this menu's rule and the Heartbeat verification sequence
+    /// compare with and write: Yes of the no/yes lists and the help-off command of the verification
+    /// control.
+    /// </summary>
+    internal enum eValue : ushort
+    {
+        SHelpOff_1429 = 1429,
+        Yes_33138 = 33138,
+    }
 }

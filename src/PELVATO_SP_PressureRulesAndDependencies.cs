@@ -393,4 +393,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 	}
 	#endregion
+
+	/// <summary>
+	/// Codes of the decimal-places selection (DecimalPlacesPressure_ENUM16) under the names the
+	/// rules above use: MBar is Automatic (decimals from the device), FtH2O, Psi, Bar, InH2O1 and
+	/// InHg1 fix the decimals at 0 to 4.
+	/// </summary>
+	internal enum ENP_SP_Pressure1CalibrationUnit_1 : ushort
+	{
+		MBar = 3346,
+		FtH2O = 33132,
+		Psi = 33133,
+		Bar = 33134,
+		InH2O1 = 33135,
+		InHg1 = 33136
+	}
+
+	/// <summary>
+	/// Codes of the sensor measurement type (Sensor1MeasurementType_ENUM8).
+	/// </summary>
+	internal enum ENP_SP_Pressure1MeasurementType_1 : byte
+	{
+		Unknown = 0,
+		Delta = 1,
+		Relative = 2,
+		Absolute = 3
+	}
+
+	/// <summary>
+	/// The six bits of the locking state (STD_LockingState_1) that lock the zero install offset.
+	/// </summary>
+	[System.Flags]
+	internal enum ENP_SP_Pressure1Status_1 : ushort
+	{
+		CalibrationFactor_OutOfRange = 2048,
+		Internal_FieeldbusError = 8192,
+		Hardware_StaticSupply_Out_Of_Limits = 256,
+		Sensor_Over_Temperature = 1024,
+		Static_Pressure_Out_Of_Limits = 512,
+		Sensor_Under_Temperature = 4096
+	}
 }

@@ -22,9 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public class SU_Pressure_1_OfflineUnitDep : FarValueDependency
 	{
 		/// <summary>
-		/// Carries a value across unchanged, as a far-value dependency. The class adds no logic of
-		/// its own, so all behaviour comes from FarValueDependency and the arguments the rule is
-		/// wired to.
+		/// Converts the stored pressure values offline when the pressure unit changes, as
+		/// SU_Temperature_1_OfflineUnitDep does for temperatures.
 		/// </summary>
 		public SU_Pressure_1_OfflineUnitDep() : base()
 		{
@@ -33,6 +32,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 
 		/* Protected section begin (DeclarationSection) "DependencyRule_SU_Pressure_1_OfflineUnitDep" */
+		/// <summary>
+		/// _arguments[0] holds the last applied unit (activeUnit); every further argument is a
+		/// pressure value. When the offline unit differs from activeUnit, each value goes through
+		/// Pascal: ConvertUnitsToBase_Pressure from activeUnit, then ConvertUnitsToActual_Pressure
+		/// into the offline unit. Example: 2.5 under 1138 (kPa) is 2500 Pa, which under 1137 (bar)
+		/// becomes 0.025. A code that ConvertUnits does not convert leaves the values as they are.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated16DataObject offlineUnit = this.DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject activeUnit = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(offlineUnit);
+			calcInfo.CheckArgument(activeUnit);
+			ConvertUnits convert = new ConvertUnits();
+			ushort fromUnit = (ushort)activeUnit.Value;
+			ushort toUnit = (ushort)offlineUnit.Value;
+			// As for the temperatures: only a real value change outside upload, download and
+			// restore converts, so loading a stored set leaves the values as stored.
+			if (!calcInfo.IsParameterOnline(offlineUnit) && fromUnit != toUnit && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged
+				&& convert.ConvertUnitsToBase_Pressure(1f, fromUnit) != 0f && convert.ConvertUnitsToActual_Pressure(1f, toUnit) != 0f)
+			{
+				for (int i = 1; i < _arguments.Length; i++)
+				{
+					EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
+					if (value != null)
+					{
+						value.Value = convert.ConvertUnitsToActual_Pressure(convert.ConvertUnitsToBase_Pressure(value.Value, fromUnit), toUnit);
+					}
+				}
+			}
+			// Always last, so that the conversion above reads the old unit and the next run
+			// finds both units equal.
+			activeUnit.Value = offlineUnit.Value;
+		}
 		/* Protected section end */
 	}
 }

@@ -26,6 +26,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class SILProof_FunctionTriggeredLowAlarm_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            MeasuredTerminalcurrent = 0,
+            ConfigurationTerminalCurrentSelection = 1,
+            CurrentDeviationMax = 2
+        }
+
+        /// <summary>
         /// Recomputes visibility, print state and enumeration item validity of
         /// SILProof_FunctionTriggeredLowAlarm_1 from the measured terminal current, the terminal
         /// current selection and the maximum current deviation.

@@ -26,6 +26,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class SILProof_CurrentDeviation2_1_GlobalDep : AttributeDependency
 	{
 		/// <summary>
+		/// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+		/// </summary>
+		private enum Arguments
+		{
+			CurrentDeviation1 = 0
+		}
+
+		/// <summary>
 		/// Blocks device writes to CurrentDeviation2 while offline, and shows it only while
 		/// CurrentDeviation1 is not 451.
 		/// </summary>

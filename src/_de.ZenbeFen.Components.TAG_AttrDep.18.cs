@@ -26,6 +26,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class SILProof_LocalTerminalCurrent_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            MeasuredTerminalcurrent = 0
+        }
+
+        /// <summary>
         /// Shows and prints the local terminal current only when the measured terminal current is
         /// strictly positive.
         /// </summary>

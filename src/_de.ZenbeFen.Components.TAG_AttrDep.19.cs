@@ -26,6 +26,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class SILProof_ConfirmLocalTerminalCurrent_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            MeasuredTerminalcurrent = 0
+        }
+
+        /// <summary>
         /// The confirm-local-terminal-current choice follows the same rule as the local terminal
         /// current. It shows and prints only when the measured current is above zero.
         /// </summary>

@@ -26,6 +26,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class STD_ENPDeviceName_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            PropertyWriteprotection = 0
+        }
+
+        /// <summary>
         /// Device writes to the device name are allowed only when the parameter is online and none
         /// of the five write-protection bits is set.
         /// </summary>
@@ -81,6 +89,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class STD_DeviceName_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            PropertyWriteprotection = 0
+        }
+
+        /// <summary>
         /// Same write-protection rule as STD_ENPDeviceName_1: writable only online and with none of
         /// the five bits set.
         /// </summary>
@@ -134,6 +150,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class STD_ManufacturerID_1_GlobalDep : AttributeDependency
     {
+        /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            PropertyWriteprotection = 0
+        }
+
         /// <summary>
         /// The manufacturer ID code follows the same rule: writable only online and with no
         /// protection bit from the mask set.

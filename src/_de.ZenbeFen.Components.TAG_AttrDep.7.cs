@@ -26,6 +26,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class SILProof_PressureAfterDamping1_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            ConfigurationLowsetPrimaryUnitSelectionSystemofunits = 0,
+            ConfigurationLowsetNumberofDecimalPlaces = 1,
+            ConfigurationPrimaryVariableUnitSelectionList = 2
+        }
+
+        /// <summary>
         /// Sets the unit and the display and edit formats of the pressure-after-damping value from
         /// the primary unit selection and the lowset unit and decimal settings.
         /// </summary>

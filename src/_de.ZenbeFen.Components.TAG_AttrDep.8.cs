@@ -26,6 +26,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class SILProof_PressureAfterDamping2_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            CurrentDeviation1 = 0,
+            ConfigurationLowsetPrimaryUnitSelectionSystemofunits = 1,
+            ConfigurationLowsetNumberofDecimalPlaces = 2,
+            ConfigurationPrimaryVariableUnitSelectionList = 3
+        }
+
+        /// <summary>
         /// Same unit and format rules as the first pressure-after-damping value. Visibility and
         /// printing also depend on CurrentDeviation1.
         /// </summary>

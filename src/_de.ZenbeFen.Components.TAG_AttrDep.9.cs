@@ -26,6 +26,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class SILProof_TerminalCurrent2_1_GlobalDep : AttributeDependency
     {
         /// <summary>
+        /// Positions of the arguments in the name list of this dependency's DependencyAttribute.
+        /// </summary>
+        private enum Arguments
+        {
+            CurrentDeviation1 = 0
+        }
+
+        /// <summary>
         /// Shows and prints the terminal current only while CurrentDeviation1 is not 451.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)

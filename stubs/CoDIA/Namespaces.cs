@@ -350,6 +350,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.IRulesAndDependency { internal 
 namespace CoDIA.Extension.Frameworks.DataObjects.In.Rosemount.StandardParameters.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.In.Rosemount.StandardParameters.OfflineDialogs.Interfaces { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.IndependentDataObjects { internal static class NamespaceMarker { } }
+namespace CoDIA.Extension.Frameworks.DataObjects.Interaction { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Interface { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Interfaces { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Macro { internal static class NamespaceMarker { } }

@@ -11,8 +11,10 @@ namespace DeviceModel.Tests
         public void UnknownCommandPrintsUsage()
         {
             var output = new StringWriter();
+            var frame = new Frame(output);
+            output.GetStringBuilder().Clear();
 
-            new Frame(output).Execute("hello");
+            frame.Execute("hello");
 
             Assert.Equal(Frame.Usage, output.ToString().Trim());
         }

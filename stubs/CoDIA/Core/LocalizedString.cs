@@ -12,6 +12,12 @@ namespace CoDIA.Infrastructure.Localization
             Arguments = arguments ?? new object[0];
         }
 
+        /// <summary>The resource set given as a ResourceManager; no resources are compiled in, so the fallback text is shown.</summary>
+        public LocalizedString(System.Resources.ResourceManager resourceManager, string key, string id, string fallbackText, string description = null, params object[] arguments)
+            : this(resourceManager == null ? null : resourceManager.BaseName, key, id, fallbackText, description, arguments)
+        {
+        }
+
         public string Key { get; }
         public string FallbackText { get; }
         public string Description { get; }

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using CoDIA.Device;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace Example
+{
+    /// <summary>
+    /// The menu command: `menu root` prints the root page of the current tree (the online device
+    /// model while online, else the offline Dataset), `menu NAME` the page of the menu NAME; each
+    /// entry with its label, value, unit and visibility. While online the page's parameters are read
+    /// from the device first.
+    /// </summary>
+    public partial class Frame
+    {
+        private MenuNavigator menuNavigator;
+
+        partial void RegisterMenuCommands()
+        {
+            commands["menu"] = words =>
+            {
+                if (words.Length != 2)
+                {
+                    output.WriteLine("usage: menu root|NAME");
+                    return;
+                }
+                MenuNavigator navigator = Menus();
+                if (navigator == null)
+                {
+                    return;
+                }
+                EDDMenuDataObject menu = words[1] == "root" ? navigator.Root : navigator.FindMenu(words[1]);
+                if (menu == null)
+                {
+                    output.WriteLine("no menu " + words[1]);
+                    return;
+                }
+                if (!navigator.IsAllowed(menu))
+                {
+                    output.WriteLine(menu.Name + ": not available at the current user level");
+                    return;
+                }
+                IList<MenuPageEntry> page = navigator.GetPage(menu);
+                SimulatedHartDevice device = IsOnline ? Device : null;
+                if (device != null)
+                {
+                    foreach (MenuPageEntry entry in page)
+                    {
+                        if (entry.Kind == "parameter" && entry.Target != null && entry.Target.IsDeviceParameter)
+                        {
+                            device.ReadInto(entry.Target);
+                        }
+                    }
+                    page = navigator.GetPage(menu);
+                }
+                output.WriteLine(string.Format("{0} \"{1}\" ({2})", menu.Name, menu.Label, menu.Style));
+                foreach (MenuPageEntry entry in page)
+                {
+                    output.WriteLine("  " + entry);
+                }
+            };
+        }
+
+        /// <summary>The menus of the current tree; made again (with their rules) when the tree changes.</summary>
+        private MenuNavigator Menus()
+        {
+            if (Module == null)
+            {
+                output.WriteLine("no module loaded");
+                return null;
+            }
+            DataObjectContainerBase tree = CurrentTree.Root;
+            if (menuNavigator == null || menuNavigator.MenuContainer != tree)
+            {
+                menuNavigator = new MenuNavigator(tree);
+                menuNavigator.AttachRules();
+            }
+            return menuNavigator;
+        }
+    }
+}

@@ -1,0 +1,167 @@
+// Stand-in for the host framework: menu and image data objects. A menu takes style, access, label,
+// user-level validity and its item list from its attributes; its rules switch items on and off.
+using System;
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    /// <summary>The static X_Attrs() method of a menu or image field.</summary>
+    public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
+
+    /// <summary>Gives the items of a menu (internal classes of the device model, created by reflection).</summary>
+    public interface IEDDMenuItemsListProvider
+    {
+        MenuListItem[] GetList();
+    }
+
+    /// <summary>A rule of a menu (named by the EDD as the owner of menu callbacks).</summary>
+    public class EDDMenuDependency : AttributeDependency
+    {
+    }
+
+    /// <summary>A data object without a value of its own: menus and images.</summary>
+    public abstract class ValuelessDataObject : DataObjectBase<object>
+    {
+        protected ValuelessDataObject(AttributesProvider attributes)
+            : base(attributes == null ? null : new Func<DataObjectDecoratorAttributeBase[]>(attributes))
+        {
+        }
+    }
+
+    /// <summary>A menu: a page, a sub-menu, a help area or a wizard, with its list of items.</summary>
+    public class EDDMenuDataObject : ValuelessDataObject
+    {
+        private readonly Dictionary<int, bool> itemValidity = new Dictionary<int, bool>();
+        private readonly Dictionary<int, bool> itemPrintability = new Dictionary<int, bool>();
+
+        public EDDMenuDataObject(AttributesProvider attributes) : base(attributes)
+        {
+        }
+
+        /// <summary>The style name ("Menu", "Page", "HELPPAGE", "WizardStartPage"...).</summary>
+        public string Style { get { return GetAttribute<ConstantEDDMenuStyleAttribute>()?.Style; } }
+
+        public EnumMenuMethodAccess Access
+        {
+            get
+            {
+                ConstantEDDMenuAccessAttribute access = GetAttribute<ConstantEDDMenuAccessAttribute>();
+                return access == null ? EnumMenuMethodAccess.None : access.Access;
+            }
+        }
+
+        public bool IsEntryRoot { get { return GetAttribute<ConstantEDDMenuEntryRootAttribute>() != null; } }
+
+        public bool IsHelpPage { get { return string.Equals(Style, "HELPPAGE", StringComparison.OrdinalIgnoreCase); } }
+
+        /// <summary>The least user level that shows this menu, or null when it has no such limit.</summary>
+        public UserLevelValidityAttribute UserLevelValidity { get { return GetAttribute<UserLevelValidityAttribute>(); } }
+
+        /// <summary>The provider class of the items (constant or dynamic list).</summary>
+        public Type ItemsListType
+        {
+            get
+            {
+                ConstantEDDMenuValueListAttribute constant = GetAttribute<ConstantEDDMenuValueListAttribute>();
+                if (constant != null)
+                {
+                    return constant.ProviderType;
+                }
+                DynamicEDDMenuValueListAttribute dynamic = GetAttribute<DynamicEDDMenuValueListAttribute>();
+                return dynamic == null ? null : dynamic.ProviderType;
+            }
+        }
+
+        public bool IsDynamicList { get { return GetAttribute<DynamicEDDMenuValueListAttribute>() != null; } }
+
+        /// <summary>The items of this menu, from a new instance of its provider class.</summary>
+        public MenuListItem[] GetItems()
+        {
+            Type type = ItemsListType;
+            if (type == null)
+            {
+                return new MenuListItem[0];
+            }
+            IEDDMenuItemsListProvider provider = (IEDDMenuItemsListProvider)Activator.CreateInstance(type, true);
+            return provider.GetList() ?? new MenuListItem[0];
+        }
+
+        public void SetItemValidity(int index, bool isValid)
+        {
+            itemValidity[index] = isValid;
+            OnAttributeChanged("MenuItems");
+        }
+
+        public void SetItemPrintability(int index, bool isPrintable)
+        {
+            itemPrintability[index] = isPrintable;
+            OnAttributeChanged("MenuItems");
+        }
+
+        /// <summary>Whether item index is shown: set by a rule, else the initial state of a dynamic list, else true.</summary>
+        public bool IsItemValid(int index)
+        {
+            if (itemValidity.TryGetValue(index, out bool valid))
+            {
+                return valid;
+            }
+            DynamicEDDMenuValueListAttribute dynamic = GetAttribute<DynamicEDDMenuValueListAttribute>();
+            if (dynamic != null && index < dynamic.Validity.Length)
+            {
+                return dynamic.Validity[index];
+            }
+            return true;
+        }
+
+        public bool IsItemPrintable(int index)
+        {
+            if (itemPrintability.TryGetValue(index, out bool printable))
+            {
+                return printable;
+            }
+            DynamicEDDMenuValueListAttribute dynamic = GetAttribute<DynamicEDDMenuValueListAttribute>();
+            if (dynamic != null && index < dynamic.Printability.Length)
+            {
+                return dynamic.Printability[index];
+            }
+            return true;
+        }
+    }
+
+    /// <summary>An image of a menu; Path is the image file (set by its attributes or its rule).</summary>
+    public class EDDImageDataObject : ValuelessDataObject
+    {
+        private LocalizedImageValue path;
+
+        public EDDImageDataObject(AttributesProvider attributes) : base(attributes)
+        {
+        }
+
+        public LocalizedImageValue Path
+        {
+            get
+            {
+                if (path == null)
+                {
+                    ConstantEDDImagePathAttribute attribute = GetAttribute<ConstantEDDImagePathAttribute>();
+                    if (attribute != null)
+                    {
+                        return new LocalizedImageValue(attribute.ResourceSet, attribute.File);
+                    }
+                }
+                return path;
+            }
+            set
+            {
+                path = value;
+                OnAttributeChanged(nameof(Path));
+            }
+        }
+    }
+}

@@ -1,0 +1,257 @@
+// Stand-in for the host framework's menu view: builds the pages of a menu tree from a dataset whose
+// container holds the menus (and a "Parameters" container field). Nothing is drawn: a page is a
+// list of entries with label, value, unit and visibility.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    /// <summary>One entry of a menu page.</summary>
+    public class MenuPageEntry
+    {
+        /// <summary>menu, image, parameter, button, text, chart or columnbreak.</summary>
+        public string Kind { get; set; }
+        public int Index { get; set; }
+        public string Name { get; set; }
+        public string Label { get; set; }
+        public string Value { get; set; }
+        public string Unit { get; set; }
+        public bool IsVisible { get; set; }
+        public bool IsPrintable { get; set; }
+        public bool IsReadOnly { get; set; }
+        public MenuListItem Item { get; set; }
+
+        /// <summary>The menu, image or parameter data object the entry names (null for texts and names nothing answers to).</summary>
+        public DataObjectBase Target { get; set; }
+
+        public override string ToString()
+        {
+            string text = string.Format(CultureInfo.InvariantCulture, "[{0}] {1,-9} {2}", Index, Kind, Label);
+            if (Kind == "parameter")
+            {
+                text += " = " + Value;
+                if (!string.IsNullOrEmpty(Unit))
+                {
+                    text += " " + Unit;
+                }
+            }
+            if (!string.IsNullOrEmpty(Name))
+            {
+                text += "  (" + Name + ")";
+            }
+            if (IsReadOnly)
+            {
+                text += " read-only";
+            }
+            return text + (IsVisible ? string.Empty : " [hidden]");
+        }
+    }
+
+    /// <summary>
+    /// The menus of one dataset: finds the root (ConstantEDDMenuEntryRootAttribute), a menu by name, and the page of
+    /// a menu. Item names resolve in the menu container first, then in its Parameters container; menus whose
+    /// UserLevelValidityAttribute is above the local user level are left out of a page.
+    /// </summary>
+    public class MenuNavigator
+    {
+        public MenuNavigator(DataObjectContainerBase menuContainer)
+        {
+            MenuContainer = menuContainer;
+            FieldInfo field = menuContainer.GetType().GetField("Parameters", BindingFlags.Public | BindingFlags.Instance);
+            Parameters = field == null ? null : field.GetValue(menuContainer) as DataObjectContainerBase;
+        }
+
+        public DataObjectContainerBase MenuContainer { get; private set; }
+        public DataObjectContainerBase Parameters { get; private set; }
+
+        /// <summary>
+        /// Binds the rules of the menus and images (their DependencyAttribute) with names resolved as items are,
+        /// runs them once and again whenever a value of the menu or Parameters container changes.
+        /// </summary>
+        public DependencyEngine AttachRules()
+        {
+            DependencyEngine engine = new DependencyEngine((owner, name) => Resolve(name));
+            foreach (DataObjectBase dataObject in MenuContainer.DataObjects.Values)
+            {
+                if (dataObject is EDDMenuDataObject || dataObject is EDDImageDataObject)
+                {
+                    engine.Add(dataObject, dataObject.Attributes);
+                }
+            }
+            MenuContainer.DataObjectValueChanged += (sender, args) => engine.OnValueChanged(args.DataObject);
+            if (Parameters != null)
+            {
+                Parameters.DataObjectValueChanged += (sender, args) => engine.OnValueChanged(args.DataObject);
+            }
+            engine.Start();
+            return engine;
+        }
+
+        /// <summary>The menu marked as the root of the tree (null if there is none).</summary>
+        public EDDMenuDataObject Root
+        {
+            get
+            {
+                foreach (DataObjectBase dataObject in MenuContainer.DataObjects.Values)
+                {
+                    EDDMenuDataObject menu = dataObject as EDDMenuDataObject;
+                    if (menu != null && menu.IsEntryRoot)
+                    {
+                        return menu;
+                    }
+                }
+                return null;
+            }
+        }
+
+        public EDDMenuDataObject FindMenu(string name)
+        {
+            return MenuContainer.GetDataObject(name) as EDDMenuDataObject;
+        }
+
+        /// <summary>A name of a list item: the menu container first, then the Parameters container.</summary>
+        public DataObjectBase Resolve(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+            {
+                return null;
+            }
+            if (name.StartsWith("$.", StringComparison.Ordinal))
+            {
+                name = name.Substring(2);
+            }
+            if (Parameters != null && name.StartsWith("Parameters.", StringComparison.Ordinal))
+            {
+                return Parameters.GetDataObject(name.Substring("Parameters.".Length));
+            }
+            DataObjectBase found = MenuContainer.GetDataObject(name);
+            if (found == null && Parameters != null)
+            {
+                found = Parameters.GetDataObject(name);
+            }
+            return found;
+        }
+
+        /// <summary>Whether the user level lets the menu be shown: the value of its user level parameter is at least its level.</summary>
+        public bool IsAllowed(EDDMenuDataObject menu)
+        {
+            UserLevelValidityAttribute validity = menu.UserLevelValidity;
+            if (validity == null)
+            {
+                return true;
+            }
+            DataObjectBase level = Resolve(validity.UserLevelParameter);
+            if (level == null || level.ObjectValue == null)
+            {
+                return true;
+            }
+            return Convert.ToInt64(level.ObjectValue, CultureInfo.InvariantCulture) >= validity.Level;
+        }
+
+        /// <summary>The entries of a menu's page, in list order; sub-menus the user level does not allow are left out.</summary>
+        public IList<MenuPageEntry> GetPage(EDDMenuDataObject menu)
+        {
+            List<MenuPageEntry> page = new List<MenuPageEntry>();
+            MenuListItem[] items = menu.GetItems();
+            for (int i = 0; i < items.Length; i++)
+            {
+                MenuPageEntry entry = Describe(items[i]);
+                entry.Index = i;
+                entry.IsVisible = entry.IsVisible && menu.IsItemValid(i);
+                entry.IsPrintable = menu.IsItemPrintable(i);
+                EDDMenuDataObject subMenu = entry.Target as EDDMenuDataObject;
+                if (subMenu != null && !IsAllowed(subMenu))
+                {
+                    continue;
+                }
+                page.Add(entry);
+            }
+            return page;
+        }
+
+        private MenuPageEntry Describe(MenuListItem item)
+        {
+            MenuPageEntry entry = new MenuPageEntry { Item = item, IsVisible = true, IsReadOnly = item.IsReadOnly, Name = item.Reference };
+            entry.Target = Resolve(item.Reference);
+            if (item is MenuMenuListItem)
+            {
+                entry.Kind = "menu";
+            }
+            else if (item is ImageMenuListItem)
+            {
+                entry.Kind = "image";
+                EDDImageDataObject image = entry.Target as EDDImageDataObject;
+                entry.Value = image == null || image.Path == null ? null : image.Path.ImageName;
+                entry.Label = entry.Value;
+            }
+            else if (item is ParameterMenuListItem)
+            {
+                entry.Kind = "parameter";
+            }
+            else if (item is MethodMenuListItem)
+            {
+                entry.Kind = "button";
+            }
+            else if (item is ChartMenuListItem)
+            {
+                entry.Kind = "chart";
+            }
+            else if (item is StringMenuListItem)
+            {
+                entry.Kind = "text";
+                LocalizedStringText(((StringMenuListItem)item).Text, entry);
+                return entry;
+            }
+            else
+            {
+                entry.Kind = "columnbreak";
+                return entry;
+            }
+            DataObjectBase target = entry.Target;
+            if (target == null)
+            {
+                entry.Label = entry.Label ?? item.Reference;
+                return entry;
+            }
+            if (entry.Label == null)
+            {
+                entry.Label = target.Label == null ? target.Name : target.Label.ToString();
+            }
+            if (entry.Kind == "parameter")
+            {
+                entry.Value = Convert.ToString(target.ObjectValue, CultureInfo.InvariantCulture);
+                MethodInfo currentItem = target.GetType().GetMethod("GetCurrentItem", Type.EmptyTypes);
+                object enumItem = currentItem == null ? null : currentItem.Invoke(target, null);
+                if (enumItem != null)
+                {
+                    entry.Value += " (" + enumItem + ")";
+                }
+                entry.Unit = target.Unit == null ? null : target.Unit.ToString();
+                entry.IsReadOnly = entry.IsReadOnly || !target.IsDeviceWritable;
+            }
+            entry.IsVisible = target.IsVisible;
+            return entry;
+        }
+
+        private static void LocalizedStringText(global::CoDIA.Infrastructure.Localization.LocalizedString text, MenuPageEntry entry)
+        {
+            string shown;
+            try
+            {
+                shown = text == null ? string.Empty : text.ToString();
+            }
+            catch (FormatException)
+            {
+                shown = text.FallbackText;
+            }
+            entry.Label = shown.Replace("\r", " ").Replace("\n", " ").Trim();
+        }
+    }
+}

@@ -1,0 +1,291 @@
+// Stand-in for the host framework: the session port that uploads the device's dataset into the offline Dataset and downloads it back.
+using System;
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
+{
+    /// <summary>What one upload or download did.</summary>
+    public class UpDownloadResult
+    {
+        public SequenceExecutionResult PreResult { get; set; }
+        public SequenceExecutionResult PostResult { get; set; }
+        /// <summary>False when the pre sequence refused the transfer (nothing was copied).</summary>
+        public bool Transferred { get; set; }
+        public List<string> Copied { get; } = new List<string>();
+        public List<string> Failed { get; } = new List<string>();
+        /// <summary>Download: read-only parameters of the device, not written.</summary>
+        public List<string> Skipped { get; } = new List<string>();
+        /// <summary>The items of the up/download menu that are valid after the pre sequence.</summary>
+        public List<string> MenuItems { get; } = new List<string>();
+
+        public string Error
+        {
+            get
+            {
+                SequenceExecutionResult failed = PreResult != null && !PreResult.IsSuccessful() ? PreResult : PostResult != null && !PostResult.IsSuccessful() ? PostResult : null;
+                return failed == null ? null : failed.Result.ResponseCode.Message;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Upload: pre sequence, then every data object of the Dataset that has a dataset affinity is read from the
+    /// device (online data access) and written into the Dataset (offline data access), then the post sequence.
+    /// Download: pre sequence, the same data objects are written from the Dataset to the device, post sequence.
+    /// A pre sequence that ends with an error result stops the transfer.
+    /// </summary>
+    public abstract class UpDownloadPortBase : DeviceModelSessionPortBase
+    {
+        /// <summary>Progress text of the reboot wait.</summary>
+        protected const string ProgressRebootingDevice = "Device is rebooting";
+
+        private readonly OnlineDeviceModelBase _sessionDataObjectContainer;
+        private readonly OfflineDeviceModelBase _upDownloadDataset;
+
+        protected UpDownloadPortBase(OnlineDeviceModelBase sessionDataObjectContainer, OfflineDeviceModelBase upDownloadDataset)
+        {
+            _sessionDataObjectContainer = sessionDataObjectContainer;
+            _upDownloadDataset = upDownloadDataset;
+        }
+
+        private OfflineDeviceModelBase _dataset;
+        private IDataAccessServer _dataAccessServerOnline;
+        private IDataAccessServer _dataAccessServerOffline;
+
+        /// <summary>The module's offline Dataset: the main port's, unless the host hands in another.</summary>
+        public OfflineDeviceModelBase Dataset
+        {
+            get { return _dataset ?? (MainPort == null ? null : MainPort.Dataset); }
+            set { _dataset = value; }
+        }
+
+        /// <summary>The up/download session tree on the online side.</summary>
+        public OnlineDeviceModelBase SessionDataObjectContainer { get { return _sessionDataObjectContainer; } }
+
+        /// <summary>The up/download session tree on the offline side (its menus).</summary>
+        public OfflineDeviceModelBase UpDownloadDataset { get { return _upDownloadDataset; } }
+
+        /// <summary>Data access to the Dataset (by default: the main port's Dataset).</summary>
+        public IDataAccessServer DataAccessServerOffline
+        {
+            get { return _dataAccessServerOffline ?? (_dataAccessServerOffline = new DatasetDataAccess(MainPort)); }
+            set { _dataAccessServerOffline = value; }
+        }
+
+        /// <summary>Data access to the device (by default: this port's online session tree, read from and written to the connected device).</summary>
+        public IDataAccessServer DataAccessServerOnline
+        {
+            get { return _dataAccessServerOnline ?? (_dataAccessServerOnline = new SessionDataAccess(_sessionDataObjectContainer as OnlineSessionBase, MainPort)); }
+            set { _dataAccessServerOnline = value; }
+        }
+
+        /// <summary>Serves the port's online session; reads and writes go to the main port's connection.</summary>
+        private class SessionDataAccess : DataAccessServerOnlinePortBase
+        {
+            public SessionDataAccess(OnlineSessionBase session, IDeviceModelStaticMainPort mainPort) : base(false, session)
+            {
+                MainPort = mainPort;
+            }
+        }
+
+        /// <summary>Serves the main port's Dataset.</summary>
+        private class DatasetDataAccess : DataAccessServerOfflinePortBase
+        {
+            public DatasetDataAccess(IDeviceModelStaticMainPort mainPort) : base(false)
+            {
+                MainPort = mainPort;
+            }
+        }
+
+        /// <summary>Where progress indications are shown (the frame's output).</summary>
+        public Action<string> ProgressOutput { get; set; }
+
+        protected abstract string UploadMenuName { get; }
+        protected abstract string DownloadMenuName { get; }
+
+        protected abstract void Sequence_PreUploadFromDevice(SequenceContext context);
+        protected abstract void Sequence_PostUploadFromDevice(SequenceContext context, bool upload_canceled, bool upload_successful);
+        protected abstract void Sequence_PreDownloadToDevice(SequenceContext context);
+        protected abstract void Sequence_PostDownloadToDevice(SequenceContext context, bool download_canceled, bool download_successful);
+
+        public UpDownloadResult Upload()
+        {
+            return Transfer(true);
+        }
+
+        public UpDownloadResult Download()
+        {
+            return Transfer(false);
+        }
+
+        private UpDownloadResult Transfer(bool upload)
+        {
+            UpDownloadResult result = new UpDownloadResult();
+            result.PreResult = RunSequence(c => { if (upload) Sequence_PreUploadFromDevice(c); else Sequence_PreDownloadToDevice(c); });
+            ListMenu(upload ? UploadMenuName : DownloadMenuName, result);
+            if (!result.PreResult.IsSuccessful())
+            {
+                return result;
+            }
+            result.Transferred = true;
+            foreach (KeyValuePair<string, DataObjectBase> pair in DatasetObjects())
+            {
+                string path = pair.Key;
+                DataObjectBase deviceSide = SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode.Find(path);
+                if (!upload && deviceSide != null && !deviceSide.IsDeviceWritable)
+                {
+                    result.Skipped.Add(path);
+                    continue;
+                }
+                bool ok = upload ? CopyFromDevice(path) : CopyToDevice(path, pair.Value);
+                (ok ? result.Copied : result.Failed).Add(path);
+            }
+            bool successful = result.Failed.Count == 0;
+            result.PostResult = RunSequence(c => { if (upload) Sequence_PostUploadFromDevice(c, false, successful); else Sequence_PostDownloadToDevice(c, false, successful); });
+            return result;
+        }
+
+        /// <summary>The data objects of the Dataset that belong to the up/download dataset (dataset affinity set).</summary>
+        private IEnumerable<KeyValuePair<string, DataObjectBase>> DatasetObjects()
+        {
+            List<KeyValuePair<string, DataObjectBase>> list = new List<KeyValuePair<string, DataObjectBase>>();
+            DataObjectContainerBase parameters = Dataset == null ? null : Dataset.ToplevelTreenode.Parameters;
+            if (parameters != null)
+            {
+                foreach (KeyValuePair<string, DataObjectBase> pair in parameters.GetAllDataObjects())
+                {
+                    if (pair.Value.DatasetAffinity > 0)
+                    {
+                        list.Add(new KeyValuePair<string, DataObjectBase>("Parameters." + pair.Key, pair.Value));
+                    }
+                }
+            }
+            return list;
+        }
+
+        private bool CopyFromDevice(string path)
+        {
+            DataReference[] references = new DataReference[] { new DataReference(new DataObjectReferenceValue(path), 0) };
+            IDataAccessServerCached direct = DataAccessServerOnline as IDataAccessServerCached;
+            SequenceExecutionResult read = Request(id => { if (direct != null) direct.ReadDataObjectsRequestDirect(id, references); else DataAccessServerOnline.ReadDataObjectsRequest(id, references); });
+            DataAccessClientData.ReadDataObjectsResponse response = read.IsSuccessful() ? DataAccessClientData.ReadDataObjectsResponse.FromResult(read) : null;
+            if (response == null || response.DataObjects == null || response.DataObjects.Length != 1)
+            {
+                return false;
+            }
+            DataContainer container = response.DataObjects[0] as DataContainer;
+            object value = container != null ? container.Value : response.DataObjects[0];
+            WriteRequestData[] write = new WriteRequestData[] { new WriteRequestData(new DataObjectReferenceValue(path), 0, value) };
+            return Request(id => DataAccessServerOffline.WriteDataObjectsRequest(id, write)).IsSuccessful();
+        }
+
+        private bool CopyToDevice(string path, DataObjectBase dataObject)
+        {
+            WriteRequestData[] write = new WriteRequestData[] { new WriteRequestData(new DataObjectReferenceValue(path), 0, dataObject.ObjectValue) };
+            return Request(id => DataAccessServerOnline.WriteDataObjectsRequest(id, write)).IsSuccessful();
+        }
+
+        private void ListMenu(string menuName, UpDownloadResult result)
+        {
+            EDDMenuDataObject menu = Dataset == null ? null : Dataset.GetDataObject(menuName) as EDDMenuDataObject;
+            if (menu == null)
+            {
+                return;
+            }
+            // The host evaluates the menu's rules when it shows the menu.
+            MenuNavigator navigator = new MenuNavigator(Dataset);
+            DependencyEngine engine = new DependencyEngine((owner, name) => navigator.Resolve(name));
+            engine.Add(menu, menu.Attributes);
+            engine.Start();
+            var items = menu.GetItems();
+            for (int i = 0; i < items.Length; i++)
+            {
+                if (menu.IsItemValid(i))
+                {
+                    result.MenuItems.Add(items[i].Reference);
+                }
+            }
+        }
+
+        /// <summary>Runs a sequence to its end and gives its result (the stand-in's services answer at once).</summary>
+        private static SequenceExecutionResult RunSequence(Action<SequenceContext> start)
+        {
+            SequenceContext context = new SequenceContext();
+            SequenceExecutionResult result = null;
+            context.Finished += c => result = c.ExecutionResult;
+            start(context);
+            return result ?? new SequenceExecutionResult(new CoDIAException("The sequence did not finish (it still waits for an answer)."));
+        }
+
+        /// <summary>Sends one request and gives its answer.</summary>
+        private static SequenceExecutionResult Request(Action<RequestIdentifier> send)
+        {
+            return RunSequence(context =>
+            {
+                context.ContextInformation.SequenceFunction = c =>
+                {
+                    if (c.ExecutionPosition == 0)
+                    {
+                        send(c.RequestIdentifier);
+                        c.Yield();
+                        if (c.WaitForResponse(1))
+                        {
+                            return;
+                        }
+                    }
+                    c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                };
+                CoRoutine.ExecuteSequence(context, new object[0]);
+            });
+        }
+
+        /// <summary>Shows a progress indication for durationMs (the stand-in shows it and does not wait).</summary>
+        protected void Sequence_GenerateProgress(SequenceContext context, string text, int durationMs, int stepMs)
+        {
+            context.ContextInformation.SequenceFunction = c =>
+            {
+                Action<string> output = ProgressOutput;
+                if (output != null)
+                {
+                    output(text + " (" + durationMs + " ms)");
+                }
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            };
+            CoRoutine.ExecuteSequence(context, new object[] { text, durationMs, stepMs });
+        }
+
+        /// <summary>Reconnects after a device reset: reads the trigger parameter from the device again; its answer is the result.</summary>
+        protected virtual void Sequence_ReconnectAfterDeviceReset(SequenceContext context, DataObjectReferenceValue triggerReadParameter)
+        {
+            context.ContextInformation.SequenceFunction = c =>
+            {
+                if (c.ExecutionPosition == 0 && triggerReadParameter != null && DataAccessServerOnline != null)
+                {
+                    DataReference[] references = new DataReference[] { new DataReference(triggerReadParameter, 0) };
+                    IDataAccessServerCached direct = DataAccessServerOnline as IDataAccessServerCached;
+                    if (direct != null) direct.ReadDataObjectsRequestDirect(c.RequestIdentifier, references);
+                    else DataAccessServerOnline.ReadDataObjectsRequest(c.RequestIdentifier, references);
+                    c.Yield();
+                    if (c.WaitForResponse(1))
+                    {
+                        return;
+                    }
+                }
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            };
+            CoRoutine.ExecuteSequence(context, new object[] { triggerReadParameter });
+        }
+    }
+}

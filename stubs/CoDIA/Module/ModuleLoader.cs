@@ -1,0 +1,320 @@
+// Stand-in for the host framework and the frame's services: loads a device model module (ports, Dataset,
+// services, initialisation, activation) and takes it online and offline.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
+using CoDIA.Services.Application.UserInteraction.MessagingService;
+
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder
+{
+    /// <summary>The frame's message boxes: prints title and text and answers as if the user pressed OK.</summary>
+    public class FrameMessagingServer : IMessagingServer
+    {
+        public FrameMessagingServer(Action<string> output)
+        {
+            Output = output;
+            Messages = new List<string>();
+        }
+
+        public Action<string> Output { get; set; }
+
+        /// <summary>Every message shown, as "title: text".</summary>
+        public List<string> Messages { get; private set; }
+
+        /// <summary>When false, the box stays open until Answer() is called (the sequence waits).</summary>
+        public bool AnswerAtOnce { get; set; } = true;
+
+        private readonly List<RequestIdentifier> _open = new List<RequestIdentifier>();
+
+        public void ShowErrorMessageRequest(RequestIdentifier requestIdentifier, LocalizedStringValue title, LocalizedStringValue text)
+        {
+            string message = title.ObjectValue + ": " + text.ObjectValue;
+            Messages.Add(message);
+            if (Output != null)
+            {
+                Output(message);
+            }
+            if (AnswerAtOnce)
+            {
+                requestIdentifier.Respond(CoDIAException.Success);
+            }
+            else
+            {
+                _open.Add(requestIdentifier);
+            }
+        }
+
+        /// <summary>Closes the open message boxes.</summary>
+        public void Answer()
+        {
+            List<RequestIdentifier> open = new List<RequestIdentifier>(_open);
+            _open.Clear();
+            foreach (RequestIdentifier request in open)
+            {
+                request.Respond(CoDIAException.Success);
+            }
+        }
+    }
+
+    /// <summary>A frame service that answers nothing on its own (host data, bus parameters, data sync, communication queue).</summary>
+    public class FrameService : IBaseSubscriptionServer, IDataSynchronizationServer, ITransactionManagementServer, IDataAccessServer
+    {
+        public FrameService(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; private set; }
+
+        public void ReadDataObjectsRequest(RequestIdentifier requestIdentifier, DataReference[] dataReferences)
+        {
+            requestIdentifier.Respond(new CoDIAException(Name + " holds no data objects"));
+        }
+
+        public void WriteDataObjectsRequest(RequestIdentifier requestIdentifier, WriteRequestData[] writeRequests)
+        {
+            requestIdentifier.Respond(new CoDIAException(Name + " holds no data objects"));
+        }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
+    /// <summary>The frame's services a module may require, by the port id that names them.</summary>
+    public class FrameServices
+    {
+        public FrameServices(Action<string> output)
+        {
+            Messaging = new FrameMessagingServer(output);
+            Ports = new Dictionary<string, object>
+            {
+                { "PORT_MESSAGING", Messaging },
+                { "PORT_HOSTINFORMATION", new FrameService("HostData") },
+                { "PORT_BUSPARAMETER", new FrameService("BusParameterData") },
+                { "PORT_DATASYNCHRONIZATION", new FrameService("DataSync") },
+                { "PORT_COMMUNICATIONQUEUEMANAGER", new FrameService("Communication") },
+            };
+        }
+
+        public FrameMessagingServer Messaging { get; private set; }
+
+        public Dictionary<string, object> Ports { get; private set; }
+    }
+
+    /// <summary>A loaded module: its ports, its Dataset and whether it is online.</summary>
+    public class LoadedModule
+    {
+        internal LoadedModule(FrameServices services)
+        {
+            Services = services;
+            Ports = new List<DeviceModelSessionPortBase>();
+            Log = new List<string>();
+        }
+
+        public FrameServices Services { get; private set; }
+
+        public DeviceModelStaticMainPortBase MainPort { get; internal set; }
+
+        /// <summary>The [PortDefinition] ports in the order they were created (the main port is not among them).</summary>
+        public List<DeviceModelSessionPortBase> Ports { get; private set; }
+
+        public DataObjectContainerDatasetBase Dataset { get; internal set; }
+
+        /// <summary>What the loader did, one line per step (the example prints it).</summary>
+        public List<string> Log { get; private set; }
+
+        public bool IsOnline
+        {
+            get { return MainPort.IsOnline; }
+        }
+
+        public DeviceModelSessionPortBase Port(string portId)
+        {
+            return Ports.Find(p => p.PortId == portId);
+        }
+
+        /// <summary>
+        /// Goes online: runs the main port's device identification with the connection; when it
+        /// succeeds the online services and the online ports are activated. The result is the
+        /// identification's result (a DeviceIdentificationFailedException response code on a mismatch).
+        /// </summary>
+        public SequenceExecutionResult GoOnline(IDeviceConnection connection)
+        {
+            if (MainPort.IsOnline)
+            {
+                GoOffline();
+            }
+            MainPort.Connection = connection;
+            IDeviceIdentificationManager identification = MainPort.DeviceIdentificationManager;
+            SequenceContext context = new SequenceContext();
+            SequenceExecutionResult result = null;
+            context.Finished += c => result = c.ExecutionResult;
+            identification.Sequence_DeviceIdentification(context, new ConnectionHandle(connection));
+            if (result == null)
+            {
+                MainPort.Connection = null;
+                return new SequenceExecutionResult(new CoDIAException("Device identification did not finish"));
+            }
+            if (!result.IsSuccessful())
+            {
+                MainPort.Connection = null;
+                return result;
+            }
+            MainPort.IsOnline = true;
+            MainPort.HostActivateOnlineServices(new SequenceContext());
+            foreach (DeviceModelSessionPortBase port in Ports)
+            {
+                port.HostActivate(new SequenceContext(), true);
+            }
+            return result;
+        }
+
+        /// <summary>Goes offline: deactivates the online services (which run BeforeGoingOffline) and the online ports.</summary>
+        public void GoOffline()
+        {
+            if (!MainPort.IsOnline)
+            {
+                return;
+            }
+            MainPort.HostDeactivateOnlineServices(new SequenceContext());
+            foreach (DeviceModelSessionPortBase port in Ports)
+            {
+                port.HostDeactivate(new SequenceContext(), true);
+            }
+            MainPort.IsOnline = false;
+            MainPort.Connection = null;
+        }
+    }
+
+    /// <summary>The host's module builder: finds the module's classes by their attributes and starts them.</summary>
+    public static class ModuleLoader
+    {
+        public static LoadedModule Load(Assembly assembly, FrameServices services)
+        {
+            LoadedModule module = new LoadedModule(services);
+            Type mainPortType = null;
+            Type datasetType = null;
+            List<Type> portTypes = new List<Type>();
+            foreach (Type type in assembly.GetTypes())
+            {
+                if (type.IsAbstract)
+                {
+                    continue;
+                }
+                if (type.GetCustomAttribute<StaticMainPortAttribute>() != null)
+                {
+                    mainPortType = type;
+                }
+                if (type.GetCustomAttribute<DatasetAttribute>() != null)
+                {
+                    datasetType = type;
+                }
+                if (type.GetCustomAttribute<PortDefinitionAttribute>() != null)
+                {
+                    portTypes.Add(type);
+                }
+            }
+            if (mainPortType == null || datasetType == null)
+            {
+                throw new InvalidOperationException("The assembly " + assembly.GetName().Name + " has no [StaticMainPort] or no [Dataset] class");
+            }
+
+            // Create: the main port (with its online device model), the Dataset, the ports.
+            module.MainPort = (DeviceModelStaticMainPortBase)Activator.CreateInstance(mainPortType);
+            module.MainPort.PortId = "StaticMainPort";
+            module.MainPort.PortName = mainPortType.Name;
+            module.Log.Add("created StaticMainPort (" + mainPortType.Name + ")");
+            module.Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
+            module.MainPort.Dataset = module.Dataset.Container;
+            module.Log.Add("created Dataset (" + datasetType.Name + ", " + module.Dataset.Container.GetType().Name + ")");
+            portTypes.Sort((a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
+            foreach (Type portType in portTypes)
+            {
+                PortDefinitionAttribute definition = portType.GetCustomAttribute<PortDefinitionAttribute>();
+                DeviceModelSessionPortBase port = (DeviceModelSessionPortBase)Activator.CreateInstance(portType);
+                port.PortId = definition.PortId;
+                port.PortName = definition.PortName;
+                port.MainPort = module.MainPort;
+                if (port.SessionManager.Treenode == null)
+                {
+                    DataAccessServerPortBase dataPort = port as DataAccessServerPortBase;
+                    port.SessionManager.Treenode = dataPort != null && dataPort.Tree != null ? dataPort.Tree : module.MainPort.Dataset.ToplevelTreenode;
+                }
+                module.Ports.Add(port);
+                module.Log.Add("created " + definition.PortId + " (" + portType.Name + ")");
+            }
+
+            // Services in, and wait for every port's InitializeServicesResponse.
+            List<DeviceModelSessionPortBase> all = new List<DeviceModelSessionPortBase>();
+            all.Add(module.MainPort);
+            all.AddRange(module.Ports);
+            foreach (DeviceModelSessionPortBase port in all)
+            {
+                RequiredServices required = new RequiredServices();
+                foreach (RequiredServiceAttribute attribute in port.GetType().GetCustomAttributes<RequiredServiceAttribute>(true))
+                {
+                    object service = FindService(module, attribute);
+                    if (service != null)
+                    {
+                        required.Add(attribute.Name, service);
+                    }
+                    else if (!(attribute is DynamicRequiredServiceAttribute))
+                    {
+                        throw new InvalidOperationException(port.PortId + " requires " + attribute.Name + " (" + attribute.ServiceType.Name + ") from " + attribute.PortId + ", which nobody provides");
+                    }
+                }
+                port.HostInitializeServices(required);
+                if (!port.ServicesInitialized)
+                {
+                    throw new InvalidOperationException(port.PortId + " did not answer InitializeServicesRequest");
+                }
+                module.Log.Add(port.PortId + " services initialized (" + required.Count + " required services)");
+            }
+
+            foreach (DeviceModelSessionPortBase port in all)
+            {
+                port.HostInitialize();
+            }
+            module.Log.Add("initialized");
+
+            SequenceContext activation = new SequenceContext();
+            module.MainPort.HostActivateModule(activation);
+            module.MainPort.HostActivateOfflineServices(new SequenceContext());
+            foreach (DeviceModelSessionPortBase port in module.Ports)
+            {
+                port.HostActivate(new SequenceContext(), false);
+            }
+            module.Log.Add("module activated (" + (activation.ExecutionResult.IsSuccessful() ? "success" : activation.ExecutionResult.Result.ResponseCode.Message) + ")");
+            return module;
+        }
+
+        /// <summary>A port of this module ("t_DeviceModel") or a frame service, by the port id the attribute names.</summary>
+        private static object FindService(LoadedModule module, RequiredServiceAttribute attribute)
+        {
+            object service = null;
+            if (attribute.Component == "t_DeviceModel")
+            {
+                service = module.Port(attribute.PortId);
+            }
+            else
+            {
+                module.Services.Ports.TryGetValue(attribute.PortId, out service);
+            }
+            return service != null && attribute.ServiceType.IsInstanceOfType(service) ? service : null;
+        }
+    }
+}

@@ -1,0 +1,524 @@
+// Stand-in for the host framework: the port base classes, the static main port base and the Dataset base.
+using System;
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
+using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
+using CoDIA.Services.Application.UserInteraction.MessagingService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager
+{
+    /// <summary>The connection the frame opened to a device.</summary>
+    public class ConnectionHandle
+    {
+        public ConnectionHandle(IDeviceConnection connection)
+        {
+            Connection = connection;
+        }
+
+        public IDeviceConnection Connection { get; private set; }
+    }
+
+    /// <summary>What the frame's communication offers the module: the device's identity and its parameter values.</summary>
+    public interface IDeviceConnection
+    {
+        ushort ManufacturerId { get; }
+        ushort DeviceType { get; }
+        byte SoftwareRevision { get; }
+        byte TransmitterRevision { get; }
+        byte UniversalRevision { get; }
+
+        /// <summary>Reads the device's value into the data object; false when the device cannot answer.</summary>
+        bool Read(DataObjectBase dataObject);
+
+        /// <summary>Writes the value through the data object (its rules check it); false and a message when refused.</summary>
+        bool Write(DataObjectBase dataObject, object value, out string message);
+    }
+
+    /// <summary>Manages the connection to the device (the static main port).</summary>
+    public interface IConnectionManager
+    {
+    }
+
+    /// <summary>Checks that the connected device is one this module can handle.</summary>
+    public interface IDeviceIdentificationManager
+    {
+        void Sequence_DeviceIdentification(SequenceContext context, ConnectionHandle handle);
+    }
+
+    /// <summary>The connected device is not one this module handles.</summary>
+    public class DeviceIdentificationFailedException : CoDIAException
+    {
+        public DeviceIdentificationFailedException()
+            : base("Device identification failed")
+        {
+        }
+
+        public DeviceIdentificationFailedException(CoDIAException responseCode)
+            : base("Device identification failed: " + (responseCode == null ? "" : responseCode.Message), responseCode)
+        {
+        }
+    }
+
+    /// <summary>Reads and writes data objects with the device, outside the cyclic data access.</summary>
+    public interface IExplicitDataObjectCommunicationServer
+    {
+        void ReadMultipleDataObjectsRequest(RequestIdentifier requestIdentifier, int options, IDataObjectBase[] dataObjects);
+    }
+
+    /// <summary>The explicit communication of the main port: reads through the current connection.</summary>
+    public class ExplicitDataObjectCommunicationServer : IExplicitDataObjectCommunicationServer
+    {
+        private readonly Func<IDeviceConnection> _connection;
+
+        public ExplicitDataObjectCommunicationServer(Func<IDeviceConnection> connection)
+        {
+            _connection = connection;
+        }
+
+        public void ReadMultipleDataObjectsRequest(RequestIdentifier requestIdentifier, int options, IDataObjectBase[] dataObjects)
+        {
+            IDeviceConnection connection = _connection();
+            if (connection == null)
+            {
+                requestIdentifier.Respond(new CoDIAException("No device connected"));
+                return;
+            }
+            foreach (IDataObjectBase dataObject in dataObjects)
+            {
+                DataObjectBase target = dataObject as DataObjectBase;
+                if (target == null || !ReadOne(connection, target))
+                {
+                    requestIdentifier.Respond(new CoDIAException("Could not read " + (dataObject == null ? "null" : dataObject.Name)));
+                    return;
+                }
+            }
+            requestIdentifier.Respond(CoDIAException.Success);
+        }
+
+        private static bool ReadOne(IDeviceConnection connection, DataObjectBase target)
+        {
+            // The identity is part of every HART device's answer to command 0, not a parameter.
+            switch (target.Name)
+            {
+                case "DeviceIdentification_manufacturer_id": target.SetValueFromDevice(connection.ManufacturerId); return true;
+                case "DeviceIdentification_device_type": target.SetValueFromDevice(connection.DeviceType); return true;
+                case "DeviceIdentification_software_revision": target.SetValueFromDevice(connection.SoftwareRevision); return true;
+                case "DeviceIdentification_transmitter_revision": target.SetValueFromDevice(connection.TransmitterRevision); return true;
+                case "DeviceIdentification_universal_revision": target.SetValueFromDevice(connection.UniversalRevision); return true;
+            }
+            return connection.Read(target);
+        }
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
+{
+    /// <summary>The static main port as the other ports see it.</summary>
+    public interface IDeviceModelStaticMainPort
+    {
+        IMessagingServer MessagingServer { get; }
+        OnlineDeviceModelBase OnlineDeviceModel { get; }
+        OfflineDeviceModelBase Dataset { get; }
+        bool IsOnline { get; }
+    }
+
+    /// <summary>The port's session: the data object tree it serves.</summary>
+    public class PortSessionManager
+    {
+        public IDataObjectToplevelTreenode Treenode { get; set; }
+    }
+
+    /// <summary>Base of every port: services in, InitializeServicesResponse, Initialize.</summary>
+    public abstract class DeviceModelSessionPortBase
+    {
+        private readonly PortSessionManager _sessionManager = new PortSessionManager();
+
+        public string PortId { get; internal set; }
+
+        public string PortName { get; internal set; }
+
+        /// <summary>True once the port has answered InitializeServicesRequest with InitializeServicesResponse.</summary>
+        public bool ServicesInitialized { get; private set; }
+
+        public RequiredServices RequiredServices { get; private set; }
+
+        public IDeviceModelStaticMainPort MainPort { get; internal set; }
+
+        public PortSessionManager SessionManager
+        {
+            get { return _sessionManager; }
+        }
+
+        protected virtual void Initialize()
+        {
+        }
+
+        /// <summary>The base answers at once, so a port that does not override this still reports itself initialised.</summary>
+        protected virtual void InitializeServicesRequest(RequiredServices requiredServices)
+        {
+            InitializeServicesResponse();
+        }
+
+        protected void InitializeServicesResponse()
+        {
+            ServicesInitialized = true;
+        }
+
+        /// <summary>Host side: hands the services in.</summary>
+        public void HostInitializeServices(RequiredServices requiredServices)
+        {
+            RequiredServices = requiredServices;
+            InitializeServicesRequest(requiredServices);
+        }
+
+        /// <summary>Host side: runs Initialize().</summary>
+        public void HostInitialize()
+        {
+            Initialize();
+        }
+
+        /// <summary>Host side: runs the port's activation when the module goes online (online ports) or starts (offline ports).</summary>
+        public virtual void HostActivate(SequenceContext context, bool online)
+        {
+        }
+
+        /// <summary>Host side: runs the port's deactivation.</summary>
+        public virtual void HostDeactivate(SequenceContext context, bool online)
+        {
+        }
+    }
+
+    /// <summary>A port that serves data access on a data object tree.</summary>
+    public abstract class DataAccessServerPortBase : DeviceModelSessionPortBase, IDataAccessServer, IDataAccessServerCached, IBaseSubscriptionServer
+    {
+        protected DataAccessServerPortBase(bool createTree)
+        {
+            CreateTree = createTree;
+        }
+
+        public bool CreateTree { get; private set; }
+
+        /// <summary>The tree the port serves (its own session, or the main port's model).</summary>
+        public abstract DataObjectToplevelTreenode Tree { get; }
+
+        /// <summary>The device the port reads from when it reads directly; null when it serves offline data.</summary>
+        protected abstract IDeviceConnection DirectConnection { get; }
+
+        public void ReadDataObjectsRequest(RequestIdentifier requestIdentifier, DataReference[] dataReferences)
+        {
+            Read(requestIdentifier, dataReferences, false);
+        }
+
+        public void ReadDataObjectsRequestDirect(RequestIdentifier requestIdentifier, DataReference[] dataReferences)
+        {
+            Read(requestIdentifier, dataReferences, true);
+        }
+
+        private void Read(RequestIdentifier requestIdentifier, DataReference[] dataReferences, bool direct)
+        {
+            List<object> containers = new List<object>();
+            foreach (DataReference reference in dataReferences)
+            {
+                string path = reference.Reference.Reference;
+                DataObjectBase dataObject = Tree.Find(path);
+                if (dataObject == null)
+                {
+                    requestIdentifier.Respond(new CoDIAException("Unknown data object '" + path + "'"));
+                    return;
+                }
+                IDeviceConnection connection = DirectConnection;
+                if (direct && connection != null && !connection.Read(dataObject))
+                {
+                    requestIdentifier.Respond(new CoDIAException("Could not read '" + path + "' from the device"));
+                    return;
+                }
+                containers.Add(new DataContainer(path, ToBasicValue(dataObject.ObjectValue)));
+            }
+            requestIdentifier.Respond(CoDIAException.Success, new DataAccessClientData.ReadDataObjectsResponse(containers.ToArray()));
+        }
+
+        /// <summary>The value as the framework's value type (U8Value, U16Value, ...), as read responses carry it.</summary>
+        public static object ToBasicValue(object value)
+        {
+            if (value is byte) return new U8Value((byte)value);
+            if (value is ushort) return new U16Value((ushort)value);
+            if (value is uint) return new U32Value((uint)value);
+            if (value is ulong) return new global::CoDIA.Extension.DataTypes.U64Value((ulong)value);
+            if (value is float) return new FloatValue((float)value);
+            if (value is string) return new StringValue((string)value);
+            return value;
+        }
+
+        public void WriteDataObjectsRequest(RequestIdentifier requestIdentifier, WriteRequestData[] writeRequests)
+        {
+            foreach (WriteRequestData request in writeRequests)
+            {
+                string path = request.Reference.Reference;
+                DataObjectBase dataObject = Tree.Find(path);
+                if (dataObject == null)
+                {
+                    requestIdentifier.Respond(new CoDIAException("Unknown data object '" + path + "'"));
+                    return;
+                }
+                object value = request.Value is BasicValue ? ((BasicValue)request.Value).ObjectValue : request.Value;
+                string message;
+                IDeviceConnection connection = DirectConnection;
+                bool written = connection != null
+                    ? connection.Write(dataObject, value, out message)
+                    : dataObject.TrySetValue(value, out message);
+                if (!written)
+                {
+                    requestIdentifier.Respond(new CoDIAException(message ?? ("Could not write '" + path + "'")));
+                    return;
+                }
+            }
+            requestIdentifier.Respond(CoDIAException.Success);
+        }
+    }
+
+    /// <summary>A port serving online data: its own session tree, or the main port's online device model.</summary>
+    public abstract class DataAccessServerOnlinePortBase : DataAccessServerPortBase
+    {
+        private readonly OnlineSessionBase _session;
+
+        protected DataAccessServerOnlinePortBase(bool createTree, OnlineSessionBase session)
+            : base(createTree)
+        {
+            _session = session;
+        }
+
+        protected DataAccessServerOnlinePortBase(bool createTree)
+            : this(createTree, null)
+        {
+        }
+
+        public OnlineDeviceModelBase SessionDataObjectContainer
+        {
+            get { return _session != null ? (OnlineDeviceModelBase)_session : (MainPort == null ? null : MainPort.OnlineDeviceModel); }
+        }
+
+        public override DataObjectToplevelTreenode Tree
+        {
+            get { return SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode; }
+        }
+
+        protected override IDeviceConnection DirectConnection
+        {
+            get
+            {
+                DeviceModelStaticMainPortBase mainPort = MainPort as DeviceModelStaticMainPortBase;
+                return mainPort == null ? null : mainPort.Connection;
+            }
+        }
+
+        protected virtual void Sequence_ActivateOnlinePort(SequenceContext context)
+        {
+        }
+
+        protected virtual void Sequence_DeactivateOnlinePort(SequenceContext context)
+        {
+        }
+
+        public override void HostActivate(SequenceContext context, bool online)
+        {
+            if (online)
+            {
+                Sequence_ActivateOnlinePort(context);
+            }
+        }
+
+        public override void HostDeactivate(SequenceContext context, bool online)
+        {
+            if (online)
+            {
+                Sequence_DeactivateOnlinePort(context);
+            }
+        }
+    }
+
+    /// <summary>An online port that also serves cached reads.</summary>
+    public abstract class DataAccessServerCachedOnlinePortBase : DataAccessServerOnlinePortBase
+    {
+        protected DataAccessServerCachedOnlinePortBase(bool createTree, OnlineSessionBase session)
+            : base(createTree, session)
+        {
+        }
+    }
+
+    /// <summary>The port for explicit communication (transactions, parameter blocks) with the device.</summary>
+    public abstract class ExtendedCommunicationPortBase : DataAccessServerOnlinePortBase, ITransactionManagementServer, IParameterBlockDataTransferServer
+    {
+        protected ExtendedCommunicationPortBase(bool createTree, OnlineSessionBase session)
+            : base(createTree, session)
+        {
+        }
+    }
+
+    /// <summary>A port serving offline data: its own session tree, or the Dataset.</summary>
+    public abstract class DataAccessServerOfflinePortBase : DataAccessServerPortBase
+    {
+        private readonly OfflineSessionBase _session;
+
+        protected DataAccessServerOfflinePortBase(bool createTree, OfflineSessionBase session)
+            : base(createTree)
+        {
+            _session = session;
+        }
+
+        protected DataAccessServerOfflinePortBase(bool createTree)
+            : this(createTree, null)
+        {
+        }
+
+        public OfflineDeviceModelBase SessionDataObjectContainer
+        {
+            get { return _session != null ? (OfflineDeviceModelBase)_session : (MainPort == null ? null : MainPort.Dataset); }
+        }
+
+        public override DataObjectToplevelTreenode Tree
+        {
+            get { return SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode; }
+        }
+
+        protected override IDeviceConnection DirectConnection
+        {
+            get { return null; }
+        }
+
+        protected virtual void Sequence_ActivateOfflinePort(SequenceContext context)
+        {
+        }
+
+        protected virtual void Sequence_DeactivateOfflinePort(SequenceContext context)
+        {
+        }
+
+        public override void HostActivate(SequenceContext context, bool online)
+        {
+            if (!online)
+            {
+                Sequence_ActivateOfflinePort(context);
+            }
+        }
+
+        public override void HostDeactivate(SequenceContext context, bool online)
+        {
+            if (!online)
+            {
+                Sequence_DeactivateOfflinePort(context);
+            }
+        }
+    }
+
+    /// <summary>The port a frame asks before it shuts the module down.</summary>
+    public abstract class PreventShutdownPortBase : DeviceModelSessionPortBase, IFunctionExecutionServer
+    {
+        /// <summary>True while something in the module must not be interrupted.</summary>
+        public bool ShutdownPrevented { get; set; }
+    }
+
+    /// <summary>The module's static main port: the online device model, the Dataset, the messaging, going online and offline.</summary>
+    public abstract class DeviceModelStaticMainPortBase : DeviceModelSessionPortBase, IDeviceModelStaticMainPort
+    {
+        private readonly OnlineDeviceModelBase _onlineDeviceModel;
+        private readonly ExplicitDataObjectCommunicationServer _explicitCommunication;
+
+        protected DeviceModelStaticMainPortBase(Type onlineDeviceModelType)
+        {
+            _onlineDeviceModel = (OnlineDeviceModelBase)Activator.CreateInstance(onlineDeviceModelType);
+            _explicitCommunication = new ExplicitDataObjectCommunicationServer(() => Connection);
+            MainPort = this;
+        }
+
+        public OnlineDeviceModelBase OnlineDeviceModel
+        {
+            get { return _onlineDeviceModel; }
+        }
+
+        /// <summary>The Dataset's tree (set by the loader from the [Dataset] class).</summary>
+        public OfflineDeviceModelBase Dataset { get; set; }
+
+        public IMessagingServer MessagingServer
+        {
+            get { return RequiredServices == null ? null : RequiredServices.Get<IMessagingServer>("Messaging"); }
+        }
+
+        public IExplicitDataObjectCommunicationServer ExplicitDataObjectCommunicationServer
+        {
+            get { return _explicitCommunication; }
+        }
+
+        public IDeviceIdentificationManager DeviceIdentificationManager { get; set; }
+
+        /// <summary>The device connection while online; null while offline.</summary>
+        public IDeviceConnection Connection { get; set; }
+
+        public bool IsOnline { get; set; }
+
+        public virtual StringDataObject Tag
+        {
+            get { return null; }
+        }
+
+        public virtual void CopyCommunicationSettingsFromOfflineToOnlineDeviceModel()
+        {
+        }
+
+        protected virtual void Sequence_ActivateModule(SequenceContext context) { }
+        protected virtual void Sequence_DeactivateModule(SequenceContext context) { }
+        protected virtual void Sequence_ActivateOnlineServices(SequenceContext context) { }
+        protected virtual void Sequence_DeactivateOnlineServices(SequenceContext context) { }
+        protected virtual void Sequence_ActivateOfflineServices(SequenceContext context) { }
+        protected virtual void Sequence_DeactivateOfflineServices(SequenceContext context) { }
+        protected virtual void Sequence_IsDeviceDataChanged(SequenceContext context) { }
+
+        public void HostActivateModule(SequenceContext context) { Sequence_ActivateModule(context); }
+        public void HostDeactivateModule(SequenceContext context) { Sequence_DeactivateModule(context); }
+        public void HostActivateOnlineServices(SequenceContext context) { Sequence_ActivateOnlineServices(context); }
+        public void HostDeactivateOnlineServices(SequenceContext context) { Sequence_DeactivateOnlineServices(context); }
+        public void HostActivateOfflineServices(SequenceContext context) { Sequence_ActivateOfflineServices(context); }
+        public void HostDeactivateOfflineServices(SequenceContext context) { Sequence_DeactivateOfflineServices(context); }
+        public void HostIsDeviceDataChanged(SequenceContext context) { Sequence_IsDeviceDataChanged(context); }
+    }
+
+    /// <summary>The Dataset: the offline device model a module keeps in a project.</summary>
+    public abstract class DataObjectContainerDatasetBase
+    {
+        protected DataObjectContainerDatasetBase(OfflineDeviceModelBase container, int version)
+        {
+            Container = container;
+            Version = version;
+        }
+
+        public OfflineDeviceModelBase Container { get; private set; }
+
+        public int Version { get; private set; }
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific
+{
+    /// <summary>The static main port of a HART device model.</summary>
+    public abstract class HARTDeviceModelStaticMainPortBase : DeviceModelStaticMainPortBase
+    {
+        protected HARTDeviceModelStaticMainPortBase(Type onlineDeviceModelType)
+            : base(onlineDeviceModelType)
+        {
+        }
+    }
+}
