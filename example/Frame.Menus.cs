@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -11,7 +10,8 @@ namespace Example
     /// The menu command: `menu root` prints the root page of the current tree (the online device
     /// model while online, else the offline Dataset), `menu NAME` the page of the menu NAME; each
     /// entry with its label, value, unit and visibility. While online the page's parameters are read
-    /// from the device first.
+    /// from the device first (through the dataset's rule engine, which the loader attached to the
+    /// menus and parameters of each dataset).
     /// </summary>
     public partial class Frame
     {
@@ -43,14 +43,13 @@ namespace Example
                     return;
                 }
                 IList<MenuPageEntry> page = navigator.GetPage(menu);
-                SimulatedHartDevice device = IsOnline ? Device : null;
-                if (device != null)
+                if (IsOnline)
                 {
                     foreach (MenuPageEntry entry in page)
                     {
-                        if (entry.Kind == "parameter" && entry.Target != null && entry.Target.IsDeviceParameter)
+                        if (entry.Kind == "parameter" && entry.Target != null)
                         {
-                            device.ReadInto(entry.Target);
+                            CurrentTree.Rules.Refresh(entry.Target);
                         }
                     }
                     page = navigator.GetPage(menu);
@@ -63,7 +62,7 @@ namespace Example
             };
         }
 
-        /// <summary>The menus of the current tree; made again (with their rules) when the tree changes.</summary>
+        /// <summary>The menus of the current tree; made again when the tree changes.</summary>
         private MenuNavigator Menus()
         {
             if (Module == null)
@@ -75,7 +74,6 @@ namespace Example
             if (menuNavigator == null || menuNavigator.MenuContainer != tree)
             {
                 menuNavigator = new MenuNavigator(tree);
-                menuNavigator.AttachRules();
             }
             return menuNavigator;
         }

@@ -3,6 +3,7 @@ using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -78,8 +79,10 @@ namespace Example
                 Device = device;
                 WorkOffline = false;
                 DataObjectBase userLevel = OnlineDeviceModel.ToplevelTreenode.Find("Parameters.STD_UserLevel_1");
+                DataObjectBase localUserLevel = OnlineDeviceModel.ToplevelTreenode.Find("Parameters.LocalUserLevel");
                 output.WriteLine("online: manufacturer " + manufacturer + ", device type " + type + ", revision " + revision
-                    + "; user level read: " + (userLevel == null ? "?" : Convert.ToString(userLevel.ObjectValue)));
+                    + "; user level read: " + (userLevel == null ? "?" : Convert.ToString(userLevel.ObjectValue))
+                    + ", local user level " + (localUserLevel == null ? "?" : Convert.ToString(localUserLevel.ObjectValue)));
             };
             commands["disconnect"] = words =>
             {
@@ -108,6 +111,11 @@ namespace Example
         {
             parameters = CurrentTree.Parameters;
             device = IsOnline ? Device : null;
+        }
+
+        partial void FindRules(ref DependencyEngine rules)
+        {
+            rules = CurrentTree.Rules;
         }
     }
 

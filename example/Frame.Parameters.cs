@@ -5,14 +5,16 @@ using System.Reflection;
 using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace Example
 {
     /// <summary>
     /// The parameter commands: `get NAME` reads a parameter (from the device when online, from the
     /// offline Dataset otherwise) and prints label, value, unit and range; `set NAME VALUE` writes it
-    /// through the same dataset, and a value that one of the parameter's rules refuses is reported
-    /// with the rule's message while the stored value stays.
+    /// through the same dataset's rule engine, and a value that one of the parameter's rules refuses
+    /// (or a read-only parameter, online) is reported with the rule's message while the stored value
+    /// stays. What the dataset's rules changed after the write is printed below it.
     /// </summary>
     public partial class Frame
     {
@@ -23,6 +25,9 @@ namespace Example
         /// </summary>
         partial void FindParameterContext(ref object parameters, ref SimulatedHartDevice device);
 
+        /// <summary>Filled in by the module part: the rule engine of the current dataset (reads and writes go through it).</summary>
+        partial void FindRules(ref DependencyEngine rules);
+
         partial void RegisterParameterCommands()
         {
             commands["get"] = words =>
@@ -32,15 +37,12 @@ namespace Example
                     output.WriteLine("usage: get NAME");
                     return;
                 }
-                DataObjectBase parameter = FindParameter(words[1], out SimulatedHartDevice device);
+                DataObjectBase parameter = FindParameter(words[1], out DependencyEngine rules);
                 if (parameter == null)
                 {
                     return;
                 }
-                if (device != null)
-                {
-                    device.ReadInto(parameter);
-                }
+                rules.Refresh(parameter);
                 output.WriteLine(Describe(parameter));
             };
             commands["set"] = words =>
@@ -50,58 +52,80 @@ namespace Example
                     output.WriteLine("usage: set NAME VALUE");
                     return;
                 }
-                DataObjectBase parameter = FindParameter(words[1], out SimulatedHartDevice device);
+                DataObjectBase parameter = FindParameter(words[1], out DependencyEngine rules);
                 if (parameter == null)
                 {
                     return;
                 }
                 string value = string.Join(" ", words, 2, words.Length - 2);
-                var changes = new List<string>();
+                // What the rules changed, one entry per data object: its new value and the attributes they changed.
+                var changes = new List<KeyValuePair<string, List<string>>>();
                 EventHandler<DataObjectChangedEventArgs> note = (sender, e) =>
                 {
-                    string change = e.DataObject.Tag ?? e.DataObject.Name;
-                    change += e.Reason.ValueChanged ? " = " + Convert.ToString(e.DataObject.ObjectValue, CultureInfo.InvariantCulture) : " " + e.Reason.AttributeName;
-                    if (e.DataObject != parameter && !changes.Contains(change))
+                    if (e.DataObject == parameter)
                     {
-                        changes.Add(change);
+                        return;
+                    }
+                    string name = e.DataObject.Tag ?? e.DataObject.Name;
+                    int index = changes.FindIndex(c => c.Key == name);
+                    if (index < 0)
+                    {
+                        changes.Add(new KeyValuePair<string, List<string>>(name, new List<string>()));
+                        index = changes.Count - 1;
+                    }
+                    string change = e.Reason.ValueChanged ? "= " + Convert.ToString(e.DataObject.ObjectValue, CultureInfo.InvariantCulture) : e.Reason.AttributeName;
+                    List<string> list = changes[index].Value;
+                    list.RemoveAll(c => c.StartsWith("= ") && change.StartsWith("= "));
+                    if (!list.Contains(change))
+                    {
+                        list.Add(change);
                     }
                 };
-                DataObjectContainerBase container = parameter.Container;
-                if (container != null)
-                {
-                    container.DataObjectValueChanged += note;
-                    container.DataObjectAttributeChanged += note;
-                }
+                DataObjectContainerBase container = FindParameterContainer();
+                container.DataObjectValueChanged += note;
+                container.DataObjectAttributeChanged += note;
                 string message;
-                bool written = device != null ? device.WriteFrom(parameter, value, out message) : parameter.TrySetValue(value, out message);
-                if (container != null)
-                {
-                    container.DataObjectValueChanged -= note;
-                    container.DataObjectAttributeChanged -= note;
-                }
+                bool written = rules.Write(parameter, value, out message);
+                container.DataObjectValueChanged -= note;
+                container.DataObjectAttributeChanged -= note;
                 if (!written)
                 {
                     output.WriteLine("refused: " + message);
                 }
-                if (device != null)
-                {
-                    device.ReadInto(parameter);
-                }
+                rules.Refresh(parameter);
                 output.WriteLine(Describe(parameter));
-                foreach (string change in changes)
+                const int shown = 12;
+                foreach (KeyValuePair<string, List<string>> change in changes.GetRange(0, Math.Min(shown, changes.Count)))
                 {
-                    output.WriteLine("  rules changed: " + change);
+                    string values = string.Join(" ", change.Value.FindAll(c => c.StartsWith("= ")));
+                    string attributes = string.Join(", ", change.Value.FindAll(c => !c.StartsWith("= ")));
+                    output.WriteLine("  rules changed: " + change.Key + (values.Length > 0 ? " " + values : "") + (attributes.Length > 0 ? " (" + attributes + ")" : ""));
+                }
+                if (changes.Count > shown)
+                {
+                    output.WriteLine("  rules changed " + (changes.Count - shown) + " more data objects");
                 }
             };
         }
 
-        /// <summary>Finds a parameter by name ("X", "Parameters.X", "X[i].X") in the current dataset.</summary>
-        private DataObjectBase FindParameter(string name, out SimulatedHartDevice device)
+        /// <summary>The Parameters container of the current dataset.</summary>
+        private DataObjectContainerBase FindParameterContainer()
         {
             object parameters = null;
-            device = null;
+            SimulatedHartDevice device = null;
             FindParameterContext(ref parameters, ref device);
-            if (parameters == null)
+            return (DataObjectContainerBase)parameters;
+        }
+
+        /// <summary>Finds a parameter by name ("X", "Parameters.X", "X[i].X") in the current dataset.</summary>
+        private DataObjectBase FindParameter(string name, out DependencyEngine rules)
+        {
+            object parameters = null;
+            SimulatedHartDevice device = null;
+            rules = null;
+            FindParameterContext(ref parameters, ref device);
+            FindRules(ref rules);
+            if (parameters == null || rules == null)
             {
                 output.WriteLine("no dataset: connect (online) or offline first");
                 return null;
@@ -114,7 +138,7 @@ namespace Example
             return parameter;
         }
 
-        /// <summary>One line: name, label, value (with the enum item's text), unit, range.</summary>
+        /// <summary>One line: name, label, value (with the enum item's text), unit, range, and whether it is read-only or hidden.</summary>
         private static string Describe(DataObjectBase parameter)
         {
             string value = Convert.ToString(parameter.ObjectValue, CultureInfo.InvariantCulture);
@@ -133,6 +157,14 @@ namespace Example
             if (!string.IsNullOrEmpty(range))
             {
                 text += " [range " + range + "]";
+            }
+            if (!parameter.IsDeviceWritable)
+            {
+                text += " read-only";
+            }
+            if (!parameter.IsVisible)
+            {
+                text += " [hidden]";
             }
             return text;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -84,7 +83,8 @@ namespace Example
 
         /// <summary>
         /// The wizard host of the current tree (the online device model while online, else the offline
-        /// Dataset); kept while the tree stays. Its writes go to the device while online.
+        /// Dataset); kept while the tree stays. It works with the tree's rule engine, so its writes go to
+        /// the device while online.
         /// </summary>
         private WizardHost Wizards()
         {
@@ -94,26 +94,10 @@ namespace Example
                 return null;
             }
             DataObjectToplevelTreenode tree = CurrentTree;
-            SimulatedHartDevice device = IsOnline ? Device : null;
-            DependencyEngine engine = new DependencyEngine(null);
-            engine.IsOnline = device != null;
-            if (device != null)
-            {
-                engine.DeviceWriter = (dataObject, value) =>
-                {
-                    string message;
-                    if (!device.WriteFrom((DataObjectBase)dataObject, DependencyEngine.Unwrap(value), out message))
-                    {
-                        throw new InvalidOperationException(message);
-                    }
-                };
-                engine.DeviceReader = dataObject => device.ReadInto((DataObjectBase)dataObject);
-            }
             if (wizardHost == null || !ReferenceEquals(wizardHost.MenuContainer, tree.Root))
             {
-                wizardHost = new WizardHost(tree.Root, engine, path => tree.Find(path));
+                wizardHost = new WizardHost(tree.Root, tree.Rules, path => tree.Find(path));
             }
-            wizardHost.Engine = engine;
             return wizardHost;
         }
 

@@ -96,7 +96,7 @@ new ConstantLabelAttribute("DeviceModelResources","LowFlowCutoff", "b7fa18bc-18f
 new UserLevelAttribute(1, 2)};
         }
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Local_VerificationMessage_1;
+        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject Local_VerificationMessage_1;
         private static DataObjectDecoratorAttributeBase[] Local_VerificationMessage_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{new ConstantHelpLinkAttribute("Local_VerificationMessage_1_1.html"),

@@ -1,11 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     // Key values of the EDD variables that the wizard buttons' *_Button_GlobalDep rules (and a few
-    // menu rules) compare their arguments with. Each value is taken from the project's list of the
-    // parameter the argument is bound to, where that list has the key:
+    // menu rules) compare their arguments with. These values are taken from the project's list of the
+    // parameter the argument is bound to:
     //   SafetySwOptions         -> STD_SWOptionActiveOverview_1  (SWOptionEnabledOverview_BIT_ENUM32)
     //   BusinessSchemaFunctions -> STD_SWOptionEnabledOverview_1 (SWOptionEnabledOverview_BIT_ENUM32)
     //   Operating mode "user"   -> OfflinePreselectionMode_ENUM16 ByUser
+    // The remaining keys are compared with arguments whose lists do not hold them (the bound
+    // parameters differ from the names), so no value can be derived; they are taken from lists of
+    // the same names and the comparisons they feed never match:
     //   On / Off                -> OffOn_ENUM16
     //   proof request states    -> EventCategory codes (Failure, Check, Maintenance)
 

@@ -59,8 +59,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
 
     /// <summary>
     /// Codes of the enumerated values this menu's rule and the Heartbeat verification sequence
-    /// compare with and write: Yes of the no/yes lists and the help-off command of the verification
-    /// control.
+    /// compare with and write: Yes of the no/yes lists and the start command (1429) of the
+    /// verification control.
     /// </summary>
     internal enum eValue : ushort
     {

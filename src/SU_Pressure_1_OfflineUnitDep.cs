@@ -36,8 +36,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// _arguments[0] holds the last applied unit (activeUnit); every further argument is a
 		/// pressure value. When the offline unit differs from activeUnit, each value goes through
 		/// Pascal: ConvertUnitsToBase_Pressure from activeUnit, then ConvertUnitsToActual_Pressure
-		/// into the offline unit. Example: 2.5 under 1138 (kPa) is 2500 Pa, which under 1137 (bar)
-		/// becomes 0.025. A code that ConvertUnits does not convert leaves the values as they are.
+		/// into the offline unit. Example: 2.5 under 1138 (mbar) is 250 Pa, which under 1137 (bar)
+		/// becomes 0.0025. A code that ConvertUnits does not convert leaves the values as they are.
+		/// The dynamic variables (arguments 23, 34, 73, 83) and the output range (87, 89) hold a
+		/// pressure only while their selector (103 to 106, 107) names one, as the temperature rule
+		/// gates its selected values.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -48,15 +51,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			ConvertUnits convert = new ConvertUnits();
 			ushort fromUnit = (ushort)activeUnit.Value;
 			ushort toUnit = (ushort)offlineUnit.Value;
-			// As for the temperatures: only a real value change outside upload, download and
-			// restore converts, so loading a stored set leaves the values as stored.
+			// Only a real value change outside upload, download and restore converts, so loading
+			// a stored set leaves the values as stored.
 			if (!calcInfo.IsParameterOnline(offlineUnit) && fromUnit != toUnit && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged
 				&& convert.ConvertUnitsToBase_Pressure(1f, fromUnit) != 0f && convert.ConvertUnitsToActual_Pressure(1f, toUnit) != 0f)
 			{
+				int[] selected = { 23, 34, 73, 83, 87, 89 };
+				int[] selectors = { 103, 104, 105, 106, 107, 107 };
 				for (int i = 1; i < _arguments.Length; i++)
 				{
 					EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
-					if (value != null)
+					int s = System.Array.IndexOf(selected, i);
+					uint selection = s < 0 ? 1119u : (uint)(_arguments[selectors[s]] as EDDEnumerated16DataObject).Value;
+					if (value != null && (selection == 1119 || selection == 3415))
 					{
 						value.Value = convert.ConvertUnitsToActual_Pressure(convert.ConvertUnitsToBase_Pressure(value.Value, fromUnit), toUnit);
 					}

@@ -13,7 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// changes. _arguments[0] holds the last applied unit (activeUnit); every further argument
 		/// is a value in that unit. Each value goes through ConvertUnitsToBase_ScaledVariableUnitList
 		/// from activeUnit and ConvertUnitsToActual_ScaledVariableUnitList into the offline unit. A
-		/// code that ConvertUnits does not convert leaves the values as they are.
+		/// code that ConvertUnits does not convert leaves the values as they are; as every listed
+		/// code has factor 1 and offset 0, the values keep their numbers.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{

@@ -30,7 +30,6 @@ namespace CoDIA.Base.Services.Framework.Modules.DataObjectModules.Requests.Queri
 namespace CoDIA.Base.Services.Framework.Modules.DataObjectModules.Responses { internal static class NamespaceMarker { } }
 namespace CoDIA.Base.Services.Framework.Modules.ModuleRequests { internal static class NamespaceMarker { } }
 namespace CoDIA.Basic.Attributes { internal static class NamespaceMarker { } }
-namespace CoDIA.BasicDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.BasicDataTypes.AttributeValueImmutables { internal static class NamespaceMarker { } }
 namespace CoDIA.BasicDataTypes.Comparer { internal static class NamespaceMarker { } }
 namespace CoDIA.BasicDataTypes.Compound { internal static class NamespaceMarker { } }
@@ -82,7 +81,6 @@ namespace CoDIA.Extension.DataObject.ImplProperty { internal static class Namesp
 namespace CoDIA.Extension.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataObjects.Connections { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataObjects.PropertyGrid.Attributes { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.DataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataTypes.Association { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataTypes.BasicDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.DataTypes.Bit { internal static class NamespaceMarker { } }
@@ -120,7 +118,6 @@ namespace CoDIA.Extension.EDDApplicationServices { internal static class Namespa
 namespace CoDIA.Extension.EDDDataObjects.EDDDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataObjects.EDDDataTypes.EPDD { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataObjects.EDDDataTypes.Struct { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.EDDDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.AlertMessage { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.AttributeTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.AttributeValueImmutables { internal static class NamespaceMarker { } }
@@ -143,7 +140,6 @@ namespace CoDIA.Extension.EDDDataTypes.DeviceDescription { internal static class
 namespace CoDIA.Extension.EDDDataTypes.EDDActions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDConstants { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDConversion { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.ComplexValues { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.ImageSource { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Parameter { internal static class NamespaceMarker { } }
@@ -169,10 +165,8 @@ namespace CoDIA.Extension.EDDDataTypes.HSE { internal static class NamespaceMark
 namespace CoDIA.Extension.EDDDataTypes.IdentificationInformation { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.Image { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.Intrinsics { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.EDDDataTypes.List { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.List.Frameworks { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.ListEntry { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.EDDDataTypes.ListItem { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.ListItem.DeviceFunction { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.ListItem.DeviceVariable { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.EDDDataTypes.ListItem.Parameter { internal static class NamespaceMarker { } }
@@ -225,12 +219,10 @@ namespace CoDIA.Extension.Frameworks.Base.Factory { internal static class Namesp
 namespace CoDIA.Extension.Frameworks.BaseModules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.CommandDomain.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.CommunicationDataObjects { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Actions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Actions.ActionHelpers { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Adaptation { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Adapters { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.AdvancedGui { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Dependencies { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Editors { internal static class NamespaceMarker { } }
@@ -256,7 +248,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.CommunicationsConfig { internal
 namespace CoDIA.Extension.Frameworks.DataObjects.Composition { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Composition.Framework { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constants { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Contracts { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Controlling.Framework { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DEBase { internal static class NamespaceMarker { } }
@@ -271,7 +262,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectSyntax.Attributes { i
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Abstract { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Arrays { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Collections { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Constants { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Constraints { internal static class NamespaceMarker { } }
@@ -295,7 +285,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataTypeServices.EnumerationMet
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypeServices.StringMethods { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Decorators.Constraints { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees.Frame { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees.Group { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees.Selection { internal static class NamespaceMarker { } }
@@ -321,7 +310,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Extraction { internal static cl
 namespace CoDIA.Extension.Frameworks.DataObjects.FF { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factory { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Frames { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Base { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Caching { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CoDIAWrappers { internal static class NamespaceMarker { } }
@@ -370,8 +358,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { internal sta
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDD { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Conversions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects.Framework { internal static class NamespaceMarker { } }
@@ -390,9 +376,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
 namespace CoDIA.Extension.Frameworks.DataObjects.Record { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Reference { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Reflection.StandardFactory { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Rules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Base { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseClasses { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConditionalOperators { internal static class NamespaceMarker { } }
@@ -434,14 +418,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Variables.Local { internal stat
 namespace CoDIA.Extension.Frameworks.Device { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseApplications { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ActiveDictionaryBrowser { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BehaviorModules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectContainerDatasetContainer { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DatasetHelpers.Extension { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleBase { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModel.ProtocolSpecific.HART.CommonPractice { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDViewObject { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDViewObject.AssetChooserViewObject { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDViewObject.BrowserViewObject { internal static class NamespaceMarker { } }
@@ -452,7 +434,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Except
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Interfaces { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.MasterModules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Online { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Proxy { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.SimpleEDDModules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.System.Localization { internal static class NamespaceMarker { } }
@@ -469,12 +450,10 @@ namespace CoDIA.Extension.Frameworks.Devices { internal static class NamespaceMa
 namespace CoDIA.Extension.Frameworks.EDDCommunicationDataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDCommunicationDataObjects.ProtocolSpecific.HART { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDCommunicationDataObjects.ProtocolSpecific.HART.Planned { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.AccessCheck { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Adaptation { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Applications { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.AttributeProviders { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DataObjects.Modules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEC61804_3 { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Period { internal static class NamespaceMarker { } }
@@ -488,9 +467,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constants { internal static 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constraints { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Conversion.EDDTokenMapper { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataDefinition { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Arrays { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.UI { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIn { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.CoDIAWrappers { internal static class NamespaceMarker { } }
@@ -501,7 +478,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Collections.EdM 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Collections.Lists { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ComplexTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Components { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Device { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DynamicValueLists { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DynamicVisibilityes { internal static class NamespaceMarker { } }
@@ -528,7 +504,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ResponseCodes { 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Rules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Domain { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Traversing { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Typedefs { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variables { internal static class NamespaceMarker { } }
@@ -573,7 +548,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters { internal static
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.PresentationRules { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Resources { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDConstraintApplications { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Exceptions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Scales { internal static class NamespaceMarker { } }
@@ -681,7 +655,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.DeviceModel { intern
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDInterpreter { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Frames { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ITK.Values { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ITK.Variables { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Identification { internal static class NamespaceMarker { } }
@@ -721,8 +694,6 @@ namespace CoDIA.Extension.ObjectFramework.DataObjects.Framework { internal stati
 namespace CoDIA.Extension.ScriptExecution.Exceptions { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Services { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Services.ActionControl { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService { internal static class NamespaceMarker { } }
-namespace CoDIA.Extension.Services.Application.DataAccess.DataAccessService { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Services.Application.Rui.RuiService { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Services.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Extension.Services.Communication { internal static class NamespaceMarker { } }
@@ -797,8 +768,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DatasetData { internal stati
 namespace CoDIA.Frameworks.DeviceApplicationModules.DatasetData.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Base { internal static class NamespaceMarker { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Builders { internal static class NamespaceMarker { } }
-namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces { internal static class NamespaceMarker { } }
-namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes { internal static class NamespaceMarker { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.BuildMetaData { internal static class NamespaceMarker { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Contributions { internal static class NamespaceMarker { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Contributions.RenderContexts { internal static class NamespaceMarker { } }
@@ -815,8 +784,6 @@ namespace CoDIA.Frameworks.Implementation { internal static class NamespaceMarke
 namespace CoDIA.Frameworks.Scope.Interfaces { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.APIConfiguration { internal static class NamespaceMarker { } }
-namespace CoDIA.Infrastructure.AsynchronousExecution { internal static class NamespaceMarker { } }
-namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.BasicDataTypes { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Collections { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Communication { internal static class NamespaceMarker { } }
@@ -825,7 +792,6 @@ namespace CoDIA.Infrastructure.ComponentInterface.ObjectGraph { internal static 
 namespace CoDIA.Infrastructure.Components { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Configuration { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Contracts { internal static class NamespaceMarker { } }
-namespace CoDIA.Infrastructure.DesignByContract { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Device { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Device.Capabilities { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Device.Commands { internal static class NamespaceMarker { } }
@@ -839,7 +805,6 @@ namespace CoDIA.Infrastructure.ExceptionHandling { internal static class Namespa
 namespace CoDIA.Infrastructure.ExceptionHelper.Exceptions { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.ExceptionSystem { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.ExceptionSystem.Exceptions { internal static class NamespaceMarker { } }
-namespace CoDIA.Infrastructure.Exceptions { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Extensions { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Extensions.Components { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Extensions.DataManipulation { internal static class NamespaceMarker { } }
@@ -849,10 +814,8 @@ namespace CoDIA.Infrastructure.Extensions.Interfaces { internal static class Nam
 namespace CoDIA.Infrastructure.Extensions.Interfaces.BuildMetaData { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Extensions.Interfaces.ExtensionStub { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Licensing { internal static class NamespaceMarker { } }
-namespace CoDIA.Infrastructure.Localization { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Localization.LocalizationForEDDL { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Logger { internal static class NamespaceMarker { } }
-namespace CoDIA.Infrastructure.Logging { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Model { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.Modules.ModuleHandle { internal static class NamespaceMarker { } }
 namespace CoDIA.Infrastructure.ObjectGraph { internal static class NamespaceMarker { } }
@@ -882,12 +845,6 @@ namespace CoDIA.Services.Application.Alarms { internal static class NamespaceMar
 namespace CoDIA.Services.Application.ApplicationFramework { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.CodiaData { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.Communication { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.Communication.TransactionManagementService { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.Communication.UploadDownloadService { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.DataAccess { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.DataAccess.DataAccessService { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.EventService { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.InteractionHandling { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.LocalizationService { internal static class NamespaceMarker { } }
@@ -899,8 +856,6 @@ namespace CoDIA.Services.Application.ServiceHandling { internal static class Nam
 namespace CoDIA.Services.Application.Simulation { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.Storage { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.SystemMode { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService { internal static class NamespaceMarker { } }
-namespace CoDIA.Services.Application.UserInteraction.MessagingService { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Application.Validation { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Base { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Commands { internal static class NamespaceMarker { } }

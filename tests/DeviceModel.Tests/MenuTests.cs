@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Xunit;
 using ZenbeFen.Components.CoDIA.DeviceModel;
@@ -12,16 +13,16 @@ namespace DeviceModel.Tests
     {
         private static MenuNavigator Online()
         {
-            var navigator = new MenuNavigator(new OnlineDeviceModelDataset());
-            navigator.AttachRules();
-            return navigator;
+            var model = new OnlineDeviceModelDataset();
+            ModuleLoader.AttachRules(model.ToplevelTreenode);
+            return new MenuNavigator(model);
         }
 
         private static MenuNavigator Offline()
         {
-            var navigator = new MenuNavigator(new OfflineDeviceModelDataset());
-            navigator.AttachRules();
-            return navigator;
+            var model = new OfflineDeviceModelDataset();
+            ModuleLoader.AttachRules(model.ToplevelTreenode);
+            return new MenuNavigator(model);
         }
 
         private static void Set(MenuNavigator navigator, string name, object value)

@@ -1,138 +1,132 @@
-using System.Collections.Generic;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Localization;
+using System.IO;
+using Example;
 using Xunit;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>The project's rules run by the dependency engine on a small parameter container.</summary>
+    /// <summary>Jobs 4 and 5: the project's rules on the datasets the module loader builds, driven through the example frame.</summary>
     public class RulesTests
     {
-        private static EnumListItem Unit(int index, uint code, string text)
+        private readonly StringWriter output = new StringWriter();
+        private readonly Frame frame;
+
+        public RulesTests()
         {
-            return new EnumListItem(index, code, new LocalizedString("DeviceModelResources", text, "", text));
+            frame = new Frame(output);
         }
 
-        private static readonly EnumItemsList PressureUnits = new EnumItemsList(Unit(0, 1137, "bar"), Unit(1, 1138, "mbar"), Unit(2, 1141, "psi"));
-
-        private class Parameters : DataObjectContainerBase
+        private DatasetParameterContainer Online
         {
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
-            public EDDEnumerated16DataObject SU_Pressure_1;
-            public EDDEnumerated16DataObject SU_Pressure_1_Local;
-            public EDDEnumerated16DataObject SU_DecimalPlacesPressure_1;
-            public EDDU8DataObject SU_DecimalPlacesPressureAuto_1;
-            public EDDFloatDataObject SILProof_PressureAfterDamping1_1;
-            public EDDFloatDataObject PRES_PressureSimulatedValue_1;
-            public EDDFloatDataObject STDCO_AlarmDelay_1;
-            public EDDFloatDataObject Local_AlarmDelay_1_Clone;
+            get { return ((OnlineDeviceModelDataset)frame.OnlineDeviceModel).Parameters; }
+        }
 
-            static DataObjectDecoratorAttributeBase[] STD_LockingState_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantU16DefaultAttribute(0) }; }
-            static DataObjectDecoratorAttributeBase[] SU_Pressure_1_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new ConstantU16DefaultAttribute(1138), new ConstantEDDEnumeratedListAttribute(PressureUnits),
-                    new DependencyAttribute(typeof(SU_Pressure_1_GlobalDep), "STD_LockingState_1"),
-                    new DependencyAttribute(typeof(SU_Pressure_1_OfflineUnitDep), "SU_Pressure_1_Local", "PRES_PressureSimulatedValue_1"),
-                    new RefreshParametersAttribute(5000, "PRES_PressureSimulatedValue_1")
-                };
-            }
-            static DataObjectDecoratorAttributeBase[] SU_Pressure_1_Local_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantU16DefaultAttribute(1138), new ConstantEDDEnumeratedListAttribute(PressureUnits) }; }
-            static DataObjectDecoratorAttributeBase[] SU_DecimalPlacesPressure_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantU16DefaultAttribute(3346) }; }
-            static DataObjectDecoratorAttributeBase[] SU_DecimalPlacesPressureAuto_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantU8DefaultAttribute(3) }; }
-            static DataObjectDecoratorAttributeBase[] SILProof_PressureAfterDamping1_1_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[]
-                {
-                    new DependencyAttribute(typeof(SILProof_PressureAfterDamping1_1_GlobalDep), "SU_DecimalPlacesPressure_1", "SU_DecimalPlacesPressureAuto_1", "SU_Pressure_1")
-                };
-            }
-            static DataObjectDecoratorAttributeBase[] PRES_PressureSimulatedValue_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantFloatDefaultAttribute(2.5f) }; }
-            static DataObjectDecoratorAttributeBase[] STDCO_AlarmDelay_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantFloatDefaultAttribute(0f) }; }
-            static DataObjectDecoratorAttributeBase[] Local_AlarmDelay_1_Clone_Attrs()
-            {
-                return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute(typeof(Local_AlarmDelay_1_Clone_FarValueDep), "STDCO_AlarmDelay_1") };
-            }
+        private DatasetParameterContainer Offline
+        {
+            get { return ((OfflineDeviceModelDataset)frame.OfflineDataset).Parameters; }
         }
 
         [Fact]
-        public void Job4_OnlineRulesFollowTheirArguments()
+        public void Job4_OnlineRulesFollowUnitSensorLimitsSelectorsClonesAndLocking()
         {
-            Parameters parameters = new Parameters();
-            DependencyEngine engine = DependencyEngine.Attach(parameters);
-            engine.IsOnline = true;
-            List<string> written = new List<string>();
-            engine.DeviceWriter = (dataObject, value) => written.Add(((DataObjectBase)dataObject).Name + "=" + value);
+            frame.Execute("connect 17 42 2");
+            DatasetParameterContainer p = Online;
+            Assert.Equal(2, p.LocalUserLevel.Value); // the device role 32959 read at connect
 
-            // the unit follows the selector, the decimal places set the formats
-            Assert.Equal("mbar", parameters.SILProof_PressureAfterDamping1_1.Unit.ToString());
-            Assert.Equal("6.3f", parameters.SILProof_PressureAfterDamping1_1.DisplayFormat);
-            parameters.SU_Pressure_1.Value = 1141;
-            parameters.SU_DecimalPlacesPressure_1.Value = 33134;
-            Assert.Equal("psi", parameters.SILProof_PressureAfterDamping1_1.Unit.ToString());
-            Assert.Equal("6.2f", parameters.SILProof_PressureAfterDamping1_1.EditFormat);
+            frame.Execute("set SU_Pressure_1 1137");
+            Assert.Equal("bar", p.PRES_PressureUpperRangeValue_1.Unit.ToString());
 
-            // a locking bit makes the unit read-only, clearing it makes it writable again
-            Assert.True(parameters.SU_Pressure_1.IsDeviceWritable);
-            parameters.STD_LockingState_1.Value = 256;
-            Assert.False(parameters.SU_Pressure_1.IsDeviceWritable);
-            parameters.STD_LockingState_1.Value = 0;
-            Assert.True(parameters.SU_Pressure_1.IsDeviceWritable);
+            frame.Device.Write("PRES_PressureRangeValueMax_1", 20f);
+            frame.Execute("get PRES_PressureRangeValueMax_1");
+            Assert.Equal(20f, p.PRES_PressureUpperRangeValue_1.Max);
 
-            // the clone writes back to the real parameter on the device (fraction dropped by the rule)
-            parameters.Local_AlarmDelay_1_Clone.Value = 7.6f;
-            Assert.Contains("STDCO_AlarmDelay_1=7", written);
-            Assert.Equal(7f, parameters.STDCO_AlarmDelay_1.Value);
+            Assert.False(p.Local_ScaledVariableTrfFunction_1.IsVisible);
+            frame.Execute("set HO_PVSelector_1 3031");
+            Assert.True(p.Local_ScaledVariableTrfFunction_1.IsVisible);
 
-            // online, a unit change converts nothing: the device does
-            Assert.Equal(2.5f, parameters.PRES_PressureSimulatedValue_1.Value);
+            frame.Execute("set Local_AlarmDelay_1_Clone 7");
+            Assert.Equal(7f, frame.Device.Read("SPV_AlarmDelay_1", null));
+
+            frame.Execute("set STD_LockingState_1 256");
+            Assert.Contains("refused: STD_LockingState_1: the parameter is read-only", output.ToString());
+            frame.Device.Write("STD_LockingState_1", (ushort)256);
+            frame.Execute("get STD_LockingState_1");
+            frame.Execute("set SU_Pressure_1 1138");
+            Assert.Contains("refused: SU_Pressure_1: the parameter is read-only", output.ToString());
+            Assert.Equal((ushort)1137, frame.Device.Read("SU_Pressure_1", null));
         }
 
         [Fact]
-        public void Job5_OfflineUnitChangeConvertsStoredPressures()
+        public void Job5_OfflineUnitChangesConvertStoredValuesAndTheAccessCodeSetsTheUserLevel()
         {
-            Parameters parameters = new Parameters();
-            DependencyEngine.Attach(parameters);
+            frame.Execute("offline");
+            DatasetParameterContainer p = Offline;
 
-            parameters.SU_Pressure_1.Value = 1137;  // mbar -> bar: 2.5 mbar = 250 Pa = 0.0025 bar
-            Assert.Equal(0.0025f, parameters.PRES_PressureSimulatedValue_1.Value, 6);
-            Assert.Equal(1137, (int)parameters.SU_Pressure_1_Local.Value);
+            frame.Execute("set SU_Temperature_1 1002");
+            Assert.Equal(185f, p.SP_Temperature1ProcessAlertHigh_1.Value, 3); // 85 °C
+            Assert.Equal("°F", p.SP_Temperature1ProcessAlertHigh_1.Unit.ToString());
 
-            parameters.SU_Pressure_1.Value = 1138;  // and back
-            Assert.Equal(2.5f, parameters.PRES_PressureSimulatedValue_1.Value, 4);
+            frame.Execute("set SU_Pressure_1 1137");
+            Assert.Equal(50f, p.SP_Pressure1UpperRangeLimit_1.Value, 3); // 50000 mbar
+            Assert.Equal("bar", p.SP_Pressure1UpperRangeLimit_1.Unit.ToString());
+
+            Assert.Equal(2, p.LocalUserLevel.Value);
+            frame.Execute("set STD_AccessCode_1 2750");
+            Assert.Equal((ushort)32791, p.STD_UserLevel_1.Value);
+            Assert.Equal(5, p.LocalUserLevel.Value);
+        }
+
+        [Theory]
+        [InlineData(256, false)]
+        [InlineData(512, false)]
+        [InlineData(1024, false)]
+        [InlineData(4096, false)]
+        [InlineData(2048, true)]
+        [InlineData(0, true)]
+        public void LockingBitsMakeTheUnitReadOnly(int locking, bool writable)
+        {
+            frame.Execute("connect 17 42 2");
+            frame.Device.Write("STD_LockingState_1", (ushort)locking);
+            frame.Execute("get STD_LockingState_1");
+            Assert.Equal(writable, Online.SU_Pressure_1.IsDeviceWritable);
         }
 
         [Fact]
-        public void RefreshAfterWriteReadsTheListedParameters()
+        public void DecimalPlacesSetTheFormats()
         {
-            Parameters parameters = new Parameters();
-            DependencyEngine engine = DependencyEngine.Attach(parameters);
-            engine.IsOnline = true;
-            List<object> read = new List<object>();
-            engine.DeviceReader = dataObject => read.Add(dataObject);
+            frame.Execute("connect 17 42 2");
+            frame.Execute("set SU_DecimalPlacesPressure_1 33135");
+            Assert.Equal("6.3f", Online.PRES_PressureUpperRangeValue_1.DisplayFormat);
 
-            engine.AfterWrite(parameters.SU_Pressure_1);
-            Assert.Equal(new object[] { parameters.PRES_PressureSimulatedValue_1 }, read);
+            frame.Execute("set SU_DecimalPlacesPressure_1 3346"); // automatic: the device's decimal places
+            frame.Device.Write("SU_DecimalPlacesPressureAuto_1", (byte)4);
+            frame.Execute("get SU_DecimalPlacesPressureAuto_1");
+            Assert.Equal("6.4f", Online.PRES_PressureUpperRangeValue_1.EditFormat);
         }
 
         [Fact]
-        public void BuildingTheDatasetWritesNoFarValues()
+        public void OfflineCloneWritesBackIntoTheDatasetAndBuildingWritesNoFarValues()
         {
-            Parameters parameters = new Parameters();
-            parameters.STDCO_AlarmDelay_1.Value = 3f;
-            DependencyEngine engine = DependencyEngine.Attach(parameters);
-            Assert.Equal(3f, parameters.STDCO_AlarmDelay_1.Value);
-            Assert.Empty(engine.UnresolvedNames);
+            Assert.Equal(0f, Offline.SPV_AlarmDelay_1.Value);
+            frame.Execute("offline");
+            frame.Execute("set Local_AlarmDelay_1_Clone 7.6");
+            Assert.Equal(7f, Offline.SPV_AlarmDelay_1.Value); // the rule drops the fraction
+        }
+
+        [Fact]
+        public void WriteRefreshesTheParametersOfItsRefreshList()
+        {
+            frame.Execute("connect 17 42 2");
+            frame.Device.Write("PRES_PressureSimulatedValue_1", 2.5f);
+            frame.Execute("set SU_Pressure_1 1137");
+            Assert.Equal(2.5f, Online.PRES_PressureSimulatedValue_1.Value);
+        }
+
+        [Fact]
+        public void EveryNameInTheDependencyListsResolves()
+        {
+            Assert.Empty(frame.Module.OnlineRules.UnresolvedNames);
+            Assert.Empty(frame.Module.OfflineRules.UnresolvedNames);
         }
     }
 }

@@ -26,33 +26,12 @@ namespace CoDIA.Infrastructure.Exceptions
 
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
 {
-    /// <summary>Stand-in: how a menu text is shown (the example prints it as plain text).</summary>
+    /// <summary>Stand-in: how a menu text is shown (some generated lists pass a third colour); the example prints plain text, so nothing is kept.</summary>
     public class Font
     {
-        public Font(bool bold, bool italic, bool underline, double sizePercent, Color foreColor, Color backColor = default(Color))
-            : this(bold, italic, underline, sizePercent, foreColor, backColor, Color.Empty)
+        public Font(bool bold, bool italic, bool underline, double sizePercent, Color foreColor, Color backColor = default(Color), Color frameColor = default(Color))
         {
         }
-
-        /// <summary>Some generated lists pass a third colour; the stand-in only keeps it.</summary>
-        public Font(bool bold, bool italic, bool underline, double sizePercent, Color foreColor, Color backColor, Color frameColor)
-        {
-            FrameColor = frameColor;
-            Bold = bold;
-            Italic = italic;
-            Underline = underline;
-            SizePercent = sizePercent;
-            ForeColor = foreColor;
-            BackColor = backColor;
-        }
-
-        public bool Bold { get; }
-        public bool Italic { get; }
-        public bool Underline { get; }
-        public double SizePercent { get; }
-        public Color ForeColor { get; }
-        public Color BackColor { get; }
-        public Color FrameColor { get; }
     }
 
     /// <summary>Stand-in: src only names these in using aliases.</summary>
@@ -72,11 +51,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks
     {
         public AssemblyProducerAttribute(string producer, int version)
         {
-            Producer = producer;
-            Version = version;
         }
-
-        public string Producer { get; }
-        public int Version { get; }
     }
 }

@@ -17,24 +17,21 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
     public class EnumListItem : IEnumListItem
     {
+        /// <summary>An item; its image (or help text) is not shown by the example, so it is not kept.</summary>
         public EnumListItem(int index, uint value, LocalizedString description, LocalizedImage image = null)
         {
             Index = index;
             Value = value;
             Description = description;
-            Image = image;
         }
 
         public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help) : this(index, value, description)
         {
-            Help = help;
         }
 
         public int Index { get; }
         public uint Value { get; }
         public LocalizedString Description { get; }
-        public LocalizedImage Image { get; }
-        public LocalizedString Help { get; }
 
         public override string ToString()
         {
@@ -64,7 +61,6 @@ namespace CoDIA.Extension.EDDDataTypes.List
         public EnumItemsList(params IEnumListItem[] items) : base(items)
         {
         }
-
     }
 
     public class BitEnumItemsList : EnumItemsList

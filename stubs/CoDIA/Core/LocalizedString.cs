@@ -6,9 +6,7 @@ namespace CoDIA.Infrastructure.Localization
     {
         public LocalizedString(string resourceName, string key, string id, string fallbackText, string description = null, params object[] arguments)
         {
-            Key = key;
             FallbackText = fallbackText;
-            Description = description;
             Arguments = arguments ?? new object[0];
         }
 
@@ -18,9 +16,7 @@ namespace CoDIA.Infrastructure.Localization
         {
         }
 
-        public string Key { get; }
         public string FallbackText { get; }
-        public string Description { get; }
         public object[] Arguments { get; }
 
         public override string ToString()
@@ -37,11 +33,9 @@ namespace CoDIA.Infrastructure.Localization
     {
         public LocalizedImage(string resourceName, string imageName)
         {
-            ResourceName = resourceName;
             ImageName = imageName;
         }
 
-        public string ResourceName { get; }
         public string ImageName { get; }
 
         public override string ToString()

@@ -11,18 +11,6 @@ namespace CoDIA.BasicDataTypes
         /// <summary>The carried value as a plain .NET object (byte, ushort, uint, ulong, float, string).</summary>
         public abstract object ObjectValue { get; }
 
-        /// <summary>The carried value converted to the given type, e.g. the Value type of a data object.</summary>
-        public object ConvertTo(Type targetType)
-        {
-            object value = ObjectValue;
-            if (value == null || targetType.IsInstanceOfType(value))
-                return value;
-            Type type = Nullable.GetUnderlyingType(targetType) ?? targetType;
-            if (type.IsEnum)
-                return Enum.ToObject(type, Convert.ChangeType(value, Enum.GetUnderlyingType(type), CultureInfo.InvariantCulture));
-            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-        }
-
         public override bool Equals(object obj)
         {
             BasicValue other = obj as BasicValue;
@@ -40,39 +28,37 @@ namespace CoDIA.BasicDataTypes
         }
     }
 
-    public class U8Value : BasicValue
+    /// <summary>Stand-in: a value that carries a plain .NET value of type T as its Value.</summary>
+    public abstract class BasicValue<T> : BasicValue
     {
-        public U8Value(byte value) { Value = value; }
-        public byte Value { get; }
+        protected BasicValue(T value) { Value = value; }
+        public T Value { get; }
         public override object ObjectValue { get { return Value; } }
     }
 
-    public class U16Value : BasicValue
+    public class U8Value : BasicValue<byte>
     {
-        public U16Value(ushort value) { Value = value; }
-        public ushort Value { get; }
-        public override object ObjectValue { get { return Value; } }
+        public U8Value(byte value) : base(value) { }
     }
 
-    public class U32Value : BasicValue
+    public class U16Value : BasicValue<ushort>
     {
-        public U32Value(uint value) { Value = value; }
-        public uint Value { get; }
-        public override object ObjectValue { get { return Value; } }
+        public U16Value(ushort value) : base(value) { }
     }
 
-    public class FloatValue : BasicValue
+    public class U32Value : BasicValue<uint>
     {
-        public FloatValue(float value) { Value = value; }
-        public float Value { get; }
-        public override object ObjectValue { get { return Value; } }
+        public U32Value(uint value) : base(value) { }
     }
 
-    public class StringValue : BasicValue
+    public class FloatValue : BasicValue<float>
     {
-        public StringValue(string value) { Value = value; }
-        public string Value { get; }
-        public override object ObjectValue { get { return Value; } }
+        public FloatValue(float value) : base(value) { }
+    }
+
+    public class StringValue : BasicValue<string>
+    {
+        public StringValue(string value) : base(value) { }
     }
 
     /// <summary>Stand-in: a localized text as a value (e.g. for message boxes); shows its fallback text.</summary>
@@ -98,11 +84,9 @@ namespace CoDIA.BasicDataTypes
 
 namespace CoDIA.Extension.DataTypes
 {
-    public class U64Value : CoDIA.BasicDataTypes.BasicValue
+    public class U64Value : CoDIA.BasicDataTypes.BasicValue<ulong>
     {
-        public U64Value(ulong value) { Value = value; }
-        public ulong Value { get; }
-        public override object ObjectValue { get { return Value; } }
+        public U64Value(ulong value) : base(value) { }
     }
 }
 
@@ -113,11 +97,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         public LocalizedImageValue(string resourceName, string imageName)
         {
-            ResourceName = resourceName;
             ImageName = imageName;
         }
 
-        public string ResourceName { get; }
         public string ImageName { get; }
         public override object ObjectValue { get { return ImageName; } }
     }

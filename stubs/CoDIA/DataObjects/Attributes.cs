@@ -1,65 +1,11 @@
 // Stand-in for the host framework's data object attributes (the entries of the X_Attrs() arrays): each one
 // applies itself to its data object when the container binds it.
 using System;
-using System.Collections.Generic;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
-
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework
-{
-    /// <summary>Shared helpers of the attribute classes.</summary>
-    public static class DecoratorHelper
-    {
-        /// <summary>Sets a default; a default that does not fit the value type is left out (the type default stays).</summary>
-        public static void SetDefault(global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject, object value)
-        {
-            try
-            {
-                dataObject.SetDefaultValue(value);
-            }
-            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
-            {
-            }
-        }
-
-        public static void SetRange(global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject, object min, object max)
-        {
-            try
-            {
-                dataObject.SetRange(min, max);
-            }
-            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
-            {
-            }
-        }
-
-        /// <summary>The list of a provider class named by typeof (IEDDEnumerationListProvider / IEDDBitEnumerationListProvider).</summary>
-        public static EnumItemsList ListFromProvider(Type providerType)
-        {
-            object provider = Activator.CreateInstance(providerType, true);
-            if (provider is EDDDataObjects.Attributes.IEDDEnumerationListProvider list)
-            {
-                return list.GetList();
-            }
-            if (provider is EDDDataObjects.Attributes.IEDDBitEnumerationListProvider bitList)
-            {
-                return bitList.GetList();
-            }
-            throw new ArgumentException(providerType.Name + " is not an enumeration list provider");
-        }
-
-        public static void SetList(global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject, EnumItemsList list)
-        {
-            if (dataObject is IEnumeratedDataObject enumerated)
-            {
-                enumerated.SetItemsList(list);
-            }
-        }
-    }
-}
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
@@ -76,22 +22,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
             Text = new LocalizedString(resourceName, key, guid, label, description);
         }
 
-        /// <summary>The same label, its text named "context" (one generated file names it so).</summary>
+        /// <summary>The same label, its text named "context" (one generated file names it so); the styles are not used here.</summary>
         public ConstantLabelAttribute(string resourceName, string key, string guid, string context, string description, string[] styles = null)
         {
             Text = new LocalizedString(resourceName, key, guid, context, description);
-            Styles = styles;
         }
 
-        /// <summary>A label given by its text and style hints only (e.g. chart columns).</summary>
+        /// <summary>A label given by its text and style hints only (e.g. chart columns); the styles are not used here.</summary>
         public ConstantLabelAttribute(string label, string[] styles)
         {
             Text = new LocalizedString((string)null, label, null, label, null);
-            Styles = styles;
         }
 
         public LocalizedString Text { get; }
-        public string[] Styles { get; }
 
         public override void Apply(DataObjectBase dataObject)
         {
@@ -99,50 +42,28 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         }
     }
 
-    public class DynamicLabelAttribute : DataObjectDecoratorAttributeBase
+    /// <summary>A label that rules may change later (starts as given; the style is not used here).</summary>
+    public class DynamicLabelAttribute : ConstantLabelAttribute
     {
         public DynamicLabelAttribute(string resourceName, string key, string guid, string label, string description, string style = null)
+            : base(resourceName, key, guid, label, description)
         {
-            Text = new LocalizedString(resourceName, key, guid, label, description);
-            Style = style;
-        }
-
-        public LocalizedString Text { get; }
-        public string Style { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.Label = Text;
         }
     }
 
+    /// <summary>A help text: the frame shows no help, so nothing is kept.</summary>
     public class ConstantHelpAttribute : DataObjectDecoratorAttributeBase
     {
         public ConstantHelpAttribute(string resourceName, string key, string guid, string help, string description)
         {
-            Text = new LocalizedString(resourceName, key, guid, help, description);
-        }
-
-        public LocalizedString Text { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.Help = Text;
         }
     }
 
+    /// <summary>A help page: the frame shows no help, so nothing is kept.</summary>
     public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
     {
         public ConstantHelpLinkAttribute(string link)
         {
-            Link = link;
-        }
-
-        public string Link { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.HelpLink = Link;
         }
     }
 
@@ -180,9 +101,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
         public object DefaultValue { get; }
 
+        /// <summary>A default that does not fit the value type is left out (the type default stays).</summary>
         public override void Apply(DataObjectBase dataObject)
         {
-            DecoratorHelper.SetDefault(dataObject, DefaultValue);
+            IfValueFits(() => dataObject.SetDefaultValue(DefaultValue));
         }
     }
 
@@ -273,12 +195,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         }
     }
 
+    /// <summary>Not kept in a stored dataset: the stand-in stores no datasets, so it has no effect.</summary>
     public class NotPersistentAttribute : DataObjectDecoratorAttributeBase
     {
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.IsPersistent = false;
-        }
     }
 
     public class NotPrintableAttribute : DataObjectDecoratorAttributeBase
@@ -289,12 +208,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         }
     }
 
+    /// <summary>Kept equal online and offline by the frame: the stand-in has no such synchronization, so it has no effect.</summary>
     public class AutoSynchronizeOnlineOfflineAttribute : DataObjectDecoratorAttributeBase
     {
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.AutoSynchronizeOnlineOffline = true;
-        }
     }
 }
 
@@ -331,9 +247,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
         public object Min { get; }
         public object Max { get; }
 
+        /// <summary>A range that does not fit the value type is left out.</summary>
         public override void Apply(DataObjectBase dataObject)
         {
-            DecoratorHelper.SetRange(dataObject, Min, Max);
+            IfValueFits(() => dataObject.SetRange(Min, Max));
         }
     }
 
@@ -365,7 +282,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 
         public CommunicationConfigHARTAttribute(int cmd, bool isVariable) : this(cmd)
         {
-            IsVariable = isVariable;
         }
 
         public CommunicationConfigHARTAttribute(int cmd, int index) : this(cmd)
@@ -380,13 +296,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 
         public int Command { get; }
         public int Index { get; }
-        public bool IsVariable { get; }
 
         public override void Apply(DataObjectBase dataObject)
         {
             dataObject.HartNumber = Command;
             dataObject.HartIndex = Index;
-            dataObject.HartIsVariable = IsVariable;
         }
     }
 }
@@ -406,12 +320,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         {
             Readable = readable;
             Writable = writable;
-            ReadOnRequest = readOnRequest;
         }
 
         public bool Readable { get; }
         public bool Writable { get; }
-        public bool ReadOnRequest { get; }
 
         public override void Apply(DataObjectBase dataObject)
         {
@@ -460,11 +372,28 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             this.providerType = providerType;
         }
 
-        public EnumItemsList List => list ?? DecoratorHelper.ListFromProvider(providerType);
-
         public override void Apply(DataObjectBase dataObject)
         {
-            DecoratorHelper.SetList(dataObject, List);
+            EnumItemsList items = list ?? ListFromProvider(providerType);
+            if (dataObject is IEnumeratedDataObject enumerated)
+            {
+                enumerated.SetItemsList(items);
+            }
+        }
+
+        /// <summary>The list of a provider class named by typeof (IEDDEnumerationListProvider / IEDDBitEnumerationListProvider).</summary>
+        private static EnumItemsList ListFromProvider(Type providerType)
+        {
+            object provider = Activator.CreateInstance(providerType, true);
+            if (provider is IEDDEnumerationListProvider enumList)
+            {
+                return enumList.GetList();
+            }
+            if (provider is IEDDBitEnumerationListProvider bitList)
+            {
+                return bitList.GetList();
+            }
+            throw new ArgumentException(providerType.Name + " is not an enumeration list provider");
         }
     }
 
@@ -554,39 +483,19 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         }
     }
 
+    /// <summary>How the frame lays out an edit field: the example prints plain text, so nothing is kept.</summary>
     public class ConstantEDDVariableStyleAttribute : DataObjectDecoratorAttributeBase
     {
         public ConstantEDDVariableStyleAttribute(string style)
         {
-            Style = style;
-        }
-
-        public string Style { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.VariableStyle = Style;
         }
     }
 
+    /// <summary>The file and chart a chart object shows: the example draws no charts, so nothing is kept.</summary>
     public class ConstantEDDChartAttribute : DataObjectDecoratorAttributeBase
     {
         public ConstantEDDChartAttribute(string chartFile, string chartName)
         {
-            ChartFile = chartFile;
-            ChartName = chartName;
-        }
-
-        public string ChartFile { get; }
-        public string ChartName { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            if (dataObject is EDDChartDataObject chart)
-            {
-                chart.ChartFile = ChartFile;
-                chart.ChartName = ChartName;
-            }
         }
     }
 
@@ -620,66 +529,33 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public DatasetAffinityAttribute(long affinity, string datasetParameter)
         {
             Affinity = (int)affinity;
-            DatasetParameter = datasetParameter;
         }
 
         public int Affinity { get; }
-        public string DatasetParameter { get; }
 
         public override void Apply(DataObjectBase dataObject)
         {
             dataObject.DatasetAffinity = Affinity;
-            dataObject.DatasetAffinityReference = DatasetParameter;
         }
     }
 
-    /// <summary>The user levels needed to read and to write a parameter (and the parameter holding the current level).</summary>
+    /// <summary>The user levels needed to read and to write a parameter: the stand-in checks no user levels, so nothing is kept.</summary>
     public class UserLevelAttribute : DataObjectDecoratorAttributeBase
     {
-        public UserLevelAttribute(int readLevel) : this(readLevel, readLevel, null)
+        public UserLevelAttribute(int readLevel, int writeLevel = 0, string userLevelParameter = null)
         {
         }
 
-        public UserLevelAttribute(int readLevel, int writeLevel) : this(readLevel, writeLevel, null)
+        public UserLevelAttribute(int readLevel, string userLevelParameter)
         {
         }
 
-        public UserLevelAttribute(int readLevel, string userLevelParameter) : this(readLevel, readLevel, userLevelParameter)
+        public UserLevelAttribute(UserLevel readLevel, UserLevel writeLevel)
         {
         }
 
-        public UserLevelAttribute(int readLevel, int writeLevel, string userLevelParameter)
+        public UserLevelAttribute(BinaryUserLevelEnum readLevel, BinaryUserLevelEnum writeLevel = 0)
         {
-            ReadLevel = readLevel;
-            WriteLevel = writeLevel;
-            UserLevelParameter = userLevelParameter;
-        }
-
-        public UserLevelAttribute(UserLevel readLevel) : this((int)readLevel)
-        {
-        }
-
-        public UserLevelAttribute(UserLevel readLevel, UserLevel writeLevel) : this((int)readLevel, (int)writeLevel)
-        {
-        }
-
-        public UserLevelAttribute(BinaryUserLevelEnum readLevel) : this((int)readLevel)
-        {
-        }
-
-        public UserLevelAttribute(BinaryUserLevelEnum readLevel, BinaryUserLevelEnum writeLevel) : this((int)readLevel, (int)writeLevel)
-        {
-        }
-
-        public int ReadLevel { get; }
-        public int WriteLevel { get; }
-        public string UserLevelParameter { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.ReadUserLevel = ReadLevel;
-            dataObject.WriteUserLevel = WriteLevel;
-            dataObject.UserLevelReference = UserLevelParameter;
         }
     }
 }

@@ -12,18 +12,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>Data of the ValueChanged / AttributeChanged events of a data object.</summary>
     public class DataObjectChangedEventArgs : EventArgs
     {
-        public DataObjectChangedEventArgs(global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject, IPublishingReasons reason, object oldValue, object newValue)
+        public DataObjectChangedEventArgs(global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject, IPublishingReasons reason)
         {
             DataObject = dataObject;
             Reason = reason;
-            OldValue = oldValue;
-            NewValue = newValue;
         }
 
         public global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase DataObject { get; }
         public IPublishingReasons Reason { get; }
-        public object OldValue { get; }
-        public object NewValue { get; }
     }
 
     /// <summary>A rule named by ConstraintAttribute(typeof(rule)): says why a value is refused, or null.</summary>
@@ -41,6 +37,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
         public virtual void Apply(global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject)
         {
+        }
+
+        /// <summary>Runs set; a value that does not fit the object's value type is left out (what was there stays).</summary>
+        protected static void IfValueFits(Action set)
+        {
+            try
+            {
+                set();
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
+            {
+            }
         }
     }
 }
@@ -88,8 +96,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         public DataObjectContainerBase Container { get; internal set; }
 
         public LocalizedString Label { get; set; }
-        public LocalizedString Help { get; set; }
-        public string HelpLink { get; set; }
 
         public LocalizedString Unit
         {
@@ -108,8 +114,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
             get { return editFormat; }
             set { editFormat = value; OnAttributeChanged(nameof(EditFormat)); }
         }
-
-        public string VariableStyle { get; set; }
 
         public bool IsVisible
         {
@@ -134,22 +138,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         /// <summary>Handling as EDD states it: Read, Write or ReadWrite.</summary>
         public string Handling => IsDeviceWritable ? (IsDeviceReadable ? "ReadWrite" : "Write") : "Read";
 
-        public bool IsPersistent { get; set; } = true;
-        public bool AutoSynchronizeOnlineOffline { get; set; }
-
         /// <summary>HART command / variable number from CommunicationConfigHARTAttribute; -1 when none.</summary>
         public int HartNumber { get; set; } = -1;
         public int HartIndex { get; set; } = -1;
-        public bool HartIsVariable { get; set; }
         public bool IsDeviceParameter => HartNumber >= 0;
         public bool ToBeRead { get; set; }
 
-        public int ReadUserLevel { get; set; }
-        public int WriteUserLevel { get; set; }
-        public string UserLevelReference { get; set; }
-
         public int DatasetAffinity { get; set; }
-        public string DatasetAffinityReference { get; set; }
 
         /// <summary>The rules that a new value must pass (from ConstraintAttribute); empty with NoConstraintsAttribute.</summary>
         public List<ConstraintRuleBase> Constraints { get; } = new List<ConstraintRuleBase>();
@@ -158,9 +153,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         public int StringSize { get; set; }
 
         public string ValidationRegex { get; set; }
-
-        /// <summary>The reason of the last refused write, null after an accepted one.</summary>
-        public string LastError { get; protected set; }
 
         public bool Decorating { get; private set; }
 
@@ -251,7 +243,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         public bool TrySetValue(object value, out string message)
         {
             message = Validate(value);
-            LastError = message;
             if (message != null)
             {
                 return false;
@@ -275,7 +266,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
             WriteStoredValue(newValue);
             if (!Equals(oldValue, newValue))
             {
-                Publish(reason, oldValue, newValue);
+                Publish(reason, newValue);
             }
         }
 
@@ -285,12 +276,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects
             {
                 return;
             }
-            Publish(PublishingReasons.CreateAttributeChanged(attributeName), null, null);
+            Publish(PublishingReasons.CreateAttributeChanged(attributeName), null);
         }
 
-        private void Publish(IPublishingReasons reason, object oldValue, object newValue)
+        private void Publish(IPublishingReasons reason, object newValue)
         {
-            DataObjectChangedEventArgs args = new DataObjectChangedEventArgs(this, reason, oldValue, newValue);
+            DataObjectChangedEventArgs args = new DataObjectChangedEventArgs(this, reason);
             if (reason.ValueChanged)
             {
                 ValueChanged?.Invoke(this, args);
@@ -327,11 +318,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
             return string.Format(CultureInfo.InvariantCulture, "{0} = {1} (visible {2}, writable {3})", Tag ?? Name, ObjectValue, IsVisible, IsDeviceWritable);
         }
 
-        public void AddListeningSubscriber(object subscriber)
-        {
-            AddUsingSubscriber(subscriber);
-        }
-
         public void RemoveListeningSubscriber(object subscriber)
         {
             RemoveUsingSubscriber(subscriber);
@@ -353,7 +339,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         /// <summary>Publishes a change notification on behalf of this object (IDataObjectParent).</summary>
         public void ChangeNotification(IAttribute attribute, IPublishingReasons reason, object argument)
         {
-            Publish(reason, null, argument);
+            Publish(reason, argument);
         }
 
         public override string ToString()
@@ -366,7 +352,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
     public class CommunicationStatus
     {
         public bool LastResponseSucceeded { get; set; } = true;
-        public string LastResponseMessage { get; set; }
     }
 
     /// <summary>The device address of a data object (HART number and index are on the data object).</summary>
@@ -395,7 +380,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         {
         }
 
-        /// <summary>Getting gives the stored value; setting checks the rules first and keeps the stored value if one refuses it (see LastError).</summary>
+        /// <summary>Getting gives the stored value; setting checks the rules first and keeps the stored value if one refuses it.</summary>
         public T Value
         {
             get { return storedValue; }

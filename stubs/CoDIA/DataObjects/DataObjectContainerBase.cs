@@ -25,22 +25,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         private readonly Dictionary<string, global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase> dataObjects = new Dictionary<string, global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase>();
         private readonly Dictionary<string, DataObjectContainerBase> children = new Dictionary<string, DataObjectContainerBase>();
-        private bool bound;
 
         protected DataObjectContainerBase()
         {
             BindDataObjects();
         }
 
-        /// <summary>A container with attributes of its own (given by an attributes provider, e.g. CommonContainerAttrProviders.NoAttribute).</summary>
+        /// <summary>A container with attributes of its own (e.g. CommonContainerAttrProviders.NoAttribute): none of them is used here.</summary>
         protected DataObjectContainerBase(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AttributesProvider attributesProvider)
         {
-            ContainerAttributes = attributesProvider == null ? new DataObjectDecoratorAttributeBase[0] : attributesProvider() ?? new DataObjectDecoratorAttributeBase[0];
             BindDataObjects();
         }
-
-        /// <summary>The attributes of the container itself.</summary>
-        public DataObjectDecoratorAttributeBase[] ContainerAttributes { get; private set; } = new DataObjectDecoratorAttributeBase[0];
 
         /// <summary>The name of this container in its parent ("" for a root), e.g. "PRES_CT_Y_Point_1[3]".</summary>
         public string Name { get; private set; } = string.Empty;
@@ -56,9 +51,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>The data objects of this container by field name, in declaration order.</summary>
         public IReadOnlyDictionary<string, global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase> DataObjects => dataObjects;
 
-        /// <summary>The child containers (array elements "X[i]" and sub containers) by name.</summary>
-        public IReadOnlyDictionary<string, DataObjectContainerBase> Children => children;
-
         /// <summary>Raised for a value change of any data object of this container or of its children.</summary>
         public event EventHandler<DataObjectChangedEventArgs> DataObjectValueChanged;
 
@@ -70,13 +62,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// its field name X (or the attribute method given to its constructor), and builds the element
         /// containers of [DataObjectContainerArray(n)] fields. Runs once, from the constructor.
         /// </summary>
-        public void BindDataObjects()
+        private void BindDataObjects()
         {
-            if (bound)
-            {
-                return;
-            }
-            bound = true;
             foreach (FieldInfo field in AllFields(GetType()))
             {
                 Type type = field.FieldType;
@@ -109,7 +96,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         }
 
         /// <summary>Finds the static X_Attrs() method of a field X in the container class (or its base classes).</summary>
-        public static MethodInfo FindAttributesMethod(Type containerType, string fieldName)
+        private static MethodInfo FindAttributesMethod(Type containerType, string fieldName)
         {
             for (Type t = containerType; t != null; t = t.BaseType)
             {
@@ -147,23 +134,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     attributes = (DataObjectDecoratorAttributeBase[])method.Invoke(null, null);
                 }
             }
-            AddDataObject(field.Name, dataObject, attributes);
-        }
-
-        /// <summary>Adds a data object under a name and applies its attributes (also for objects made outside a field).</summary>
-        public void AddDataObject(string name, global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject, DataObjectDecoratorAttributeBase[] attributes)
-        {
-            dataObject.Name = name;
-            dataObject.Tag = string.IsNullOrEmpty(Path) ? name : Path + "." + name;
+            // Runs from the constructor: the container has no parent yet, so the tag is the field name; AddChild
+            // sets the path and the array index later.
+            dataObject.Name = field.Name;
+            dataObject.Tag = field.Name;
             dataObject.Container = this;
             dataObject.Decorate(attributes);
-            if (ArrayIndex >= 0 && dataObject.HartIndex == (int)ProtocolSpecific.HART.Attributes.Placeholder.Index)
-            {
-                dataObject.HartIndex = ArrayIndex;
-            }
             dataObject.ValueChanged += (sender, args) => RaiseValueChanged(args);
             dataObject.AttributeChanged += (sender, args) => RaiseAttributeChanged(args);
-            dataObjects[name] = dataObject;
+            dataObjects[field.Name] = dataObject;
         }
 
         private void BindArray(FieldInfo field)
@@ -279,25 +258,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     yield return new KeyValuePair<string, global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase>(child.Key + "." + pair.Key, pair.Value);
                 }
             }
-        }
-
-        /// <summary>Reads a value by name (null when the name is unknown).</summary>
-        public object GetValue(string name)
-        {
-            global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject = GetDataObject(name);
-            return dataObject?.ObjectValue;
-        }
-
-        /// <summary>Writes a value by name after checking the data object's rules; on refusal the message says why and the value stays.</summary>
-        public bool TrySetValue(string name, object value, out string message)
-        {
-            global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase dataObject = GetDataObject(name);
-            if (dataObject == null)
-            {
-                message = "Unknown data object '" + name + "'";
-                return false;
-            }
-            return dataObject.TrySetValue(value, out message);
         }
     }
 }

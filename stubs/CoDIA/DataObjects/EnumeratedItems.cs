@@ -1,95 +1,85 @@
-// Stand-in for the host framework: the per-object copy of an enumeration list with item validity.
+// Stand-in for the host framework: the base of the unsigned integer data objects, which also holds the
+// per-object copy of an enumeration list with item validity for the enumerated and bit-enumerated objects.
+using System;
 using System.Collections.Generic;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
 
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+namespace CoDIA.Extension.Frameworks.DataObjects
 {
-    internal class EnumeratedItems
+    /// <summary>
+    /// Base of U8/U16/U32DataObject. The EDD enumerated and bit-enumerated objects (IEnumeratedDataObject) derive
+    /// from these widths, so their item list is kept here, once for all of them.
+    /// </summary>
+    public abstract class UnsignedDataObject<T> : DataObjectBase<T>
     {
         private readonly List<bool> validity = new List<bool>();
+        private EnumItemsList items = new EnumItemsList();
 
-        public EnumItemsList List { get; private set; } = new EnumItemsList();
-
-        public void SetList(EnumItemsList list)
+        /// <summary>Takes the object's own copy of its list (from a Constant/Dynamic EDD(Bit)EnumeratedListAttribute); every item is valid.</summary>
+        public void SetItemsList(EnumItemsList list)
         {
-            List = new EnumItemsList();
+            items = new EnumItemsList();
             validity.Clear();
-            if (list == null)
+            if (list != null)
             {
-                return;
+                foreach (IEnumListItem item in list)
+                {
+                    items.Add(item);
+                    validity.Add(true);
+                }
             }
-            foreach (IEnumListItem item in list)
-            {
-                List.Add(item);
-                validity.Add(true);
-            }
+            OnAttributeChanged("EDDEnumerationlist");
         }
 
+        /// <summary>The list position of the item with EDD index index (an item without one is found by its position).</summary>
         private int PositionOf(int index)
         {
-            for (int i = 0; i < List.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
-                if (List[i].Index == index)
+                if (items[i].Index == index)
                 {
                     return i;
                 }
             }
-            return index >= 0 && index < List.Count && List[index].Index < 0 ? index : -1;
+            return index >= 0 && index < items.Count && items[index].Index < 0 ? index : -1;
         }
 
-        public bool SetValidity(int index, bool isValid)
+        /// <summary>Marks an item as selectable or not.</summary>
+        public void SetItemValidity(int index, bool isValid)
         {
             int i = PositionOf(index);
-            if (i < 0 || validity[i] == isValid)
+            if (i >= 0 && validity[i] != isValid)
             {
-                return false;
+                validity[i] = isValid;
+                OnAttributeChanged("Validity");
             }
-            validity[i] = isValid;
-            return true;
         }
 
-        public bool GetValidity(int index)
+        public LocalizedString GetItemDescription(int index)
         {
             int i = PositionOf(index);
-            return i >= 0 && validity[i];
+            return i < 0 ? null : items[i].Description;
         }
 
-        public LocalizedString GetDescription(int index)
-        {
-            int i = PositionOf(index);
-            return i < 0 ? null : List[i].Description;
-        }
-
-        public void SetDescription(int index, LocalizedString description)
+        public void SetItemDescription(int index, LocalizedString description)
         {
             int i = PositionOf(index);
             if (i >= 0)
             {
-                IEnumListItem old = List[i];
-                List[i] = old is IBitEnumListItem ? new BitEnumListItem(old.Index, old.Value, description) : new EnumListItem(old.Index, old.Value, description);
+                IEnumListItem old = items[i];
+                items[i] = old is IBitEnumListItem ? new BitEnumListItem(old.Index, old.Value, description) : new EnumListItem(old.Index, old.Value, description);
             }
-        }
-
-        public EnumListItem Find(uint code)
-        {
-            foreach (IEnumListItem item in List)
-            {
-                if (item.Value == code)
-                {
-                    return item as EnumListItem ?? new EnumListItem(item.Index, item.Value, item.Description);
-                }
-            }
-            return null;
+            OnAttributeChanged("EDDEnumerationlist");
         }
 
         /// <summary>True if code is the code of a valid item.</summary>
         public bool IsValidCode(uint code)
         {
-            for (int i = 0; i < List.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
-                if (List[i].Value == code && validity[i])
+                if (items[i].Value == code && validity[i])
                 {
                     return true;
                 }
@@ -101,40 +91,28 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public uint UnknownBits(uint code)
         {
             uint known = 0;
-            for (int i = 0; i < List.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
                 if (validity[i])
                 {
-                    known |= List[i].Value;
+                    known |= items[i].Value;
                 }
             }
             return code & ~known;
         }
 
-        public List<EnumListItem> FindBits(uint code)
+        /// <summary>The item whose code is the current value, or null.</summary>
+        protected EnumListItem ItemOfValue()
         {
-            List<EnumListItem> found = new List<EnumListItem>();
-            foreach (IEnumListItem item in List)
+            uint code = Convert.ToUInt32(Value);
+            foreach (IEnumListItem item in items)
             {
-                if (item.Value != 0 && (code & item.Value) == item.Value && item is EnumListItem e)
+                if (item.Value == code)
                 {
-                    found.Add(e);
+                    return item as EnumListItem ?? new EnumListItem(item.Index, item.Value, item.Description);
                 }
             }
-            return found;
-        }
-
-        public List<EnumListItem> ValidItems()
-        {
-            List<EnumListItem> found = new List<EnumListItem>();
-            for (int i = 0; i < List.Count; i++)
-            {
-                if (validity[i] && List[i] is EnumListItem e)
-                {
-                    found.Add(e);
-                }
-            }
-            return found;
+            return null;
         }
     }
 }

@@ -13,29 +13,26 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     public interface IPublishingReasons
     {
         bool ValueChanged { get; }
-        bool AttributeChanged { get; }
         bool ToBeRead { get; }
         string AttributeName { get; }
     }
 
     public class PublishingReasons : IPublishingReasons
     {
-        public PublishingReasons(bool valueChanged, bool attributeChanged, bool toBeRead, string attributeName)
+        public PublishingReasons(bool valueChanged, bool toBeRead, string attributeName)
         {
             ValueChanged = valueChanged;
-            AttributeChanged = attributeChanged;
             ToBeRead = toBeRead;
             AttributeName = attributeName;
         }
 
         public bool ValueChanged { get; }
-        public bool AttributeChanged { get; }
         public bool ToBeRead { get; }
         public string AttributeName { get; }
 
-        public static IPublishingReasons CreateValueChanged => new PublishingReasons(true, false, false, "Value");
-        public static IPublishingReasons CreateToBeRead => new PublishingReasons(false, false, true, null);
-        public static IPublishingReasons CreateAttributeChanged(string attributeName) => new PublishingReasons(false, true, false, attributeName);
+        public static IPublishingReasons CreateValueChanged => new PublishingReasons(true, false, "Value");
+        public static IPublishingReasons CreateToBeRead => new PublishingReasons(false, true, null);
+        public static IPublishingReasons CreateAttributeChanged(string attributeName) => new PublishingReasons(false, false, attributeName);
 
         public override string ToString()
         {

@@ -1,62 +1,28 @@
-// Stand-in for the host framework's typed data objects (one class per value type).
+// Stand-in for the host framework's typed data objects (one class per value type; the binding creates them
+// with the parameterless constructor, src passes an X_Attrs method only to the float and byte array objects).
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace CoDIA.Extension.Frameworks.DataObjects
 {
-    public class U8DataObject : DataObjectBase<byte>
+    public class U8DataObject : UnsignedDataObject<byte>
     {
-        public U8DataObject()
-        {
-        }
-
-        public U8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
-    public class U16DataObject : DataObjectBase<ushort>
+    public class U16DataObject : UnsignedDataObject<ushort>
     {
-        public U16DataObject()
-        {
-        }
-
-        public U16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
-    public class U32DataObject : DataObjectBase<uint>
+    public class U32DataObject : UnsignedDataObject<uint>
     {
-        public U32DataObject()
-        {
-        }
-
-        public U32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
     public class U64DataObject : DataObjectBase<ulong>
     {
-        public U64DataObject()
-        {
-        }
-
-        public U64DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
     public class I32DataObject : DataObjectBase<int>
     {
-        public I32DataObject()
-        {
-        }
-
-        public I32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
     public class FloatDataObject : DataObjectBase<float>
@@ -72,24 +38,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class StringDataObject : DataObjectBase<string>
     {
-        public StringDataObject()
-        {
-        }
-
-        public StringDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
     public class BooleanDataObject : DataObjectBase<bool>
     {
-        public BooleanDataObject()
-        {
-        }
-
-        public BooleanDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider)
-        {
-        }
     }
 
     public class ByteArrayDataObject : DataObjectBase<byte[]>
@@ -102,5 +54,4 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         {
         }
     }
-
 }

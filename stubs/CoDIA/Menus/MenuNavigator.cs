@@ -71,29 +71,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public DataObjectContainerBase MenuContainer { get; private set; }
         public DataObjectContainerBase Parameters { get; private set; }
 
-        /// <summary>
-        /// Binds the rules of the menus and images (their DependencyAttribute) with names resolved as items are,
-        /// runs them once and again whenever a value of the menu or Parameters container changes.
-        /// </summary>
-        public DependencyEngine AttachRules()
-        {
-            DependencyEngine engine = new DependencyEngine((owner, name) => Resolve(name));
-            foreach (DataObjectBase dataObject in MenuContainer.DataObjects.Values)
-            {
-                if (dataObject is EDDMenuDataObject || dataObject is EDDImageDataObject)
-                {
-                    engine.Add(dataObject, dataObject.Attributes);
-                }
-            }
-            MenuContainer.DataObjectValueChanged += (sender, args) => engine.OnValueChanged(args.DataObject);
-            if (Parameters != null)
-            {
-                Parameters.DataObjectValueChanged += (sender, args) => engine.OnValueChanged(args.DataObject);
-            }
-            engine.Start();
-            return engine;
-        }
-
         /// <summary>The menu marked as the root of the tree (null if there is none).</summary>
         public EDDMenuDataObject Root
         {

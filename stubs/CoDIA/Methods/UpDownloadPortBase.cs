@@ -140,21 +140,41 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 return result;
             }
             result.Transferred = true;
-            foreach (KeyValuePair<string, DataObjectBase> pair in DatasetObjects())
+            // While the values are copied the rules of both datasets see IsUpOrDownloadActive() (e.g. no offline unit conversion).
+            SetUpOrDownloadActive(true);
+            try
             {
-                string path = pair.Key;
-                DataObjectBase deviceSide = SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode.Find(path);
-                if (!upload && deviceSide != null && !deviceSide.IsDeviceWritable)
+                foreach (KeyValuePair<string, DataObjectBase> pair in DatasetObjects())
                 {
-                    result.Skipped.Add(path);
-                    continue;
+                    string path = pair.Key;
+                    DataObjectBase deviceSide = SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode.Find(path);
+                    if (!upload && deviceSide != null && !deviceSide.IsDeviceWritable)
+                    {
+                        result.Skipped.Add(path);
+                        continue;
+                    }
+                    bool ok = upload ? CopyFromDevice(path) : CopyToDevice(path, pair.Value);
+                    (ok ? result.Copied : result.Failed).Add(path);
                 }
-                bool ok = upload ? CopyFromDevice(path) : CopyToDevice(path, pair.Value);
-                (ok ? result.Copied : result.Failed).Add(path);
+            }
+            finally
+            {
+                SetUpOrDownloadActive(false);
             }
             bool successful = result.Failed.Count == 0;
             result.PostResult = RunSequence(c => { if (upload) Sequence_PostUploadFromDevice(c, false, successful); else Sequence_PostDownloadToDevice(c, false, successful); });
             return result;
+        }
+
+        private void SetUpOrDownloadActive(bool active)
+        {
+            foreach (DependencyEngine rules in new[] { Dataset == null ? null : Dataset.ToplevelTreenode.Rules, MainPort == null ? null : MainPort.OnlineDeviceModel.ToplevelTreenode.Rules })
+            {
+                if (rules != null)
+                {
+                    rules.UpOrDownloadActive = active;
+                }
+            }
         }
 
         /// <summary>The data objects of the Dataset that belong to the up/download dataset (dataset affinity set).</summary>
@@ -204,11 +224,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 return;
             }
-            // The host evaluates the menu's rules when it shows the menu.
-            MenuNavigator navigator = new MenuNavigator(Dataset);
-            DependencyEngine engine = new DependencyEngine((owner, name) => navigator.Resolve(name));
-            engine.Add(menu, menu.Attributes);
-            engine.Start();
+            // The menu's rules are the Dataset's: they ran when it was built and run again on each change of their arguments.
             var items = menu.GetItems();
             for (int i = 0; i < items.Length; i++)
             {

@@ -27,6 +27,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees
 
         public DataObjectContainerBase Root { get; private set; }
 
+        /// <summary>The dataset's one rule engine (set by the loader when it builds the dataset; null before).</summary>
+        public global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyEngine Rules { get; set; }
+
         /// <summary>The root's public "Parameters" container field, if it has one.</summary>
         public DataObjectContainerBase Parameters
         {
@@ -66,10 +69,38 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees
         }
     }
 
+    /// <summary>The host's state of a dataset, named in rules as "^.DatasetState.X".</summary>
+    public class DatasetStateContainer : DataObjectContainerBase
+    {
+        /// <summary>True while the frame holds the dataset open for editing (the loader sets it for the offline Dataset).</summary>
+        public BooleanDataObject DataSetLocked;
+        public BooleanDataObject IsOfflineDataset;
+    }
+
+    /// <summary>The host's user, named in rules as "^.UserInformation.UserLevel.Id".</summary>
+    public class UserInformationContainer : DataObjectContainerBase
+    {
+        public UserInformationContainer()
+        {
+            AddChild("UserLevel", new UserLevelContainer());
+        }
+    }
+
+    public class UserLevelContainer : DataObjectContainerBase
+    {
+        public U8DataObject Id;
+    }
+
     /// <summary>Base of the online device model (the tree that mirrors the connected device).</summary>
     public abstract class OnlineDeviceModelBase : DataObjectContainerBase
     {
         private DataObjectToplevelTreenode _toplevelTreenode;
+
+        protected OnlineDeviceModelBase()
+        {
+            AddChild("DatasetState", new DatasetStateContainer());
+            AddChild("UserInformation", new UserInformationContainer());
+        }
 
         public DataObjectToplevelTreenode ToplevelTreenode
         {
@@ -88,6 +119,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees
     public abstract class OfflineDeviceModelBase : DataObjectContainerBase
     {
         private DataObjectToplevelTreenode _toplevelTreenode;
+
+        protected OfflineDeviceModelBase()
+        {
+            DatasetStateContainer state = new DatasetStateContainer();
+            state.IsOfflineDataset.SetValueFromDevice(true);
+            AddChild("DatasetState", state);
+            AddChild("UserInformation", new UserInformationContainer());
+        }
 
         public DataObjectToplevelTreenode ToplevelTreenode
         {

@@ -4,6 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -142,6 +146,18 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             get { return MainPort.IsOnline; }
         }
 
+        /// <summary>The rule engine of the online device model (writes go to the device while online).</summary>
+        public DependencyEngine OnlineRules
+        {
+            get { return MainPort.OnlineDeviceModel.ToplevelTreenode.Rules; }
+        }
+
+        /// <summary>The rule engine of the offline Dataset (writes are stored in the Dataset).</summary>
+        public DependencyEngine OfflineRules
+        {
+            get { return MainPort.Dataset.ToplevelTreenode.Rules; }
+        }
+
         public DeviceModelSessionPortBase Port(string portId)
         {
             return Ports.Find(p => p.PortId == portId);
@@ -180,7 +196,37 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             {
                 port.HostActivate(new SequenceContext(), true);
             }
+            ConnectRules(connection);
             return result;
+        }
+
+        /// <summary>
+        /// The online rules write through the connection and read device parameters from it (a parameter the device
+        /// does not hold, a local one, keeps its value); every device parameter is read once and every rule runs with
+        /// the parameters online.
+        /// </summary>
+        private void ConnectRules(IDeviceConnection connection)
+        {
+            DependencyEngine rules = OnlineRules;
+            rules.DeviceWriter = (dataObject, value) =>
+            {
+                string message;
+                return connection.Write((DataObjectBase)dataObject, value, out message) ? null : message ?? "the device refused the value";
+            };
+            rules.DeviceReader = dataObject =>
+            {
+                DataObjectBase parameter = dataObject as DataObjectBase;
+                if (parameter != null && parameter.IsDeviceParameter)
+                {
+                    connection.Read(parameter);
+                }
+            };
+            rules.IsOnline = true;
+            foreach (KeyValuePair<string, DataObjectBase> pair in MainPort.OnlineDeviceModel.ToplevelTreenode.Parameters.GetAllDataObjects())
+            {
+                rules.Refresh(pair.Value);
+            }
+            rules.RunAll();
         }
 
         /// <summary>Goes offline: deactivates the online services (which run BeforeGoingOffline) and the online ports.</summary>
@@ -197,6 +243,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             }
             MainPort.IsOnline = false;
             MainPort.Connection = null;
+            OnlineRules.IsOnline = false;
+            OnlineRules.DeviceWriter = null;
+            OnlineRules.DeviceReader = null;
         }
     }
 
@@ -241,6 +290,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             module.Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
             module.MainPort.Dataset = module.Dataset.Container;
             module.Log.Add("created Dataset (" + datasetType.Name + ", " + module.Dataset.Container.GetType().Name + ")");
+
+            // One rule engine per dataset, run once as it is built: the online device model and the Dataset
+            // (which the frame holds open for editing).
+            AttachRules(module.MainPort.OnlineDeviceModel.ToplevelTreenode);
+            DataObjectToplevelTreenode offline = module.MainPort.Dataset.ToplevelTreenode;
+            offline.Root.GetDataObject("DatasetState.DataSetLocked").SetValueFromDevice(true);
+            AttachRules(offline);
+            module.Log.Add("rules attached (" + module.OnlineRules.Rules.Count + " online, " + module.OfflineRules.Rules.Count + " offline)");
             portTypes.Sort((a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
             foreach (Type portType in portTypes)
             {
@@ -300,6 +357,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             }
             module.Log.Add("module activated (" + (activation.ExecutionResult.IsSuccessful() ? "success" : activation.ExecutionResult.Result.ResponseCode.Message) + ")");
             return module;
+        }
+
+        /// <summary>Attaches the dataset's rule engine to its root (the menus) and its Parameters container, and runs it once.</summary>
+        public static DependencyEngine AttachRules(DataObjectToplevelTreenode tree)
+        {
+            DataObjectContainerBase parameters = tree.Parameters;
+            tree.Rules = parameters == null ? DependencyEngine.Attach(tree.Root) : DependencyEngine.Attach(tree.Root, parameters);
+            return tree.Rules;
         }
 
         /// <summary>A port of this module ("t_DeviceModel") or a frame service, by the port id the attribute names.</summary>

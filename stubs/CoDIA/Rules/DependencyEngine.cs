@@ -19,7 +19,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         private readonly List<AttributeDependency> rules = new List<AttributeDependency>();
         private readonly Dictionary<object, List<AttributeDependency>> rulesByArgument = new Dictionary<object, List<AttributeDependency>>(ReferenceComparer.Instance);
         private readonly Dictionary<object, List<object>> refreshByOwner = new Dictionary<object, List<object>>(ReferenceComparer.Instance);
+        // Attribute rules (unit, range, formats, handling) run before far-value rules, so a value written by a far-value
+        // rule meets the attributes that already follow the change (e.g. the range in the new unit).
         private readonly Queue<KeyValuePair<AttributeDependency, object>> pending = new Queue<KeyValuePair<AttributeDependency, object>>();
+        private readonly Queue<KeyValuePair<AttributeDependency, object>> pendingFarValues = new Queue<KeyValuePair<AttributeDependency, object>>();
         private readonly HashSet<AttributeDependency> queued = new HashSet<AttributeDependency>();
         private bool running;
 
@@ -36,8 +39,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public bool RestoreActive { get; set; }
 
-        /// <summary>Writes a value to the device (online): (data object, value).</summary>
-        public Action<object, object> DeviceWriter { get; set; }
+        /// <summary>Writes a value to the device (online): (data object, value) gives null when written, else why the device refused it.</summary>
+        public Func<object, object, string> DeviceWriter { get; set; }
 
         /// <summary>Reads a data object again from the device.</summary>
         public Action<object> DeviceReader { get; set; }
@@ -162,9 +165,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
         /// <summary>
-        /// Binds the rules of every data object of the containers (the dataset), follows their value changes and
-        /// runs every attribute rule once. Names resolve from the owner's container up through its parents, then in
-        /// the other containers given (e.g. the parameter container for a menu container); "^." goes one container up.
+        /// Binds the rules of every data object of the containers (the dataset: its root with the menus first, then its
+        /// Parameters container), follows their value changes and runs every attribute rule once. Names resolve from the
+        /// owner's container up through its parents, then in the containers given in order; "^." goes one container up
+        /// (from a container without a parent: to the first container given, the dataset's root).
         /// </summary>
         public static DependencyEngine Attach(params global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase[] containers)
         {
@@ -188,7 +192,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             string path = name;
             while (path.StartsWith("^.", StringComparison.Ordinal) && start != null)
             {
-                start = start.Parent;
+                start = start.Parent ?? (start != containers[0] ? containers[0] : null);
                 path = path.Substring(2);
             }
             for (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase c = start; c != null; c = c.Parent)
@@ -210,6 +214,34 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             return null;
         }
 
+        /// <summary>
+        /// A write by the user (the frame's `set`): online to the device, which refuses a read-only parameter or a value
+        /// its rules refuse, and then the parameters of its RefreshParametersAttribute are read again; offline into the
+        /// dataset after the parameter's rules checked the value. The rules that depend on it follow.
+        /// </summary>
+        public bool Write(object dataObject, object value, out string message)
+        {
+            if (IsOnline && DeviceWriter != null)
+            {
+                message = DeviceWriter(dataObject, Unwrap(value));
+                if (message != null)
+                {
+                    return false;
+                }
+                AfterWrite(dataObject);
+                return true;
+            }
+            global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase known = dataObject as global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase;
+            if (known != null)
+            {
+                return known.TrySetValue(Unwrap(value), out message);
+            }
+            SetValue(dataObject, value);
+            message = null;
+            return true;
+        }
+
+        /// <summary>A write by a rule (CalcInfo.WriteValueToDevice): through to the device when online (a refusal fails the rule), into the dataset when offline.</summary>
         internal void WriteValue(object dataObject, object value)
         {
             if (dataObject == null)
@@ -218,7 +250,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             if (IsOnline && DeviceWriter != null)
             {
-                DeviceWriter(dataObject, Unwrap(value));
+                string message = DeviceWriter(dataObject, Unwrap(value));
+                if (message != null)
+                {
+                    throw new InvalidOperationException(message);
+                }
             }
             SetValue(dataObject, value);
             if (IsOnline)
@@ -227,7 +263,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
         }
 
-        internal void Refresh(object dataObject)
+        /// <summary>Reads a data object again from the device (online only; the rules that depend on it follow its change).</summary>
+        public void Refresh(object dataObject)
         {
             if (dataObject != null && IsOnline && DeviceReader != null)
             {
@@ -298,7 +335,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             if (queued.Add(rule))
             {
-                pending.Enqueue(new KeyValuePair<AttributeDependency, object>(rule, changedArgument));
+                (rule is FarValueDependency ? pendingFarValues : pending).Enqueue(new KeyValuePair<AttributeDependency, object>(rule, changedArgument));
             }
         }
 
@@ -312,9 +349,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             int runs = 0;
             try
             {
-                while (pending.Count > 0 && runs++ < MaxRunsPerChange)
+                while (pending.Count + pendingFarValues.Count > 0 && runs++ < MaxRunsPerChange)
                 {
-                    KeyValuePair<AttributeDependency, object> next = pending.Dequeue();
+                    KeyValuePair<AttributeDependency, object> next = pending.Count > 0 ? pending.Dequeue() : pendingFarValues.Dequeue();
                     queued.Remove(next.Key);
                     CalcInfo calcInfo = new CalcInfo(this, next.Key, next.Value);
                     try
@@ -335,6 +372,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                     }
                 }
                 pending.Clear();
+                pendingFarValues.Clear();
                 queued.Clear();
             }
             finally
