@@ -1,38 +1,39 @@
-using System.Linq;
+using System.IO;
+using Example;
 using Xunit;
-using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 12: the drop-down list providers return their items.</summary>
+    /// <summary>Job 12: the drop-down list providers, as the parameters show and check their values.</summary>
     public class EnumerationListTests
     {
-        [Fact]
-        public void PlainListGivesIndexCodeAndFallbackLabel()
-        {
-            var items = new OffOn_ENUM16().GetList();
+        private readonly StringWriter output = new StringWriter();
+        private readonly Frame frame;
 
-            Assert.Equal(new[] { "0 0x80EC Off", "1 0x80EE On" },
-                items.Select(i => $"{i.Index} 0x{i.Value:X} {i.Description}"));
+        public EnumerationListTests()
+        {
+            frame = new Frame(output);
+            frame.Execute("offline");
         }
 
         [Fact]
-        public void BitListGivesOneMaskPerItem()
+        public void Job12_ValuesShowTheTextOfTheirListItem()
         {
-            var german = new LanguagesSupported_BIT_ENUM32().GetList()[1];
+            frame.Execute("set PRES_ScaledVariableProcessAlert_1 0x80EE");
+            frame.Execute("get SPV_CurrentSysConditionUnion_1");
 
-            Assert.Equal((uint)LanguagesSupported_BIT_ENUM32.LanguagesSupported_BIT_ENUM32_List.LanguagesSupported_GermanSupported, german.Value);
-            Assert.Equal("Deutsch", german.Description.ToString());
+            Assert.Contains("Process alert scaled variable = 33006 (On)", output.ToString());
+            Assert.Contains("Active diagnostics = 0 (Information_DeviceOK_1)", output.ToString());
         }
 
         [Fact]
-        public void DeviceStatesListEveryStateOfTheNestedEnum()
+        public void BitListAcceptsItsBitsAndRefusesOthers()
         {
-            var items = new DeviceStates_ENUM32().GetList();
+            frame.Execute("set STD_LanguagesSupported_1 4096");
+            frame.Execute("set STD_LanguagesSupported_1 2");
 
-            Assert.Equal(System.Enum.GetNames(typeof(DeviceStates_ENUM32.DeviceStates_ENUM32_List)).Length, items.Count);
-            Assert.Equal("Check_Trim_1_go", items[1].Description.ToString());
-            Assert.Equal(33554436u, items[1].Value);
+            Assert.Contains("refused: STD_LanguagesSupported_1: the bits 0x1000 are not entries of the list", output.ToString());
+            Assert.Contains("Languages supported = 2", output.ToString());
         }
     }
 }

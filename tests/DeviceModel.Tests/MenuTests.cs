@@ -1,106 +1,69 @@
-using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Example;
 using Xunit;
-using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Jobs 6 and 7: the online and offline menu trees from their roots.</summary>
+    /// <summary>Jobs 6 and 7: the online and offline menu trees from their roots, as the frame shows them.</summary>
     public class MenuTests
     {
-        private static MenuNavigator Online()
+        private const string System = "Online_System20_2104690051_0_1";
+        private readonly StringWriter output = new StringWriter();
+        private readonly Frame frame;
+
+        public MenuTests()
         {
-            var model = new OnlineDeviceModelDataset();
-            ModuleLoader.AttachRules(model.ToplevelTreenode);
-            return new MenuNavigator(model);
+            frame = new Frame(output);
         }
 
-        private static MenuNavigator Offline()
+        /// <summary>The item lines of the page that `menu NAME` prints.</summary>
+        private string[] Menu(string name)
         {
-            var model = new OfflineDeviceModelDataset();
-            ModuleLoader.AttachRules(model.ToplevelTreenode);
-            return new MenuNavigator(model);
-        }
-
-        private static void Set(MenuNavigator navigator, string name, object value)
-        {
-            Assert.True(navigator.Resolve(name).TrySetValue(value, out string message), message);
-        }
-
-        private static MenuPageEntry Entry(MenuNavigator navigator, string menu, int index)
-        {
-            return navigator.GetPage(navigator.FindMenu(menu)).Single(e => e.Index == index);
+            output.GetStringBuilder().Clear();
+            frame.Execute("menu " + name);
+            return output.ToString().Split('\n').Skip(1).Where(l => l.Length > 0).ToArray();
         }
 
         [Fact]
-        public void OnlineRootPageListsTheImagePageAndTheFourMainMenus()
+        public void Job6_OnlineRootAndAPageWithParametersAndItsHelpArea()
         {
-            MenuNavigator navigator = Online();
-            EDDMenuDataObject root = navigator.Root;
+            frame.Execute("connect 17 42 2");
 
-            Assert.Equal("OnlineDeviceMenu", root.Name);
             Assert.Equal(new[] { "OnlineRootPageWithDeviceImage", "Online_Guidance20_924509887_0_1", "Online_Diagnostics20_260737407_0_1",
-                "Online_Application20_412717389_0_1", "Online_System20_2104690051_0_1" },
-                navigator.GetPage(root).Select(e => e.Name));
-            Assert.All(navigator.GetPage(root), e => Assert.True(e.IsVisible));
+                "Online_Application20_412717389_0_1", "Online_System20_2104690051_0_1" }, Menu("root").Select(l => l.Split('(', ')')[1]));
+            Assert.StartsWith("  [1] parameter Low flow cutoff = 5 %  (PRES_PressureLowCut_1)", Menu("Online_OutputSettingsTransferFunc_90935584_1313968575_1")[1]);
+            Assert.Contains("this function suppresses small flows", Menu("Online_OutputSettingsTransferFunc_HelpArea_90935584_1313968575_1")[7]);
         }
 
         [Fact]
-        public void OnlinePageShowsParametersWithValueAndUnit()
+        public void Job7_OfflineRootHidesItemsTwoToFiveUntilThePreselectionIsDone()
         {
-            MenuNavigator navigator = Online();
-            MenuPageEntry entry = navigator.GetPage(navigator.FindMenu("Online_DiagnosticSettingsPage20_2113687132_308478649_1"))
-                .First(e => e.Kind == "parameter");
+            frame.Execute("offline");
 
-            Assert.NotNull(entry.Target);
-            Assert.False(string.IsNullOrEmpty(entry.Label));
-            Assert.NotNull(entry.Value);
-        }
-
-        [Fact]
-        public void OfflineRootHidesItemsTwoToFiveUntilThePreselectionIsDone()
-        {
-            MenuNavigator navigator = Offline();
-            Assert.Equal("OfflineDeviceMenu", navigator.Root.Name);
-
-            Set(navigator, "Parameters.Local_OfflineSelectionOk_1", 0x80D3);
-            IList<MenuPageEntry> page = navigator.GetPage(navigator.Root);
-            Assert.Equal(new[] { true, true, false, false, false, false }, page.Select(e => e.IsVisible));
-
-            Set(navigator, "Parameters.Local_OfflineSelectionOk_1", 33138);
-            Assert.All(navigator.GetPage(navigator.Root), e => Assert.True(e.IsVisible));
+            Assert.Equal(new[] { false, false, true, true, true, true }, Menu("root").Select(l => l.EndsWith("[hidden]")));
         }
 
         [Fact]
         public void DynamicListHidesTheDisplayMenuWithoutADisplayModule()
         {
-            MenuNavigator navigator = Online();
-            const string System = "Online_System20_2104690051_0_1";
+            frame.Execute("connect 17 42 2");
+            Assert.EndsWith("(Online_Display20_1505229710_2104690051_1)", Menu(System)[3]);
 
-            Set(navigator, "Parameters.MDI_ModuleAvailable_3", 1);
-            Assert.True(Entry(navigator, System, 3).IsVisible);
-
-            Set(navigator, "Parameters.MDI_ModuleAvailable_3", 0);
-            Assert.False(Entry(navigator, System, 3).IsVisible);
+            frame.Device.Write("MDI_ModuleAvailable_3", (byte)0);
+            frame.Execute("get MDI_ModuleAvailable_3");
+            Assert.EndsWith("(Online_Display20_1505229710_2104690051_1) [hidden]", Menu(System)[3]);
         }
 
         [Fact]
         public void MenuAboveTheLocalUserLevelIsLeftOut()
         {
-            MenuNavigator navigator = Online();
-            var menus = navigator.MenuContainer.DataObjects.Values.OfType<EDDMenuDataObject>().ToList();
-            EDDMenuDataObject guarded = menus.First(m => m.UserLevelValidity != null && m.UserLevelValidity.Level == 2
-                && menus.Any(p => p.GetItems().Any(i => i.Reference == m.Name)));
-            EDDMenuDataObject parent = menus.First(p => p.GetItems().Any(i => i.Reference == guarded.Name));
+            frame.Execute("connect 17 42 2");
+            Assert.DoesNotContain(Menu(System), l => l.Contains("Online_AdditionalInformation_561125436_2104690051_1"));
 
-            Set(navigator, "Parameters.LocalUserLevel", 1);
-            Assert.DoesNotContain(navigator.GetPage(parent), e => e.Name == guarded.Name);
-
-            Set(navigator, "Parameters.LocalUserLevel", 2);
-            Assert.Contains(navigator.GetPage(parent), e => e.Name == guarded.Name);
+            frame.Device.Write("STD_UserLevel_1", (ushort)32791);
+            frame.Execute("get STD_UserLevel_1");
+            Assert.Contains(Menu(System), l => l.Contains("Online_AdditionalInformation_561125436_2104690051_1"));
         }
     }
 }

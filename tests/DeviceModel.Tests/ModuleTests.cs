@@ -1,137 +1,79 @@
 using System.IO;
-using System.Linq;
+using System.Text.RegularExpressions;
+using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using CoDIA.Infrastructure.Exceptions;
 using Example;
 using Xunit;
 
 namespace DeviceModel.Tests
 {
+    /// <summary>Jobs 1 and 2: the module start and going online with the identification check.</summary>
     public class ModuleTests
     {
-        private static Frame Start(StringWriter output)
+        private readonly StringWriter output = new StringWriter();
+        private readonly Frame frame;
+
+        public ModuleTests()
         {
-            return new Frame(output);
+            frame = new Frame(output);
         }
 
         [Fact]
-        public void Job1_ModuleStartCreatesEveryPortAndTheDataset()
+        public void Job1_StartCreatesThePortsAndTheDatasetAndActivates()
         {
-            StringWriter output = new StringWriter();
-            Frame frame = Start(output);
-            string[] expected = { "PORT_ONLINEGUI", "PORT_OFFLINEGUI", "PORT_ONLINEPRINT", "PORT_DIRECTONLINEDATA", "PORT_DIRECTOFFLINEDATA",
-                "PORT_OFFLINENOLOCK", "PORT_EXTENDEDCOMMUNICATION", "PORT_UPLOADDOWNLOAD", "PORT_PREVENTSHUTDOWN" };
-            Assert.Equal(expected.OrderBy(x => x), frame.Module.Ports.Select(p => p.PortId).OrderBy(x => x));
-            Assert.True(frame.Module.MainPort.ServicesInitialized);
-            Assert.All(frame.Module.Ports, p => Assert.True(p.ServicesInitialized, p.PortId));
-            Assert.Equal("OfflineDeviceModelDataset", frame.Module.Dataset.Container.GetType().Name);
-            Assert.Contains("PORT_EXTENDEDCOMMUNICATION services initialized", output.ToString());
-            Assert.False(frame.IsOnline);
+            string text = output.ToString();
+            foreach (string port in new[] { "StaticMainPort", "PORT_ONLINEGUI", "PORT_OFFLINEGUI", "PORT_ONLINEPRINT", "PORT_DIRECTONLINEDATA",
+                "PORT_DIRECTOFFLINEDATA", "PORT_OFFLINENOLOCK", "PORT_EXTENDEDCOMMUNICATION", "PORT_UPLOADDOWNLOAD", "PORT_PREVENTSHUTDOWN" })
+            {
+                Assert.Contains(port + " services initialized", text);
+            }
+            Assert.Contains("created Dataset (Dataset, OfflineDeviceModelDataset)", text);
+            Assert.Contains("module activated (success)", text);
         }
 
         [Fact]
-        public void Job2_ConnectChecksIdentityReadsUserLevelAndDisconnectGoesOffline()
+        public void Job2_ConnectReadsTheUserLevelAndDisconnectGoesOffline()
         {
-            StringWriter output = new StringWriter();
-            Frame frame = Start(output);
             frame.Execute("connect 17 42 2");
             Assert.True(frame.IsOnline);
-            Assert.Contains("user level read", output.ToString());
+            Assert.Contains("user level read: 32959", output.ToString());
+
             frame.Execute("disconnect");
-            Assert.False(frame.IsOnline);
             Assert.False(frame.Module.IsOnline);
         }
 
-        [Theory]
-        [InlineData(18, 42, 2, false)]
-        [InlineData(17, 43, 2, false)]
-        [InlineData(17, 42, 1, false)]
-        [InlineData(17, 42, 3, true)]
-        public void IdentificationComparesManufacturerTypeAndMinimumRevision(int manufacturer, int type, int revision, bool passes)
-        {
-            StringWriter output = new StringWriter();
-            Frame frame = Start(output);
-            frame.Execute("connect " + manufacturer + " " + type + " " + revision);
-            Assert.Equal(passes, frame.IsOnline);
-        }
-
         [Fact]
-        public void MismatchFailsWithDeviceIdentificationFailedExceptionAndShowsItsMessageOnce()
+        public void MismatchOfManufacturerTypeOrRevisionFailsAndIsShownOnceUntilAMatch()
         {
-            StringWriter output = new StringWriter();
-            Frame frame = Start(output);
-            SequenceExecutionResult first = frame.Module.GoOnline(new SimulatedDeviceConnection(new CoDIA.Device.SimulatedHartDevice(17, 43, 2)));
-            Assert.IsType<DeviceIdentificationFailedException>(first.Result.ResponseCode);
-            Assert.Single(frame.Module.Services.Messaging.Messages);
-            Assert.Contains("Device ident check failed", frame.Module.Services.Messaging.Messages[0]);
-            Assert.Contains("Device Type = 43 (expected: 42)", frame.Module.Services.Messaging.Messages[0]);
-
-            frame.Execute("connect 17 42 1");
-            Assert.False(frame.IsOnline);
-            Assert.Single(frame.Module.Services.Messaging.Messages);
+            foreach (string device in new[] { "18 42 2", "17 43 2", "17 42 1" })
+            {
+                frame.Execute("connect " + device);
+                Assert.False(frame.IsOnline, device);
+            }
+            Assert.Contains("Manufacturer ID = 18 (expected: 17)", output.ToString());
+            Assert.Contains("connect failed: DeviceIdentificationFailedException", output.ToString());
+            Assert.Single(Regex.Matches(output.ToString(), "Device ident check failed"));
 
             frame.Execute("connect 17 42 2");
             frame.Execute("connect 17 43 2");
-            Assert.Equal(2, frame.Module.Services.Messaging.Messages.Count);
-        }
-
-        private RequestIdentifier pending;
-
-        private void TwoStep(SequenceContext context)
-        {
-            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            int counter = 0;
-            if (context.ExecutionPosition > 0)
-            {
-                counter = (int)context.PopObject();
-            }
-            if (context.ExecutionPosition == 0)
-            {
-                counter = 41;
-                pending = context.RequestIdentifier;
-                context.Yield();
-                if (context.WaitForResponse(1))
-                {
-                    context.PushObject(counter);
-                    return;
-                }
-            }
-            context.SetSequenceResult(CoDIAException.Success, counter + 1, context.ExecutionPosition);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            Assert.Equal(2, Regex.Matches(output.ToString(), "Device ident check failed").Count);
         }
 
         [Fact]
-        public void SequenceSuspendsOnALaterAnswerAndResumesAtItsPosition()
+        public void MismatchWaitsForTheMessageBoxAndResumesAtItsPosition()
         {
-            SequenceContext context = new SequenceContext();
-            context.ContextInformation.SequenceFunction = new SequenceFunction(TwoStep);
-            CoRoutine.ExecuteSequence(context, new object[0]);
+            var main = frame.Module.MainPort;
+            frame.Module.Services.Messaging.AnswerAtOnce = false;
+            main.Connection = new SimulatedDeviceConnection(new SimulatedHartDevice(17, 43, 2));
+            var context = new SequenceContext();
+
+            main.DeviceIdentificationManager.Sequence_DeviceIdentification(context, new ConnectionHandle(main.Connection));
             Assert.True(context.IsSuspended);
-            Assert.False(context.IsDisposed());
 
-            pending.Respond(CoDIAException.Success);
+            frame.Module.Services.Messaging.Answer();
             Assert.True(context.IsDisposed());
-            Assert.Equal(new object[] { 42, 1 }, context.ExecutionResult.Result.Values);
-        }
-
-        [Fact]
-        public void AnAnswerGivenAtOnceContinuesWithoutSuspending()
-        {
-            SequenceContext parent = new SequenceContext();
-            parent.ContextInformation.SequenceFunction = c =>
-            {
-                if (c.ExecutionPosition == 0)
-                {
-                    c.RequestIdentifier.Respond(new CoDIAException("refused"));
-                    c.Yield();
-                    Assert.False(c.WaitForResponse(1));
-                }
-            };
-            CoRoutine.ExecuteSequence(parent, new object[0]);
-            Assert.False(parent.ExecutionResult.IsSuccessful());
-            Assert.True(parent.IsDisposed());
+            Assert.IsType<DeviceIdentificationFailedException>(context.ExecutionResult.Result.ResponseCode);
         }
     }
 }

@@ -1,5 +1,5 @@
-using CoDIA.Device;
-using ZenbeFen.Components.CoDIA.DeviceModel;
+using System.IO;
+using Example;
 using Xunit;
 
 namespace DeviceModel.Tests
@@ -7,61 +7,36 @@ namespace DeviceModel.Tests
     /// <summary>Job 3: parameters read and written through the online dataset on the simulated device.</summary>
     public class ParameterTests
     {
-        private readonly SimulatedHartDevice device = new SimulatedHartDevice(17, 42, 2);
-        private readonly DatasetParameterContainer parameters = new OnlineDeviceModelDataset().Parameters;
+        private readonly StringWriter output = new StringWriter();
+        private readonly Frame frame;
 
-        [Fact]
-        public void WrittenParameterIsHeldByTheDeviceAndReadBackWithItsAttributes()
+        public ParameterTests()
         {
-            Assert.True(device.WriteFrom(parameters.PRES_PressureDamping_1, "12.5", out string message), message);
-
-            var damping = new OnlineDeviceModelDataset().Parameters.PRES_PressureDamping_1;
-            device.ReadInto(damping);
-
-            Assert.Equal(12.5f, damping.Value);
-            Assert.Equal("Damping", damping.Label.ToString());
-            Assert.Equal("s", damping.Unit.ToString());
-            Assert.Equal(0f, damping.Min);
-            Assert.Equal(999f, damping.Max);
-            Assert.Equal(389, damping.HartNumber);
+            frame = new Frame(output);
+            frame.Execute("connect 17 42 2");
         }
 
         [Fact]
-        public void ValueOutsideTheRangeIsRefusedAndTheDeviceKeepsItsValue()
+        public void Job3_WrittenParameterIsHeldByTheDeviceAndReadBackWithItsAttributes()
         {
-            var damping = parameters.PRES_PressureDamping_1;
-            device.ReadInto(damping);
+            frame.Execute("set PRES_PressureDamping_1 12.5");
+            Assert.Equal(12.5f, frame.Device.Read("PRES_PressureDamping_1", null));
 
-            Assert.False(device.WriteFrom(damping, "1000", out string message));
-
-            Assert.NotNull(message);
-            Assert.Equal(1f, damping.Value);
-            Assert.Equal(1f, device.Read(SimulatedHartDevice.KeyOf(damping), null));
+            frame.Execute("get PRES_PressureDamping_1");
+            Assert.EndsWith("PRES_PressureDamping_1: Damping = 12.5 s [range 0..999]", output.ToString().TrimEnd());
         }
 
-        [Fact]
-        public void CodeNotInTheEnumListIsRefused()
+        [Theory]
+        [InlineData("PRES_PressureDamping_1 1000", "1000 is outside the range 0 .. 999", "Damping = 1 s [range 0..999]")]
+        [InlineData("SU_Pressure_1 9999", "9999 (0x270F) is not an entry of the list", "Pressure unit = 1138 (mbar)")]
+        [InlineData("Tag €x", "'€x' does not match", "Tag = DefaultTag")]
+        [InlineData("Tag xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", "the text has 37 characters, at most 36 are allowed", "Tag = DefaultTag")]
+        public void ValueBreakingItsRuleIsRefusedAndTheValueStays(string assignment, string message, string kept)
         {
-            var unit = parameters.SU_Pressure_1;
-            device.ReadInto(unit);
+            frame.Execute("set " + assignment);
 
-            Assert.False(device.WriteFrom(unit, "9999", out string message));
-
-            Assert.NotNull(message);
-            Assert.Equal((ushort)1138, unit.Value);
-        }
-
-        [Fact]
-        public void TextBreakingTheRegexOrTheStringSizeIsRefused()
-        {
-            var tag = parameters.Tag;
-
-            Assert.False(tag.TrySetValue("", out string regexMessage));
-            Assert.False(tag.TrySetValue(new string('x', 37), out string sizeMessage));
-
-            Assert.NotNull(regexMessage);
-            Assert.NotNull(sizeMessage);
-            Assert.Equal("DefaultTag", tag.Value);
+            Assert.Contains("refused: " + assignment.Split(' ')[0] + ": " + message, output.ToString());
+            Assert.EndsWith(kept, output.ToString().TrimEnd());
         }
     }
 }

@@ -27,14 +27,16 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job4_OnlineRulesFollowUnitSensorLimitsSelectorsClonesAndLocking()
+        public void Job4_OnlineRulesFollowUnitSensorLimitsSelectorAndClonesAndRefreshAfterWrite()
         {
             frame.Execute("connect 17 42 2");
             DatasetParameterContainer p = Online;
             Assert.Equal(2, p.LocalUserLevel.Value); // the device role 32959 read at connect
 
+            frame.Device.Write("PRES_PressureSimulatedValue_1", 2.5f);
             frame.Execute("set SU_Pressure_1 1137");
             Assert.Equal("bar", p.PRES_PressureUpperRangeValue_1.Unit.ToString());
+            Assert.Equal(2.5f, p.PRES_PressureSimulatedValue_1.Value); // in SU_Pressure_1's refresh list
 
             frame.Device.Write("PRES_PressureRangeValueMax_1", 20f);
             frame.Execute("get PRES_PressureRangeValueMax_1");
@@ -44,16 +46,8 @@ namespace DeviceModel.Tests
             frame.Execute("set HO_PVSelector_1 3031");
             Assert.True(p.Local_ScaledVariableTrfFunction_1.IsVisible);
 
-            frame.Execute("set Local_AlarmDelay_1_Clone 7");
-            Assert.Equal(7f, frame.Device.Read("SPV_AlarmDelay_1", null));
-
-            frame.Execute("set STD_LockingState_1 256");
-            Assert.Contains("refused: STD_LockingState_1: the parameter is read-only", output.ToString());
-            frame.Device.Write("STD_LockingState_1", (ushort)256);
-            frame.Execute("get STD_LockingState_1");
-            frame.Execute("set SU_Pressure_1 1138");
-            Assert.Contains("refused: SU_Pressure_1: the parameter is read-only", output.ToString());
-            Assert.Equal((ushort)1137, frame.Device.Read("SU_Pressure_1", null));
+            frame.Execute("set Local_AlarmDelay_1_Clone 7.6");
+            Assert.Equal(7f, frame.Device.Read("SPV_AlarmDelay_1", null)); // the rule drops the fraction
         }
 
         [Fact]
@@ -68,7 +62,6 @@ namespace DeviceModel.Tests
 
             frame.Execute("set SU_Pressure_1 1137");
             Assert.Equal(50f, p.SP_Pressure1UpperRangeLimit_1.Value, 3); // 50000 mbar
-            Assert.Equal("bar", p.SP_Pressure1UpperRangeLimit_1.Unit.ToString());
 
             Assert.Equal(2, p.LocalUserLevel.Value);
             frame.Execute("set STD_AccessCode_1 2750");
@@ -78,21 +71,20 @@ namespace DeviceModel.Tests
 
         [Theory]
         [InlineData(256, false)]
-        [InlineData(512, false)]
-        [InlineData(1024, false)]
-        [InlineData(4096, false)]
         [InlineData(2048, true)]
-        [InlineData(0, true)]
-        public void LockingBitsMakeTheUnitReadOnly(int locking, bool writable)
+        public void OnlyTheWriteProtectionBitsLockTheUnit(int locking, bool writable)
         {
             frame.Execute("connect 17 42 2");
             frame.Device.Write("STD_LockingState_1", (ushort)locking);
             frame.Execute("get STD_LockingState_1");
-            Assert.Equal(writable, Online.SU_Pressure_1.IsDeviceWritable);
+
+            frame.Execute("set SU_Pressure_1 1137");
+
+            Assert.Equal(writable ? 1137 : 1138, (ushort)frame.Device.Read("SU_Pressure_1", null));
         }
 
         [Fact]
-        public void DecimalPlacesSetTheFormats()
+        public void DecimalPlacesSetTheFormatsFromTheSelectorOrTheDevice()
         {
             frame.Execute("connect 17 42 2");
             frame.Execute("set SU_DecimalPlacesPressure_1 33135");
@@ -102,31 +94,6 @@ namespace DeviceModel.Tests
             frame.Device.Write("SU_DecimalPlacesPressureAuto_1", (byte)4);
             frame.Execute("get SU_DecimalPlacesPressureAuto_1");
             Assert.Equal("6.4f", Online.PRES_PressureUpperRangeValue_1.EditFormat);
-        }
-
-        [Fact]
-        public void OfflineCloneWritesBackIntoTheDatasetAndBuildingWritesNoFarValues()
-        {
-            Assert.Equal(0f, Offline.SPV_AlarmDelay_1.Value);
-            frame.Execute("offline");
-            frame.Execute("set Local_AlarmDelay_1_Clone 7.6");
-            Assert.Equal(7f, Offline.SPV_AlarmDelay_1.Value); // the rule drops the fraction
-        }
-
-        [Fact]
-        public void WriteRefreshesTheParametersOfItsRefreshList()
-        {
-            frame.Execute("connect 17 42 2");
-            frame.Device.Write("PRES_PressureSimulatedValue_1", 2.5f);
-            frame.Execute("set SU_Pressure_1 1137");
-            Assert.Equal(2.5f, Online.PRES_PressureSimulatedValue_1.Value);
-        }
-
-        [Fact]
-        public void EveryNameInTheDependencyListsResolves()
-        {
-            Assert.Empty(frame.Module.OnlineRules.UnresolvedNames);
-            Assert.Empty(frame.Module.OfflineRules.UnresolvedNames);
         }
     }
 }

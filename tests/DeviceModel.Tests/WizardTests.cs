@@ -1,107 +1,81 @@
 using System.IO;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Example;
 using Xunit;
-using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 9: wizards page by page, with Next, Previous and Abort.</summary>
+    /// <summary>Job 9: wizards page by page, with Next, Previous and Abort, as the frame runs them.</summary>
     public class WizardTests
     {
         private const string Preselection = "Offline_OfflinePreselection_178483310_0_1";
-        private const ushort SensorRange100mbarAbs = 0xF36;
+        private readonly StringWriter output = new StringWriter();
+        private readonly Frame frame;
 
-        private static WizardHost OfflineWizards(out DatasetParameterContainer parameters)
+        public WizardTests()
         {
-            var model = new OfflineDeviceModelDataset();
-            parameters = model.Parameters;
-            return new WizardHost(model, null, null);
+            frame = new Frame(output);
+        }
+
+        private string Run(params string[] lines)
+        {
+            output.GetStringBuilder().Clear();
+            foreach (string line in lines)
+            {
+                frame.Execute(line);
+            }
+            return output.ToString();
         }
 
         [Fact]
-        public void OfflinePreselectionRunsPageByPageAndWritesItsSelection()
+        public void Job9_CommissioningFromItsButtonMovesPageByPageAndWritesWhatAPageSets()
         {
-            WizardHost host = OfflineWizards(out DatasetParameterContainer parameters);
-            WizardContainer wizard = host.Open(Preselection);
-            Assert.Equal(0, wizard.CurrentPage);
+            const string Wizard = "wizard Online_Commissioning20_1313968575_924509887_1";
+            frame.Execute("connect 17 42 2");
 
-            Assert.True(host.Press(EButtonType.Next));
-            Assert.Equal(1, wizard.CurrentPage);
-            // "Please select" still chosen: Next stays disabled on page 1.
-            Assert.False(host.Press(EButtonType.Next));
-
-            parameters.Local_OfflineSensorRangeSelection_1.Value = SensorRange100mbarAbs;
-            wizard.ArgumentChanged(null);
-            Assert.True(host.Press(EButtonType.Next));
-
-            Assert.Equal(2, wizard.CurrentPage);
-            Assert.Equal(33138, (int)parameters.Local_OfflineSelectionOk_1.Value);
-            Assert.True(host.Press(EButtonType.Previous));
-            Assert.Equal(1, wizard.CurrentPage);
+            Assert.Contains(Wizard + ": page 1/16 ", Run("press Online_Commissioning20_Button"));
+            Assert.Contains(Wizard + ": page 3/16 ", Run("next")); // page 2 is not valid for this device
+            Assert.Contains(Wizard + ": page 4/16 Online_MeasAdjustsPV_", Run("next"));
+            Run("set PRES_PressureDamping_1 2");
+            Assert.Equal(2f, frame.Device.Read("PRES_PressureDamping_1", null));
+            Assert.Contains(Wizard + ": page 3/16 ", Run("previous"));
+            Assert.Contains(Wizard + " closed on page 3", Run("abort"));
         }
 
         [Fact]
-        public void NextSkipsAnInvalidPage()
+        public void OfflinePreselectionRunsToItsEndAndShowsTheOfflineMenus()
         {
-            WizardHost host = OfflineWizards(out DatasetParameterContainer parameters);
-            parameters.Local_OfflinePreselectionMode_1.Value = 0xF70; // by upload: page 1 is not valid
-            WizardContainer wizard = host.Open(Preselection);
+            frame.Execute("offline");
 
-            host.Press(EButtonType.Next);
+            Run("menu " + Preselection);
+            Assert.Contains("page 2/3 Offline_OfflinePreselectionPage_1825874840_178483310_1 | Previous, Next (disabled)", Run("next"));
+            Run("set Local_OfflineSensorRangeSelection_1 0xF3F");
+            Assert.Contains("page 3/3 Offline_EndOfPreselection_", Run("next"));
 
-            Assert.Equal(2, wizard.CurrentPage);
+            Assert.Contains("Selection ok ? = 33138 (Yes)", Run("get Local_OfflineSelectionOk_1"));
+            Assert.DoesNotContain("[hidden]", Run("menu root"));
         }
 
         [Fact]
-        public void AbortClosesTheWizard()
+        public void NextSkipsThePagesThatTheModeMakesInvalid()
         {
-            WizardHost host = OfflineWizards(out DatasetParameterContainer parameters);
-            WizardContainer wizard = host.Open(Preselection);
-            host.Press(EButtonType.Next);
+            frame.Execute("offline");
+            frame.Execute("set Local_OfflinePreselectionMode_1 0xF70"); // by upload: no sensor range page
 
-            Assert.True(host.Press(EButtonType.Abort));
+            Run("menu " + Preselection);
 
-            Assert.False(wizard.IsOpen);
-            Assert.Null(host.Current);
-            Assert.Equal(0, wizard.CurrentPage);
+            Assert.Contains("page 3/3 ", Run("next"));
         }
 
         [Fact]
         public void HardwareLockDisablesTheHeartbeatMonitoringButton()
         {
-            var button = new EDDMethodDataObject();
-            var options = new EDDBitEnumerated32DataObject();
-            var locking = new EDDBitEnumerated16DataObject();
-            options.Value = EDD_SafetySwOptions_SafetySwOptions.KeyHeartbeatSigchVrfcMonitoring;
-            var rule = new HeartbeatMonitoringSPD_Button_GlobalDep();
-            rule.Bind(button, new object[] { options, locking }, null);
+            frame.Execute("connect 17 42 2");
+            Assert.Contains("wizard Online_HeartbeatMonitoringSPD_", Run("press Online_HeartbeatMonitoringSPD_Button", "abort"));
 
-            locking.Value = 0;
-            rule.DoCalculate(new CalcInfo(null, rule, null));
-            Assert.True(button.IsVisible);
-            Assert.True(button.IsDeviceWritable);
+            frame.Device.Write("STD_LockingState_1", (ushort)0x100);
+            frame.Execute("get STD_LockingState_1");
 
-            locking.Value = 0x100; // hardware locked
-            rule.DoCalculate(new CalcInfo(null, rule, null));
-            Assert.False(button.IsDeviceWritable);
-        }
-
-        [Fact]
-        public void OfflinePreselectionFromTheExample()
-        {
-            var output = new StringWriter();
-            var frame = new Frame(output);
-
-            foreach (string line in new[] { "offline", "menu " + Preselection, "next", "set Local_OfflineSensorRangeSelection_1 " + SensorRange100mbarAbs, "next", "abort" })
-            {
-                frame.Execute(line);
-            }
-
-            string text = output.ToString();
-            Assert.Contains("wizard " + Preselection + ": page 3/3", text);
-            Assert.Contains("wizard " + Preselection + " closed on page 3", text);
+            Assert.Contains("Online_HeartbeatMonitoringSPD_Button: disabled", Run("press Online_HeartbeatMonitoringSPD_Button"));
         }
     }
 }
