@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace Example
@@ -15,8 +12,6 @@ namespace Example
     /// </summary>
     public partial class Frame
     {
-        private MenuNavigator menuNavigator;
-
         partial void RegisterMenuCommands()
         {
             commands["menu"] = words =>
@@ -26,11 +21,7 @@ namespace Example
                     output.WriteLine("usage: menu root|NAME");
                     return;
                 }
-                MenuNavigator navigator = Menus();
-                if (navigator == null)
-                {
-                    return;
-                }
+                MenuNavigator navigator = new MenuNavigator(CurrentTree);
                 EDDMenuDataObject menu = words[1] == "root" ? navigator.Root : navigator.FindMenu(words[1]);
                 if (menu == null)
                 {
@@ -60,22 +51,6 @@ namespace Example
                     output.WriteLine("  " + entry);
                 }
             };
-        }
-
-        /// <summary>The menus of the current tree; made again when the tree changes.</summary>
-        private MenuNavigator Menus()
-        {
-            if (Module == null)
-            {
-                output.WriteLine("no module loaded");
-                return null;
-            }
-            DataObjectContainerBase tree = CurrentTree.Root;
-            if (menuNavigator == null || menuNavigator.MenuContainer != tree)
-            {
-                menuNavigator = new MenuNavigator(tree);
-            }
-            return menuNavigator;
         }
     }
 }

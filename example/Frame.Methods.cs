@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
@@ -22,21 +21,16 @@ namespace Example
     {
         partial void RegisterMethodCommands()
         {
-            Action<string[]> press;
-            if (!commands.TryGetValue("press", out press))
-                press = words => output.WriteLine(Usage);
+            Action<string[]> press = Previous("press");
             commands["press"] = words =>
             {
-                object parameters = null;
-                SimulatedHartDevice device = null;
-                FindParameterContext(ref parameters, ref device);
-                DataObjectBase button = words.Length == 2 ? (parameters as DataObjectContainerBase)?.GetDataObject(words[1]) : null;
+                DataObjectBase button = words.Length == 2 ? CurrentTree.Parameters.GetDataObject(words[1]) : null;
                 if (button == null || (button.GetAttribute<MethodDependencyAttribute>() == null && button.GetAttribute<OpenModuleAttribute>() == null))
                 {
                     press(words);
                     return;
                 }
-                Press(button, (DataObjectContainerBase)parameters, device);
+                Press(button);
                 if (button.GetAttribute<JumpToMenuAttribute>() != null)
                 {
                     press(words);
@@ -46,30 +40,25 @@ namespace Example
             commands["download"] = words => Transfer(false);
         }
 
-        private void Press(DataObjectBase button, DataObjectContainerBase parameters, SimulatedHartDevice device)
+        private void Press(DataObjectBase button)
         {
-            IMethodEventTarget target = new DelegateMethodEventTarget(
+            SimulatedHartDevice device = IsOnline ? Device : null;
+            MethodRunner runner = new MethodRunner(CurrentTree.Rules,
                 dataObject =>
                 {
                     if (device != null)
-                        device.ReadInto((DataObjectBase)dataObject);
+                        device.ReadInto(dataObject);
                 },
                 (dataObject, value) =>
                 {
                     // A method writes as the device's own procedure: the parameter's rules check the value,
                     // its read-only handling (meant for the user) does not stop the method.
-                    DataObjectBase written = (DataObjectBase)dataObject;
                     string message;
-                    if (!written.TrySetValue(value, out message))
-                    {
+                    bool written = device != null ? device.WriteFrom(dataObject, value, out message, false) : dataObject.TrySetValue(value, out message);
+                    if (!written)
                         output.WriteLine("refused: " + message);
-                        return false;
-                    }
-                    if (device != null)
-                        device.Write(SimulatedHartDevice.KeyOf(written), written.ObjectValue);
-                    return true;
+                    return written;
                 });
-            MethodRunner runner = new MethodRunner((owner, name) => parameters.GetDataObject(name), target, null);
             MethodRunResult result;
             try
             {
@@ -92,12 +81,12 @@ namespace Example
 
         private void Transfer(bool upload)
         {
-            UpDownloadPortBase port = Module.Ports.OfType<UpDownloadPortBase>().FirstOrDefault();
-            if (port == null || !Module.IsOnline)
+            if (!Module.IsOnline)
             {
                 output.WriteLine("not connected: connect first");
                 return;
             }
+            UpDownloadPortBase port = Module.Ports.OfType<UpDownloadPortBase>().First();
             port.ProgressOutput = text => output.WriteLine("progress: " + text);
             string name = upload ? "upload" : "download";
             UpDownloadResult result = upload ? port.Upload() : port.Download();

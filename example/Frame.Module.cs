@@ -2,9 +2,6 @@ using System;
 using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Infrastructure.AsynchronousExecution;
@@ -31,7 +28,7 @@ namespace Example
         /// <summary>True when the commands work on the device: connected (identification passed) and not switched to offline.</summary>
         public bool IsOnline
         {
-            get { return Module != null && Module.IsOnline && !WorkOffline; }
+            get { return Module.IsOnline && !WorkOffline; }
         }
 
         /// <summary>The online device model (OnlineDeviceModelDataset) of the main port.</summary>
@@ -107,16 +104,6 @@ namespace Example
             };
         }
 
-        partial void FindParameterContext(ref object parameters, ref SimulatedHartDevice device)
-        {
-            parameters = CurrentTree.Parameters;
-            device = IsOnline ? Device : null;
-        }
-
-        partial void FindRules(ref DependencyEngine rules)
-        {
-            rules = CurrentTree.Rules;
-        }
     }
 
     /// <summary>The frame's communication with the simulated device, as the module sees it.</summary>

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Reflection;
-using CoDIA.Device;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace Example
 {
@@ -18,16 +17,6 @@ namespace Example
     /// </summary>
     public partial class Frame
     {
-        /// <summary>
-        /// Filled in by the module part: the Parameters container of the current dataset (the online
-        /// dataset while connected and online, else the offline Dataset) and the connected device
-        /// (null when offline).
-        /// </summary>
-        partial void FindParameterContext(ref object parameters, ref SimulatedHartDevice device);
-
-        /// <summary>Filled in by the module part: the rule engine of the current dataset (reads and writes go through it).</summary>
-        partial void FindRules(ref DependencyEngine rules);
-
         partial void RegisterParameterCommands()
         {
             commands["get"] = words =>
@@ -37,12 +26,12 @@ namespace Example
                     output.WriteLine("usage: get NAME");
                     return;
                 }
-                DataObjectBase parameter = FindParameter(words[1], out DependencyEngine rules);
+                DataObjectBase parameter = FindParameter(words[1]);
                 if (parameter == null)
                 {
                     return;
                 }
-                rules.Refresh(parameter);
+                CurrentTree.Rules.Refresh(parameter);
                 output.WriteLine(Describe(parameter));
             };
             commands["set"] = words =>
@@ -52,11 +41,12 @@ namespace Example
                     output.WriteLine("usage: set NAME VALUE");
                     return;
                 }
-                DataObjectBase parameter = FindParameter(words[1], out DependencyEngine rules);
+                DataObjectBase parameter = FindParameter(words[1]);
                 if (parameter == null)
                 {
                     return;
                 }
+                DependencyEngine rules = CurrentTree.Rules;
                 string value = string.Join(" ", words, 2, words.Length - 2);
                 // What the rules changed, one entry per data object: its new value and the attributes they changed.
                 var changes = new List<KeyValuePair<string, List<string>>>();
@@ -81,7 +71,7 @@ namespace Example
                         list.Add(change);
                     }
                 };
-                DataObjectContainerBase container = FindParameterContainer();
+                DataObjectContainerBase container = CurrentTree.Parameters;
                 container.DataObjectValueChanged += note;
                 container.DataObjectAttributeChanged += note;
                 string message;
@@ -108,29 +98,10 @@ namespace Example
             };
         }
 
-        /// <summary>The Parameters container of the current dataset.</summary>
-        private DataObjectContainerBase FindParameterContainer()
+        /// <summary>Finds a parameter by name ("X", "X[i].X") in the Parameters container of the current dataset.</summary>
+        private DataObjectBase FindParameter(string name)
         {
-            object parameters = null;
-            SimulatedHartDevice device = null;
-            FindParameterContext(ref parameters, ref device);
-            return (DataObjectContainerBase)parameters;
-        }
-
-        /// <summary>Finds a parameter by name ("X", "Parameters.X", "X[i].X") in the current dataset.</summary>
-        private DataObjectBase FindParameter(string name, out DependencyEngine rules)
-        {
-            object parameters = null;
-            SimulatedHartDevice device = null;
-            rules = null;
-            FindParameterContext(ref parameters, ref device);
-            FindRules(ref rules);
-            if (parameters == null || rules == null)
-            {
-                output.WriteLine("no dataset: connect (online) or offline first");
-                return null;
-            }
-            DataObjectBase parameter = (parameters as DataObjectContainerBase)?.GetDataObject(name);
+            DataObjectBase parameter = CurrentTree.Parameters.GetDataObject(name);
             if (parameter == null)
             {
                 output.WriteLine("unknown parameter: " + name);
@@ -141,14 +112,7 @@ namespace Example
         /// <summary>One line: name, label, value (with the enum item's text), unit, range, and whether it is read-only or hidden.</summary>
         private static string Describe(DataObjectBase parameter)
         {
-            string value = Convert.ToString(parameter.ObjectValue, CultureInfo.InvariantCulture);
-            MethodInfo currentItem = parameter.GetType().GetMethod("GetCurrentItem", Type.EmptyTypes);
-            object item = currentItem?.Invoke(parameter, null);
-            if (item != null)
-            {
-                value += " (" + item + ")";
-            }
-            string text = string.Format(CultureInfo.InvariantCulture, "{0}: {1} = {2}", parameter.Name, parameter.Label, value);
+            string text = string.Format(CultureInfo.InvariantCulture, "{0}: {1} = {2}", parameter.Name, parameter.Label, MenuNavigator.ValueText(parameter));
             if (parameter.Unit != null && parameter.Unit.ToString().Length > 0)
             {
                 text += " " + parameter.Unit;

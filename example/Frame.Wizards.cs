@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace Example
@@ -65,20 +62,10 @@ namespace Example
                 set(words);
                 if (wizardHost != null && wizardHost.Current != null)
                 {
-                    wizardHost.Current.ArgumentChanged(null);
+                    wizardHost.Current.ArgumentChanged();
                     ShowWizard(wizardHost, null);
                 }
             };
-        }
-
-        private Action<string[]> Previous(string command)
-        {
-            Action<string[]> previous;
-            if (commands.TryGetValue(command, out previous))
-            {
-                return previous;
-            }
-            return words => output.WriteLine(Usage);
         }
 
         /// <summary>
@@ -88,27 +75,21 @@ namespace Example
         /// </summary>
         private WizardHost Wizards()
         {
-            if (Module == null)
+            if (wizardHost == null || wizardHost.Tree != CurrentTree)
             {
-                output.WriteLine("no module loaded");
-                return null;
-            }
-            DataObjectToplevelTreenode tree = CurrentTree;
-            if (wizardHost == null || !ReferenceEquals(wizardHost.MenuContainer, tree.Root))
-            {
-                wizardHost = new WizardHost(tree.Root, tree.Rules, path => tree.Find(path));
+                wizardHost = new WizardHost(CurrentTree);
             }
             return wizardHost;
         }
 
         private void Step(EButtonType type, Action<string[]> menu)
         {
-            if (wizardHost == null || wizardHost.Current == null || Wizards() == null || wizardHost.Current == null)
+            WizardContainer wizard = Wizards().Current;
+            if (wizard == null)
             {
                 output.WriteLine("no wizard open");
                 return;
             }
-            WizardContainer wizard = wizardHost.Current;
             int page = wizard.CurrentPage + 1;
             if (!wizardHost.Press(type))
             {
@@ -127,7 +108,7 @@ namespace Example
         private void ShowWizard(WizardHost host, Action<string[]> menu)
         {
             WizardContainer wizard = host.Current;
-            string page = WizardHost.PageName(wizard.CurrentPageItem);
+            string page = wizard.CurrentPageName;
             List<string> buttons = new List<string>();
             foreach (EButtonType type in new[] { EButtonType.Previous, EButtonType.Next, EButtonType.Abort })
             {

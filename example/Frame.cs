@@ -43,6 +43,17 @@ namespace Example
                 output.WriteLine(Usage);
         }
 
+        /// <summary>The command a part registered before this one (a part that serves only some lines of a command passes the others on), or the usage line.</summary>
+        private Action<string[]> Previous(string command)
+        {
+            Action<string[]> previous;
+            if (commands.TryGetValue(command, out previous))
+            {
+                return previous;
+            }
+            return words => output.WriteLine(Usage);
+        }
+
         public void Run(TextReader input)
         {
             string line;

@@ -22,11 +22,6 @@ namespace CoDIA.Device
         public ushort DeviceType { get; }
         public byte DeviceRevision { get; }
 
-        public bool Holds(string parameter)
-        {
-            return values.ContainsKey(parameter);
-        }
-
         /// <summary>The value the device holds for the parameter; the first read of a parameter finds its default.</summary>
         public object Read(string parameter, object defaultValue)
         {
@@ -44,7 +39,7 @@ namespace CoDIA.Device
         }
 
         /// <summary>The key of a data object on the device: its tag (container path) or else its name.</summary>
-        public static string KeyOf(DataObjectBase dataObject)
+        private static string KeyOf(DataObjectBase dataObject)
         {
             return string.IsNullOrEmpty(dataObject.Tag) ? dataObject.Name : dataObject.Tag;
         }
@@ -57,11 +52,12 @@ namespace CoDIA.Device
 
         /// <summary>
         /// Writes a value through a data object: the data object's rules check it first, a refused
-        /// value is neither stored nor sent and the device keeps what it held.
+        /// value is neither stored nor sent and the device keeps what it held. A user's write is
+        /// refused for a read-only parameter; the device's own procedures (methods) write it.
         /// </summary>
-        public bool WriteFrom(DataObjectBase dataObject, object value, out string message)
+        public bool WriteFrom(DataObjectBase dataObject, object value, out string message, bool byUser = true)
         {
-            if (!dataObject.IsDeviceWritable)
+            if (byUser && !dataObject.IsDeviceWritable)
             {
                 message = (dataObject.Tag ?? dataObject.Name) + ": the parameter is read-only";
                 return false;

@@ -1,8 +1,7 @@
-// Stand-in for the host framework: menu and image data objects. A menu takes style, access, label,
+// Stand-in for the host framework: menu and image data objects. A menu takes style, label,
 // user-level validity and its item list from its attributes; its rules switch items on and off.
 using System;
 using System.Collections.Generic;
-using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -38,7 +37,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDMenuDataObject : ValuelessDataObject
     {
         private readonly Dictionary<int, bool> itemValidity = new Dictionary<int, bool>();
-        private readonly Dictionary<int, bool> itemPrintability = new Dictionary<int, bool>();
 
         public EDDMenuDataObject(AttributesProvider attributes) : base(attributes)
         {
@@ -47,43 +45,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>The style name ("Menu", "Page", "HELPPAGE", "WizardStartPage"...).</summary>
         public string Style { get { return GetAttribute<ConstantEDDMenuStyleAttribute>()?.Style; } }
 
-        public EnumMenuMethodAccess Access
-        {
-            get
-            {
-                ConstantEDDMenuAccessAttribute access = GetAttribute<ConstantEDDMenuAccessAttribute>();
-                return access == null ? EnumMenuMethodAccess.None : access.Access;
-            }
-        }
-
         public bool IsEntryRoot { get { return GetAttribute<ConstantEDDMenuEntryRootAttribute>() != null; } }
-
-        public bool IsHelpPage { get { return string.Equals(Style, "HELPPAGE", StringComparison.OrdinalIgnoreCase); } }
 
         /// <summary>The least user level that shows this menu, or null when it has no such limit.</summary>
         public UserLevelValidityAttribute UserLevelValidity { get { return GetAttribute<UserLevelValidityAttribute>(); } }
 
-        /// <summary>The provider class of the items (constant or dynamic list).</summary>
-        public Type ItemsListType
-        {
-            get
-            {
-                ConstantEDDMenuValueListAttribute constant = GetAttribute<ConstantEDDMenuValueListAttribute>();
-                if (constant != null)
-                {
-                    return constant.ProviderType;
-                }
-                DynamicEDDMenuValueListAttribute dynamic = GetAttribute<DynamicEDDMenuValueListAttribute>();
-                return dynamic == null ? null : dynamic.ProviderType;
-            }
-        }
-
-        public bool IsDynamicList { get { return GetAttribute<DynamicEDDMenuValueListAttribute>() != null; } }
-
-        /// <summary>The items of this menu, from a new instance of its provider class.</summary>
+        /// <summary>The items of this menu, from a new instance of its provider class (constant or dynamic list).</summary>
         public MenuListItem[] GetItems()
         {
-            Type type = ItemsListType;
+            Type type = GetAttribute<ConstantEDDMenuValueListAttribute>()?.ProviderType ?? GetAttribute<DynamicEDDMenuValueListAttribute>()?.ProviderType;
             if (type == null)
             {
                 return new MenuListItem[0];
@@ -98,9 +68,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             OnAttributeChanged("MenuItems");
         }
 
+        /// <summary>Nothing is printed here: only the change is published.</summary>
         public void SetItemPrintability(int index, bool isPrintable)
         {
-            itemPrintability[index] = isPrintable;
             OnAttributeChanged("MenuItems");
         }
 
@@ -115,20 +85,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             if (dynamic != null && index < dynamic.Validity.Length)
             {
                 return dynamic.Validity[index];
-            }
-            return true;
-        }
-
-        public bool IsItemPrintable(int index)
-        {
-            if (itemPrintability.TryGetValue(index, out bool printable))
-            {
-                return printable;
-            }
-            DynamicEDDMenuValueListAttribute dynamic = GetAttribute<DynamicEDDMenuValueListAttribute>();
-            if (dynamic != null && index < dynamic.Printability.Length)
-            {
-                return dynamic.Printability[index];
             }
             return true;
         }
@@ -152,7 +108,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
                     ConstantEDDImagePathAttribute attribute = GetAttribute<ConstantEDDImagePathAttribute>();
                     if (attribute != null)
                     {
-                        return new LocalizedImageValue(attribute.ResourceSet, attribute.File);
+                        return new LocalizedImageValue(null, attribute.File);
                     }
                 }
                 return path;

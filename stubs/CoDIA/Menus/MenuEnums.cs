@@ -4,10 +4,9 @@ using System;
 
 namespace CoDIA.Extension.EDDDataTypes
 {
-    /// <summary>The style of a menu (the first eight values are the ones src writes as casts).</summary>
+    /// <summary>The style of a menu (src writes the values 2, 3, 5, 6 and 7 as casts).</summary>
     public enum EnumMenuStyle
     {
-        None = 0,
         Menu = 1,
         Page = 2,
         Window = 3,

@@ -1,6 +1,6 @@
-// Stand-in for the host framework: the items of a menu list. Each item keeps what src hands it;
-// the menu tree (MenuTree.cs) resolves the names against the containers.
-using System;
+// Stand-in for the host framework: the items of a menu list. Each item keeps the name it refers to and
+// whether it is read-only (texts keep their text); the menu view resolves the names in the dataset.
+// Sizes, fonts and the other flags are not used here.
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
@@ -15,41 +15,31 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             String = 0,
         }
 
-        protected MenuListItem(MenuListItemAttribute attributes)
+        protected MenuListItem(string reference, MenuListItemAttribute attributes)
         {
-            Attributes = attributes;
+            Reference = reference;
+            IsReadOnly = (attributes & MenuListItemAttribute.ReadOnly) != 0;
         }
 
-        public MenuListItemAttribute Attributes { get; private set; }
-
         /// <summary>The name the item refers to (a menu, image, parameter or method), or null.</summary>
-        public virtual string Reference { get { return null; } }
+        public string Reference { get; private set; }
 
-        public bool IsReadOnly { get { return (Attributes & MenuListItemAttribute.ReadOnly) != 0; } }
+        public bool IsReadOnly { get; private set; }
     }
 
     /// <summary>A sub-menu: names a menu field of the same container.</summary>
     public class MenuMenuListItem : MenuListItem
     {
-        public MenuMenuListItem(string menuName) : base(MenuListItemAttribute.None)
+        public MenuMenuListItem(string menuName) : base(menuName, MenuListItemAttribute.None)
         {
-            MenuName = menuName;
         }
-
-        public string MenuName { get; private set; }
-        public override string Reference { get { return MenuName; } }
     }
 
     /// <summary>A parameter: a name of the Parameters container ("X", "Parameters.X", "X[i].Y").</summary>
     public class ParameterMenuListItem : MenuListItem
     {
-        public ParameterMenuListItem(string parameterName) : this(parameterName, MenuListItemAttribute.None)
+        public ParameterMenuListItem(string parameterName, MenuListItemAttribute menuListItemAttributes = MenuListItemAttribute.None) : base(parameterName, menuListItemAttributes)
         {
-        }
-
-        public ParameterMenuListItem(string parameterName, MenuListItemAttribute menuListItemAttributes) : base(menuListItemAttributes)
-        {
-            ParameterName = parameterName;
         }
 
         public ParameterMenuListItem(int flags, MenuListItemAttribute menuListItemAttributes, string parameterName) : this(parameterName, menuListItemAttributes)
@@ -59,28 +49,17 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ParameterMenuListItem(MenuListItemAttribute flags, MenuListItemAttribute menuListItemAttributes, string parameterName) : this(parameterName, menuListItemAttributes)
         {
         }
-
-        public string ParameterName { get; private set; }
-        public override string Reference { get { return ParameterName; } }
     }
 
     /// <summary>A button: names a method (button) parameter.</summary>
     public class MethodMenuListItem : MenuListItem
     {
-        public MethodMenuListItem(string methodName, int width = 150, int height = 20) : base(MenuListItemAttribute.None)
+        public MethodMenuListItem(string methodName, int width = 150, int height = 20) : base(methodName, MenuListItemAttribute.None)
         {
-            MethodName = methodName;
-            Width = width;
-            Height = height;
         }
-
-        public string MethodName { get; private set; }
-        public int Width { get; private set; }
-        public int Height { get; private set; }
-        public override string Reference { get { return MethodName; } }
     }
 
-    /// <summary>A text; the parameters it depends on are kept (its text is not re-formatted here).</summary>
+    /// <summary>A text; the parameters it depends on are not used here (its text is not re-formatted).</summary>
     public class StringMenuListItem : MenuListItem
     {
         public enum StringType
@@ -89,43 +68,37 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         }
 
         public StringMenuListItem(int flags, LocalizedString text, Font font, bool accessMode = false, params string[] dependentParameters)
-            : base((MenuListItemAttribute)flags)
+            : base(null, (MenuListItemAttribute)flags)
         {
             Text = text;
-            Font = font;
-            AccessMode = accessMode;
-            DependentParameters = dependentParameters ?? new string[0];
         }
 
         public StringMenuListItem(MenuListItemAttribute flags, LocalizedString text, Font font, bool accessMode = false, params string[] dependentParameters)
-            : this((int)flags, text, font, accessMode, dependentParameters)
+            : this((int)flags, text, font)
         {
         }
 
         public StringMenuListItem(MenuFlags flags, LocalizedString text, Font font, bool accessMode = false, params string[] dependentParameters)
-            : this((int)flags, text, font, accessMode, dependentParameters)
+            : this((int)flags, text, font)
         {
         }
 
         public StringMenuListItem(StringListStyle flags, LocalizedString text, Font font, bool accessMode = false, params string[] dependentParameters)
-            : this((int)flags, text, font, accessMode, dependentParameters)
+            : this((int)flags, text, font)
         {
         }
 
         public StringMenuListItem(ListItemContentType flags, LocalizedString text, Font font, bool accessMode = false, params string[] dependentParameters)
-            : this((int)flags, text, font, accessMode, dependentParameters)
+            : this((int)flags, text, font)
         {
         }
 
         public StringMenuListItem(StringType flags, LocalizedString text, Font font, bool accessMode = false, params string[] dependentParameters)
-            : this((int)flags, text, font, accessMode, dependentParameters)
+            : this((int)flags, text, font)
         {
         }
 
         public LocalizedString Text { get; private set; }
-        public Font Font { get; private set; }
-        public bool AccessMode { get; private set; }
-        public string[] DependentParameters { get; private set; }
     }
 
     /// <summary>An image: names an image field of the same container.</summary>
@@ -136,58 +109,47 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Graphic = 0,
         }
 
-        public ImageMenuListItem(string imageName) : base(MenuListItemAttribute.None)
-        {
-            ImageName = imageName;
-        }
-
-        public ImageMenuListItem(int flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : base(attributes)
-        {
-            ImageName = image == null ? null : image.Reference;
-            Inline = inline;
-        }
-
-        public ImageMenuListItem(MenuListItemAttribute flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image, inline)
+        public ImageMenuListItem(string imageName) : base(imageName, MenuListItemAttribute.None)
         {
         }
 
-        public ImageMenuListItem(MenuFlags flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image, inline)
+        public ImageMenuListItem(int flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : base(image == null ? null : image.Reference, attributes)
         {
         }
 
-        public ImageMenuListItem(MenuStyle flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image, inline)
+        public ImageMenuListItem(MenuListItemAttribute flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image)
         {
         }
 
-        public ImageMenuListItem(MenuImageType flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image, inline)
+        public ImageMenuListItem(MenuFlags flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image)
         {
         }
 
-        public ImageMenuListItem(ListItemContentType flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image, inline)
+        public ImageMenuListItem(MenuStyle flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image)
         {
         }
 
-        public string ImageName { get; private set; }
-        public bool Inline { get; private set; }
-        public override string Reference { get { return ImageName; } }
+        public ImageMenuListItem(MenuImageType flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image)
+        {
+        }
+
+        public ImageMenuListItem(ListItemContentType flags, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool inline = false) : this((int)flags, attributes, image)
+        {
+        }
     }
 
     /// <summary>A chart of a parameter.</summary>
     public class ChartMenuListItem : MenuListItem
     {
-        public ChartMenuListItem(string parameterName) : base(MenuListItemAttribute.None)
+        public ChartMenuListItem(string parameterName) : base(parameterName, MenuListItemAttribute.None)
         {
-            ParameterName = parameterName;
         }
-
-        public string ParameterName { get; private set; }
-        public override string Reference { get { return ParameterName; } }
     }
 
     /// <summary>A column break.</summary>
     public class ColumnbreakMenuListItem : MenuListItem
     {
-        public ColumnbreakMenuListItem(int flags = 0) : base((MenuListItemAttribute)flags)
+        public ColumnbreakMenuListItem(int flags = 0) : base(null, (MenuListItemAttribute)flags)
         {
         }
     }

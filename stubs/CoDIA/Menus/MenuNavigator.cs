@@ -1,5 +1,5 @@
 // Stand-in for the host framework's menu view: builds the pages of a menu tree from a dataset whose
-// container holds the menus (and a "Parameters" container field). Nothing is drawn: a page is a
+// root holds the menus (and a "Parameters" container field). Nothing is drawn: a page is a
 // list of entries with label, value, unit and visibility.
 using System;
 using System.Collections.Generic;
@@ -7,8 +7,7 @@ using System.Globalization;
 using System.Reflection;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -24,9 +23,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public string Value { get; set; }
         public string Unit { get; set; }
         public bool IsVisible { get; set; }
-        public bool IsPrintable { get; set; }
         public bool IsReadOnly { get; set; }
-        public MenuListItem Item { get; set; }
 
         /// <summary>The menu, image or parameter data object the entry names (null for texts and names nothing answers to).</summary>
         public DataObjectBase Target { get; set; }
@@ -56,27 +53,24 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     /// <summary>
     /// The menus of one dataset: finds the root (ConstantEDDMenuEntryRootAttribute), a menu by name, and the page of
-    /// a menu. Item names resolve in the menu container first, then in its Parameters container; menus whose
-    /// UserLevelValidityAttribute is above the local user level are left out of a page.
+    /// a menu. Item names resolve as the dataset resolves them (the root first, then its Parameters container); menus
+    /// whose UserLevelValidityAttribute is above the local user level are left out of a page.
     /// </summary>
     public class MenuNavigator
     {
-        public MenuNavigator(DataObjectContainerBase menuContainer)
+        public MenuNavigator(DataObjectToplevelTreenode tree)
         {
-            MenuContainer = menuContainer;
-            FieldInfo field = menuContainer.GetType().GetField("Parameters", BindingFlags.Public | BindingFlags.Instance);
-            Parameters = field == null ? null : field.GetValue(menuContainer) as DataObjectContainerBase;
+            Tree = tree;
         }
 
-        public DataObjectContainerBase MenuContainer { get; private set; }
-        public DataObjectContainerBase Parameters { get; private set; }
+        public DataObjectToplevelTreenode Tree { get; private set; }
 
         /// <summary>The menu marked as the root of the tree (null if there is none).</summary>
         public EDDMenuDataObject Root
         {
             get
             {
-                foreach (DataObjectBase dataObject in MenuContainer.DataObjects.Values)
+                foreach (DataObjectBase dataObject in Tree.Root.DataObjects.Values)
                 {
                     EDDMenuDataObject menu = dataObject as EDDMenuDataObject;
                     if (menu != null && menu.IsEntryRoot)
@@ -90,30 +84,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDMenuDataObject FindMenu(string name)
         {
-            return MenuContainer.GetDataObject(name) as EDDMenuDataObject;
-        }
-
-        /// <summary>A name of a list item: the menu container first, then the Parameters container.</summary>
-        public DataObjectBase Resolve(string name)
-        {
-            if (string.IsNullOrEmpty(name))
-            {
-                return null;
-            }
-            if (name.StartsWith("$.", StringComparison.Ordinal))
-            {
-                name = name.Substring(2);
-            }
-            if (Parameters != null && name.StartsWith("Parameters.", StringComparison.Ordinal))
-            {
-                return Parameters.GetDataObject(name.Substring("Parameters.".Length));
-            }
-            DataObjectBase found = MenuContainer.GetDataObject(name);
-            if (found == null && Parameters != null)
-            {
-                found = Parameters.GetDataObject(name);
-            }
-            return found;
+            return Tree.Root.GetDataObject(name) as EDDMenuDataObject;
         }
 
         /// <summary>Whether the user level lets the menu be shown: the value of its user level parameter is at least its level.</summary>
@@ -124,7 +95,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 return true;
             }
-            DataObjectBase level = Resolve(validity.UserLevelParameter);
+            DataObjectBase level = Tree.Find(validity.UserLevelParameter);
             if (level == null || level.ObjectValue == null)
             {
                 return true;
@@ -142,7 +113,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
                 MenuPageEntry entry = Describe(items[i]);
                 entry.Index = i;
                 entry.IsVisible = entry.IsVisible && menu.IsItemValid(i);
-                entry.IsPrintable = menu.IsItemPrintable(i);
                 EDDMenuDataObject subMenu = entry.Target as EDDMenuDataObject;
                 if (subMenu != null && !IsAllowed(subMenu))
                 {
@@ -155,8 +125,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         private MenuPageEntry Describe(MenuListItem item)
         {
-            MenuPageEntry entry = new MenuPageEntry { Item = item, IsVisible = true, IsReadOnly = item.IsReadOnly, Name = item.Reference };
-            entry.Target = Resolve(item.Reference);
+            MenuPageEntry entry = new MenuPageEntry { IsVisible = true, IsReadOnly = item.IsReadOnly, Name = item.Reference };
+            entry.Target = Tree.Find(item.Reference);
             if (item is MenuMenuListItem)
             {
                 entry.Kind = "menu";
@@ -203,18 +173,21 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             }
             if (entry.Kind == "parameter")
             {
-                entry.Value = Convert.ToString(target.ObjectValue, CultureInfo.InvariantCulture);
-                MethodInfo currentItem = target.GetType().GetMethod("GetCurrentItem", Type.EmptyTypes);
-                object enumItem = currentItem == null ? null : currentItem.Invoke(target, null);
-                if (enumItem != null)
-                {
-                    entry.Value += " (" + enumItem + ")";
-                }
+                entry.Value = ValueText(target);
                 entry.Unit = target.Unit == null ? null : target.Unit.ToString();
                 entry.IsReadOnly = entry.IsReadOnly || !target.IsDeviceWritable;
             }
             entry.IsVisible = target.IsVisible;
             return entry;
+        }
+
+        /// <summary>The value as the frame shows it, with the text of the current item of an enumeration.</summary>
+        public static string ValueText(DataObjectBase parameter)
+        {
+            string value = Convert.ToString(parameter.ObjectValue, CultureInfo.InvariantCulture);
+            MethodInfo currentItem = parameter.GetType().GetMethod("GetCurrentItem", Type.EmptyTypes);
+            object item = currentItem == null ? null : currentItem.Invoke(parameter, null);
+            return item == null ? value : value + " (" + item + ")";
         }
 
         private static void LocalizedStringText(global::CoDIA.Infrastructure.Localization.LocalizedString text, MenuPageEntry entry)

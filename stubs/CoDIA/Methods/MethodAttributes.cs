@@ -3,17 +3,13 @@ using System;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
-    /// <summary>Binds a button to its Button_X_Method class and the data objects handed to it, in order.</summary>
-    public class MethodDependencyAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    /// <summary>Binds a button to its Button_X_Method class and the data objects handed to it, in order (named as in a DependencyAttribute).</summary>
+    public class MethodDependencyAttribute : DependencyAttribute
     {
         public MethodDependencyAttribute(Type methodType, params string[] argumentNames)
+            : base(methodType, argumentNames)
         {
-            MethodType = methodType;
-            ArgumentNames = argumentNames ?? new string[0];
         }
-
-        public Type MethodType { get; private set; }
-        public string[] ArgumentNames { get; private set; }
     }
 }
 

@@ -1,7 +1,4 @@
 // Stand-in for the host framework: button method dependencies and the events they return.
-using System;
-using System.Collections.Generic;
-
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method
 {
     /// <summary>Base of every Button_X_Method: bound to the button and to the data objects named in its MethodDependencyAttribute.</summary>
@@ -11,91 +8,47 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependen
         protected object[] _arguments = new object[0];
 
         /// <summary>Binds the button and the arguments, in the order of the names.</summary>
-        public void Bind(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject dataObject, object[] arguments)
+        internal void Bind(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject dataObject, object[] arguments)
         {
             DataObject = dataObject;
-            _arguments = arguments ?? new object[0];
+            _arguments = arguments;
         }
 
         public abstract EventBase[] ExecuteMethod();
     }
 
-    /// <summary>What the host does on the device: read one data object, or write one value to it.</summary>
-    public interface IMethodEventTarget
-    {
-        void Read(object dataObject);
-
-        /// <summary>False when the write was refused (the device keeps its value).</summary>
-        bool Write(object dataObject, object value);
-    }
-
-    /// <summary>One step of a method: runs against the device when its condition allows.</summary>
-    public abstract class EventBase
+    /// <summary>One step of a method: read one data object from the device, or write one value to it when its condition allows.</summary>
+    public class EventBase
     {
         public delegate bool ExecuteConditionDelegate();
 
-        protected EventBase(object dataObject, ExecuteConditionDelegate condition)
+        internal EventBase(object dataObject, bool isWrite, object value, ExecuteConditionDelegate condition)
         {
             DataObject = dataObject;
+            IsWrite = isWrite;
+            Value = value;
             ExecuteCondition = condition;
         }
 
         public object DataObject { get; private set; }
-        public ExecuteConditionDelegate ExecuteCondition { get; private set; }
-
-        /// <summary>Runs the step; false when its condition answered false and it was skipped.</summary>
-        public bool Execute(IMethodEventTarget target)
-        {
-            if (ExecuteCondition != null && !ExecuteCondition())
-            {
-                return false;
-            }
-            Run(target);
-            return true;
-        }
-
-        protected abstract void Run(IMethodEventTarget target);
-    }
-
-    public class ReadingEvent : EventBase
-    {
-        public ReadingEvent(object dataObject) : base(dataObject, null) { }
-
-        protected override void Run(IMethodEventTarget target) { target.Read(DataObject); }
-
-        public override string ToString() { return "Read"; }
-    }
-
-    public class WritingEvent : EventBase
-    {
-        public WritingEvent(object dataObject, object value, ExecuteConditionDelegate condition) : base(dataObject, condition)
-        {
-            Value = value;
-        }
+        public bool IsWrite { get; private set; }
 
         /// <summary>A value, or a data object whose value is copied at the time of the write.</summary>
         public object Value { get; private set; }
 
-        protected override void Run(IMethodEventTarget target) { target.Write(DataObject, Value); }
-
-        public override string ToString() { return "Write"; }
+        public ExecuteConditionDelegate ExecuteCondition { get; private set; }
     }
 
     public static class CreateEventFor
     {
         public static EventBase Reading(object dataObject)
         {
-            return new ReadingEvent(dataObject);
+            return new EventBase(dataObject, false, null, null);
         }
 
-        public static EventBase Writing(object dataObject, object value)
+        public static EventBase Writing(object dataObject, object value, EventBase.ExecuteConditionDelegate condition = null)
         {
-            return new WritingEvent(dataObject, value, null);
-        }
-
-        public static EventBase Writing(object dataObject, object value, EventBase.ExecuteConditionDelegate condition)
-        {
-            return new WritingEvent(dataObject, value, condition);
+            return new EventBase(dataObject, true, value, condition);
         }
     }
 }

@@ -3,9 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method
@@ -16,29 +14,28 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependen
         public string OpenedModule { get; set; }
         public Type MethodType { get; set; }
         public List<string> Steps { get; } = new List<string>();
-        public List<object> Written { get; } = new List<object>();
     }
 
     /// <summary>
-    /// Runs a button: its MethodDependencyAttribute names the method class and its arguments; the method is
-    /// created, bound (button, arguments in the order of the names), ExecuteMethod() runs and then its events
-    /// in order. A write whose condition answers false is skipped. The rules that depend on the written
-    /// parameters run afterwards.
+    /// Runs a button: its MethodDependencyAttribute names the method class and its arguments (resolved as the
+    /// dataset's rule engine resolves names); the method is created, bound (button, arguments in the order of the
+    /// names), ExecuteMethod() runs and then its events in order. A write whose condition answers false is skipped.
+    /// The rules that depend on the written parameters follow their value changes.
     /// </summary>
     public class MethodRunner
     {
-        private readonly Func<object, string, object> resolve;
-        private readonly IMethodEventTarget target;
-        private readonly Action<object> afterWrite;
+        private readonly DependencyEngine rules;
+        private readonly Action<DataObjectBase> read;
+        private readonly Func<DataObjectBase, object, bool> write;
 
-        /// <param name="resolve">Finds the data object for a name, seen from the button.</param>
-        /// <param name="target">Reads from and writes to the device.</param>
-        /// <param name="afterWrite">Runs the rules that depend on a written data object (may be null).</param>
-        public MethodRunner(Func<object, string, object> resolve, IMethodEventTarget target, Action<object> afterWrite)
+        /// <param name="rules">The rule engine of the button's dataset (it resolves the argument names).</param>
+        /// <param name="read">Reads a data object from the device.</param>
+        /// <param name="write">Writes a plain value to a data object and the device; false when refused.</param>
+        public MethodRunner(DependencyEngine rules, Action<DataObjectBase> read, Func<DataObjectBase, object, bool> write)
         {
-            this.resolve = resolve;
-            this.target = target;
-            this.afterWrite = afterWrite;
+            this.rules = rules;
+            this.read = read;
+            this.write = write;
         }
 
         public MethodRunResult Press(DataObjectBase button)
@@ -50,104 +47,42 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependen
                 result.OpenedModule = openModule.ModuleName;
             }
             MethodDependencyAttribute method = button.GetAttribute<MethodDependencyAttribute>();
-            if (method == null || method.MethodType == null)
+            if (method == null)
             {
                 return result;
             }
-            result.MethodType = method.MethodType;
-            EDDMethodDependency dependency = (EDDMethodDependency)Activator.CreateInstance(method.MethodType, true);
-            object[] arguments = new object[method.ArgumentNames.Length];
+            result.MethodType = method.DependencyType;
+            EDDMethodDependency dependency = (EDDMethodDependency)Activator.CreateInstance(method.DependencyType, true);
+            object[] arguments = new object[method.DependsOnDataObjectNames.Length];
             for (int i = 0; i < arguments.Length; i++)
             {
-                arguments[i] = resolve(button, method.ArgumentNames[i]);
+                arguments[i] = rules.Resolve(button, method.DependsOnDataObjectNames[i]);
                 if (arguments[i] == null)
                 {
-                    throw new InvalidOperationException(method.MethodType.Name + ": unknown argument '" + method.ArgumentNames[i] + "'");
+                    throw new InvalidOperationException(method.DependencyType.Name + ": unknown argument '" + method.DependsOnDataObjectNames[i] + "'");
                 }
             }
             dependency.Bind(button as EDDMethodDataObject, arguments);
-            RecordingTarget recorder = new RecordingTarget(target, result);
             foreach (EventBase step in dependency.ExecuteMethod())
             {
-                if (!step.Execute(recorder))
+                DataObjectBase target = (DataObjectBase)step.DataObject;
+                if (step.ExecuteCondition != null && !step.ExecuteCondition())
                 {
-                    result.Steps.Add("skip " + NameOf(step.DataObject));
+                    result.Steps.Add("skip " + (target == null ? "(none)" : target.Name));
                 }
-            }
-            if (afterWrite != null)
-            {
-                foreach (object written in result.Written)
+                else if (step.IsWrite)
                 {
-                    afterWrite(written);
+                    object plain = DependencyEngine.Unwrap(step.Value);
+                    bool written = write(target, plain);
+                    result.Steps.Add((written ? "write " : "refused write ") + target.Name + " = " + Convert.ToString(plain, CultureInfo.InvariantCulture));
+                }
+                else
+                {
+                    read(target);
+                    result.Steps.Add("read " + target.Name + " = " + Convert.ToString(target.ObjectValue, CultureInfo.InvariantCulture));
                 }
             }
             return result;
-        }
-
-        /// <summary>The plain value a write carries: the value of a source data object, or of a value object.</summary>
-        public static object PlainValue(object value)
-        {
-            DataObjectBase source = value as DataObjectBase;
-            return source != null ? source.ObjectValue : DependencyEngine.Unwrap(value);
-        }
-
-        public static string NameOf(object dataObject)
-        {
-            DataObjectBase d = dataObject as DataObjectBase;
-            return d == null ? "(none)" : d.Name;
-        }
-
-        private class RecordingTarget : IMethodEventTarget
-        {
-            private readonly IMethodEventTarget inner;
-            private readonly MethodRunResult result;
-
-            public RecordingTarget(IMethodEventTarget inner, MethodRunResult result)
-            {
-                this.inner = inner;
-                this.result = result;
-            }
-
-            public void Read(object dataObject)
-            {
-                inner.Read(dataObject);
-                result.Steps.Add("read " + NameOf(dataObject) + " = " + Convert.ToString(PlainValue(dataObject), CultureInfo.InvariantCulture));
-            }
-
-            public bool Write(object dataObject, object value)
-            {
-                object plain = PlainValue(value);
-                bool written = inner.Write(dataObject, plain);
-                result.Steps.Add((written ? "write " : "refused write ") + NameOf(dataObject) + " = " + Convert.ToString(plain, CultureInfo.InvariantCulture));
-                if (written && !result.Written.Contains(dataObject))
-                {
-                    result.Written.Add(dataObject);
-                }
-                return written;
-            }
-        }
-    }
-
-    /// <summary>Reads and writes through two delegates (the session's device access).</summary>
-    public class DelegateMethodEventTarget : IMethodEventTarget
-    {
-        private readonly Action<object> read;
-        private readonly Func<object, object, bool> write;
-
-        public DelegateMethodEventTarget(Action<object> read, Func<object, object, bool> write)
-        {
-            this.read = read;
-            this.write = write;
-        }
-
-        public void Read(object dataObject)
-        {
-            read(dataObject);
-        }
-
-        public bool Write(object dataObject, object value)
-        {
-            return write(dataObject, value);
         }
     }
 }

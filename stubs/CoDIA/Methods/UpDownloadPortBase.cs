@@ -6,10 +6,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
@@ -34,7 +31,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         {
             get
             {
-                SequenceExecutionResult failed = PreResult != null && !PreResult.IsSuccessful() ? PreResult : PostResult != null && !PostResult.IsSuccessful() ? PostResult : null;
+                SequenceExecutionResult failed = !PreResult.IsSuccessful() ? PreResult : PostResult != null && !PostResult.IsSuccessful() ? PostResult : null;
                 return failed == null ? null : failed.Result.ResponseCode.Message;
             }
         }
@@ -51,59 +48,44 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <summary>Progress text of the reboot wait.</summary>
         protected const string ProgressRebootingDevice = "Device is rebooting";
 
-        private readonly OnlineDeviceModelBase _sessionDataObjectContainer;
-        private readonly OfflineDeviceModelBase _upDownloadDataset;
+        private DataAccess _dataAccessServerOnline;
+        private DataAccess _dataAccessServerOffline;
 
         protected UpDownloadPortBase(OnlineDeviceModelBase sessionDataObjectContainer, OfflineDeviceModelBase upDownloadDataset)
         {
-            _sessionDataObjectContainer = sessionDataObjectContainer;
-            _upDownloadDataset = upDownloadDataset;
+            SessionDataObjectContainer = sessionDataObjectContainer;
         }
 
-        private OfflineDeviceModelBase _dataset;
-        private IDataAccessServer _dataAccessServerOnline;
-        private IDataAccessServer _dataAccessServerOffline;
-
-        /// <summary>The module's offline Dataset: the main port's, unless the host hands in another.</summary>
+        /// <summary>The module's offline Dataset (the main port's).</summary>
         public OfflineDeviceModelBase Dataset
         {
-            get { return _dataset ?? (MainPort == null ? null : MainPort.Dataset); }
-            set { _dataset = value; }
+            get { return MainPort.Dataset; }
         }
 
         /// <summary>The up/download session tree on the online side.</summary>
-        public OnlineDeviceModelBase SessionDataObjectContainer { get { return _sessionDataObjectContainer; } }
+        public OnlineDeviceModelBase SessionDataObjectContainer { get; private set; }
 
-        /// <summary>The up/download session tree on the offline side (its menus).</summary>
-        public OfflineDeviceModelBase UpDownloadDataset { get { return _upDownloadDataset; } }
-
-        /// <summary>Data access to the Dataset (by default: the main port's Dataset).</summary>
+        /// <summary>Data access to the Dataset.</summary>
         public IDataAccessServer DataAccessServerOffline
         {
-            get { return _dataAccessServerOffline ?? (_dataAccessServerOffline = new DatasetDataAccess(MainPort)); }
-            set { _dataAccessServerOffline = value; }
+            get { return _dataAccessServerOffline ?? (_dataAccessServerOffline = new DataAccess(false, null, MainPort)); }
         }
 
-        /// <summary>Data access to the device (by default: this port's online session tree, read from and written to the connected device).</summary>
+        /// <summary>Data access to the device: this port's online session tree, read from and written to the connected device.</summary>
         public IDataAccessServer DataAccessServerOnline
         {
-            get { return _dataAccessServerOnline ?? (_dataAccessServerOnline = new SessionDataAccess(_sessionDataObjectContainer as OnlineSessionBase, MainPort)); }
-            set { _dataAccessServerOnline = value; }
+            get { return Online; }
         }
 
-        /// <summary>Serves the port's online session; reads and writes go to the main port's connection.</summary>
-        private class SessionDataAccess : DataAccessServerOnlinePortBase
+        private DataAccess Online
         {
-            public SessionDataAccess(OnlineSessionBase session, IDeviceModelStaticMainPort mainPort) : base(false, session)
-            {
-                MainPort = mainPort;
-            }
+            get { return _dataAccessServerOnline ?? (_dataAccessServerOnline = new DataAccess(true, SessionDataObjectContainer, MainPort)); }
         }
 
-        /// <summary>Serves the main port's Dataset.</summary>
-        private class DatasetDataAccess : DataAccessServerOfflinePortBase
+        /// <summary>Serves a session tree (or the main port's Dataset); online reads and writes go to the main port's connection.</summary>
+        private class DataAccess : DataAccessServerPortBase
         {
-            public DatasetDataAccess(IDeviceModelStaticMainPort mainPort) : base(false)
+            public DataAccess(bool online, DeviceModelTreeBase session, IDeviceModelStaticMainPort mainPort) : base(online, session)
             {
                 MainPort = mainPort;
             }
@@ -144,10 +126,14 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             SetUpOrDownloadActive(true);
             try
             {
-                foreach (KeyValuePair<string, DataObjectBase> pair in DatasetObjects())
+                foreach (KeyValuePair<string, DataObjectBase> pair in Dataset.ToplevelTreenode.Parameters.GetAllDataObjects())
                 {
-                    string path = pair.Key;
-                    DataObjectBase deviceSide = SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode.Find(path);
+                    if (pair.Value.DatasetAffinity <= 0)
+                    {
+                        continue; // not part of the up/download dataset
+                    }
+                    string path = "Parameters." + pair.Key;
+                    DataObjectBase deviceSide = SessionDataObjectContainer.ToplevelTreenode.Find(path);
                     if (!upload && deviceSide != null && !deviceSide.IsDeviceWritable)
                     {
                         result.Skipped.Add(path);
@@ -168,45 +154,19 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         private void SetUpOrDownloadActive(bool active)
         {
-            foreach (DependencyEngine rules in new[] { Dataset == null ? null : Dataset.ToplevelTreenode.Rules, MainPort == null ? null : MainPort.OnlineDeviceModel.ToplevelTreenode.Rules })
-            {
-                if (rules != null)
-                {
-                    rules.UpOrDownloadActive = active;
-                }
-            }
-        }
-
-        /// <summary>The data objects of the Dataset that belong to the up/download dataset (dataset affinity set).</summary>
-        private IEnumerable<KeyValuePair<string, DataObjectBase>> DatasetObjects()
-        {
-            List<KeyValuePair<string, DataObjectBase>> list = new List<KeyValuePair<string, DataObjectBase>>();
-            DataObjectContainerBase parameters = Dataset == null ? null : Dataset.ToplevelTreenode.Parameters;
-            if (parameters != null)
-            {
-                foreach (KeyValuePair<string, DataObjectBase> pair in parameters.GetAllDataObjects())
-                {
-                    if (pair.Value.DatasetAffinity > 0)
-                    {
-                        list.Add(new KeyValuePair<string, DataObjectBase>("Parameters." + pair.Key, pair.Value));
-                    }
-                }
-            }
-            return list;
+            Dataset.ToplevelTreenode.Rules.UpOrDownloadActive = active;
+            MainPort.OnlineDeviceModel.ToplevelTreenode.Rules.UpOrDownloadActive = active;
         }
 
         private bool CopyFromDevice(string path)
         {
-            DataReference[] references = new DataReference[] { new DataReference(new DataObjectReferenceValue(path), 0) };
-            IDataAccessServerCached direct = DataAccessServerOnline as IDataAccessServerCached;
-            SequenceExecutionResult read = Request(id => { if (direct != null) direct.ReadDataObjectsRequestDirect(id, references); else DataAccessServerOnline.ReadDataObjectsRequest(id, references); });
+            SequenceExecutionResult read = Request(id => ReadFromDevice(id, new DataObjectReferenceValue(path)));
             DataAccessClientData.ReadDataObjectsResponse response = read.IsSuccessful() ? DataAccessClientData.ReadDataObjectsResponse.FromResult(read) : null;
-            if (response == null || response.DataObjects == null || response.DataObjects.Length != 1)
+            if (response == null)
             {
                 return false;
             }
-            DataContainer container = response.DataObjects[0] as DataContainer;
-            object value = container != null ? container.Value : response.DataObjects[0];
+            object value = ((DataContainer)response.DataObjects[0]).Value;
             WriteRequestData[] write = new WriteRequestData[] { new WriteRequestData(new DataObjectReferenceValue(path), 0, value) };
             return Request(id => DataAccessServerOffline.WriteDataObjectsRequest(id, write)).IsSuccessful();
         }
@@ -219,7 +179,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         private void ListMenu(string menuName, UpDownloadResult result)
         {
-            EDDMenuDataObject menu = Dataset == null ? null : Dataset.GetDataObject(menuName) as EDDMenuDataObject;
+            EDDMenuDataObject menu = Dataset.GetDataObject(menuName) as EDDMenuDataObject;
             if (menu == null)
             {
                 return;
@@ -248,23 +208,32 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <summary>Sends one request and gives its answer.</summary>
         private static SequenceExecutionResult Request(Action<RequestIdentifier> send)
         {
-            return RunSequence(context =>
+            return RunSequence(context => Ask(context, send));
+        }
+
+        /// <summary>Runs a sequence that sends one request (when there is one) and ends with its answer.</summary>
+        private static void Ask(SequenceContext context, Action<RequestIdentifier> send, params object[] sequenceParameters)
+        {
+            context.ContextInformation.SequenceFunction = c =>
             {
-                context.ContextInformation.SequenceFunction = c =>
+                if (c.ExecutionPosition == 0 && send != null)
                 {
-                    if (c.ExecutionPosition == 0)
+                    send(c.RequestIdentifier);
+                    c.Yield();
+                    if (c.WaitForResponse(1))
                     {
-                        send(c.RequestIdentifier);
-                        c.Yield();
-                        if (c.WaitForResponse(1))
-                        {
-                            return;
-                        }
+                        return;
                     }
-                    c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-                };
-                CoRoutine.ExecuteSequence(context, new object[0]);
-            });
+                }
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            };
+            CoRoutine.ExecuteSequence(context, sequenceParameters);
+        }
+
+        /// <summary>Reads one data object straight from the device (past any cache).</summary>
+        private void ReadFromDevice(RequestIdentifier requestIdentifier, DataObjectReferenceValue reference)
+        {
+            Online.ReadDataObjectsRequestDirect(requestIdentifier, new DataReference[] { new DataReference(reference, 0) });
         }
 
         /// <summary>Shows a progress indication for durationMs (the stand-in shows it and does not wait).</summary>
@@ -283,25 +252,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         }
 
         /// <summary>Reconnects after a device reset: reads the trigger parameter from the device again; its answer is the result.</summary>
-        protected virtual void Sequence_ReconnectAfterDeviceReset(SequenceContext context, DataObjectReferenceValue triggerReadParameter)
+        protected void Sequence_ReconnectAfterDeviceReset(SequenceContext context, DataObjectReferenceValue triggerReadParameter)
         {
-            context.ContextInformation.SequenceFunction = c =>
-            {
-                if (c.ExecutionPosition == 0 && triggerReadParameter != null && DataAccessServerOnline != null)
-                {
-                    DataReference[] references = new DataReference[] { new DataReference(triggerReadParameter, 0) };
-                    IDataAccessServerCached direct = DataAccessServerOnline as IDataAccessServerCached;
-                    if (direct != null) direct.ReadDataObjectsRequestDirect(c.RequestIdentifier, references);
-                    else DataAccessServerOnline.ReadDataObjectsRequest(c.RequestIdentifier, references);
-                    c.Yield();
-                    if (c.WaitForResponse(1))
-                    {
-                        return;
-                    }
-                }
-                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-            };
-            CoRoutine.ExecuteSequence(context, new object[] { triggerReadParameter });
+            Ask(context, triggerReadParameter == null ? null : new Action<RequestIdentifier>(id => ReadFromDevice(id, triggerReadParameter)), triggerReadParameter);
         }
     }
 }

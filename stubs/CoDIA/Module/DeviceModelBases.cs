@@ -1,7 +1,6 @@
 // Stand-in for the host framework: the online/offline device model and session bases the plug-in's containers derive from.
 using System;
 using System.Reflection;
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
@@ -17,7 +16,10 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
 
 namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees
 {
-    /// <summary>A data object tree whose top is a container; names resolve in it, then in its Parameters container.</summary>
+    /// <summary>
+    /// A data object tree whose top is a container: the one place where a dataset resolves a name (the rule engine,
+    /// the menus, the wizards and the data access ports use it). Names resolve in the root, then in its Parameters container.
+    /// </summary>
     public class DataObjectToplevelTreenode : IDataObjectToplevelTreenode
     {
         public DataObjectToplevelTreenode(DataObjectContainerBase root)
@@ -91,53 +93,37 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DefaultTrees
         public U8DataObject Id;
     }
 
-    /// <summary>Base of the online device model (the tree that mirrors the connected device).</summary>
-    public abstract class OnlineDeviceModelBase : DataObjectContainerBase
+    /// <summary>Base of the online and the offline device model: the host's dataset state and user, and the tree.</summary>
+    public abstract class DeviceModelTreeBase : DataObjectContainerBase
     {
-        private DataObjectToplevelTreenode _toplevelTreenode;
-
-        protected OnlineDeviceModelBase()
+        protected DeviceModelTreeBase(bool offline)
         {
-            AddChild("DatasetState", new DatasetStateContainer());
+            DatasetStateContainer state = new DatasetStateContainer();
+            if (offline)
+            {
+                state.IsOfflineDataset.SetValueFromDevice(true);
+            }
+            AddChild("DatasetState", state);
             AddChild("UserInformation", new UserInformationContainer());
+            ToplevelTreenode = new DataObjectToplevelTreenode(this);
         }
 
-        public DataObjectToplevelTreenode ToplevelTreenode
+        public DataObjectToplevelTreenode ToplevelTreenode { get; private set; }
+    }
+
+    /// <summary>Base of the online device model (the tree that mirrors the connected device).</summary>
+    public abstract class OnlineDeviceModelBase : DeviceModelTreeBase
+    {
+        protected OnlineDeviceModelBase() : base(false)
         {
-            get
-            {
-                if (_toplevelTreenode == null)
-                {
-                    _toplevelTreenode = new DataObjectToplevelTreenode(this);
-                }
-                return _toplevelTreenode;
-            }
         }
     }
 
     /// <summary>Base of the offline device model (the Dataset's tree).</summary>
-    public abstract class OfflineDeviceModelBase : DataObjectContainerBase
+    public abstract class OfflineDeviceModelBase : DeviceModelTreeBase
     {
-        private DataObjectToplevelTreenode _toplevelTreenode;
-
-        protected OfflineDeviceModelBase()
+        protected OfflineDeviceModelBase() : base(true)
         {
-            DatasetStateContainer state = new DatasetStateContainer();
-            state.IsOfflineDataset.SetValueFromDevice(true);
-            AddChild("DatasetState", state);
-            AddChild("UserInformation", new UserInformationContainer());
-        }
-
-        public DataObjectToplevelTreenode ToplevelTreenode
-        {
-            get
-            {
-                if (_toplevelTreenode == null)
-                {
-                    _toplevelTreenode = new DataObjectToplevelTreenode(this);
-                }
-                return _toplevelTreenode;
-            }
         }
     }
 
@@ -168,12 +154,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 
     public abstract class HARTOnlineDeviceModelBase : OnlineDeviceModelBase
     {
-        private readonly HARTDeviceIdentification _deviceIdentification = new HARTDeviceIdentification();
-
-        public HARTDeviceIdentification DeviceIdentification
-        {
-            get { return _deviceIdentification; }
-        }
+        public HARTDeviceIdentification DeviceIdentification { get; } = new HARTDeviceIdentification();
     }
 
     public abstract class HARTOfflineDeviceModelBase : OfflineDeviceModelBase

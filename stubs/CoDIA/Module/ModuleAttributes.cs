@@ -30,18 +30,13 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
         public string PortName { get; private set; }
     }
 
-    /// <summary>A service the port offers: its server and client interfaces.</summary>
+    /// <summary>A service the port offers (its server and client interfaces); the loader finds a port's services by its type.</summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class ProvidedServiceAttribute : Attribute
     {
         public ProvidedServiceAttribute(Type serverType, Type clientType)
         {
-            ServerType = serverType;
-            ClientType = clientType;
         }
-
-        public Type ServerType { get; private set; }
-        public Type ClientType { get; private set; }
     }
 
     /// <summary>A service the port needs from a component's port, handed in under a name.</summary>
@@ -96,19 +91,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             foreach (KeyValuePair<string, object> entry in _services)
             {
                 if (entry.Key == name && entry.Value is T)
-                {
-                    return (T)entry.Value;
-                }
-            }
-            return null;
-        }
-
-        /// <summary>The first service that implements T, or null.</summary>
-        public T Get<T>() where T : class
-        {
-            foreach (KeyValuePair<string, object> entry in _services)
-            {
-                if (entry.Value is T)
                 {
                     return (T)entry.Value;
                 }

@@ -2,11 +2,11 @@
 // services, initialisation, activation) and takes it online and offline.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
@@ -26,30 +26,20 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
     /// <summary>The frame's message boxes: prints title and text and answers as if the user pressed OK.</summary>
     public class FrameMessagingServer : IMessagingServer
     {
+        private readonly Action<string> _output;
+        private readonly List<RequestIdentifier> _open = new List<RequestIdentifier>();
+
         public FrameMessagingServer(Action<string> output)
         {
-            Output = output;
-            Messages = new List<string>();
+            _output = output;
         }
-
-        public Action<string> Output { get; set; }
-
-        /// <summary>Every message shown, as "title: text".</summary>
-        public List<string> Messages { get; private set; }
 
         /// <summary>When false, the box stays open until Answer() is called (the sequence waits).</summary>
         public bool AnswerAtOnce { get; set; } = true;
 
-        private readonly List<RequestIdentifier> _open = new List<RequestIdentifier>();
-
         public void ShowErrorMessageRequest(RequestIdentifier requestIdentifier, LocalizedStringValue title, LocalizedStringValue text)
         {
-            string message = title.ObjectValue + ": " + text.ObjectValue;
-            Messages.Add(message);
-            if (Output != null)
-            {
-                Output(message);
-            }
+            _output(title.ObjectValue + ": " + text.ObjectValue);
             if (AnswerAtOnce)
             {
                 requestIdentifier.Respond(CoDIAException.Success);
@@ -75,26 +65,21 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
     /// <summary>A frame service that answers nothing on its own (host data, bus parameters, data sync, communication queue).</summary>
     public class FrameService : IBaseSubscriptionServer, IDataSynchronizationServer, ITransactionManagementServer, IDataAccessServer
     {
+        private readonly string _name;
+
         public FrameService(string name)
         {
-            Name = name;
+            _name = name;
         }
-
-        public string Name { get; private set; }
 
         public void ReadDataObjectsRequest(RequestIdentifier requestIdentifier, DataReference[] dataReferences)
         {
-            requestIdentifier.Respond(new CoDIAException(Name + " holds no data objects"));
+            requestIdentifier.Respond(new CoDIAException(_name + " holds no data objects"));
         }
 
         public void WriteDataObjectsRequest(RequestIdentifier requestIdentifier, WriteRequestData[] writeRequests)
         {
-            requestIdentifier.Respond(new CoDIAException(Name + " holds no data objects"));
-        }
-
-        public override string ToString()
-        {
-            return Name;
+            requestIdentifier.Respond(new CoDIAException(_name + " holds no data objects"));
         }
     }
 
@@ -119,14 +104,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
         public Dictionary<string, object> Ports { get; private set; }
     }
 
-    /// <summary>A loaded module: its ports, its Dataset and whether it is online.</summary>
+    /// <summary>A loaded module: its main port (with the online device model and the Dataset), its ports and whether it is online.</summary>
     public class LoadedModule
     {
         internal LoadedModule(FrameServices services)
         {
             Services = services;
-            Ports = new List<DeviceModelSessionPortBase>();
-            Log = new List<string>();
         }
 
         public FrameServices Services { get; private set; }
@@ -134,12 +117,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
         public DeviceModelStaticMainPortBase MainPort { get; internal set; }
 
         /// <summary>The [PortDefinition] ports in the order they were created (the main port is not among them).</summary>
-        public List<DeviceModelSessionPortBase> Ports { get; private set; }
-
-        public DataObjectContainerDatasetBase Dataset { get; internal set; }
+        public List<DeviceModelSessionPortBase> Ports { get; } = new List<DeviceModelSessionPortBase>();
 
         /// <summary>What the loader did, one line per step (the example prints it).</summary>
-        public List<string> Log { get; private set; }
+        public List<string> Log { get; } = new List<string>();
 
         public bool IsOnline
         {
@@ -147,86 +128,43 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
         }
 
         /// <summary>The rule engine of the online device model (writes go to the device while online).</summary>
-        public DependencyEngine OnlineRules
+        private DependencyEngine OnlineRules
         {
             get { return MainPort.OnlineDeviceModel.ToplevelTreenode.Rules; }
         }
 
-        /// <summary>The rule engine of the offline Dataset (writes are stored in the Dataset).</summary>
-        public DependencyEngine OfflineRules
-        {
-            get { return MainPort.Dataset.ToplevelTreenode.Rules; }
-        }
-
-        public DeviceModelSessionPortBase Port(string portId)
-        {
-            return Ports.Find(p => p.PortId == portId);
-        }
-
         /// <summary>
-        /// Goes online: runs the main port's device identification with the connection; when it
-        /// succeeds the online services and the online ports are activated. The result is the
-        /// identification's result (a DeviceIdentificationFailedException response code on a mismatch).
+        /// Goes online: runs the main port's device identification with the connection; when it succeeds the online
+        /// services and the online ports are activated, and the online rules work on the device: every device
+        /// parameter is read once and every rule runs with the parameters online. The result is the identification's
+        /// result (a DeviceIdentificationFailedException response code on a mismatch).
         /// </summary>
         public SequenceExecutionResult GoOnline(IDeviceConnection connection)
         {
-            if (MainPort.IsOnline)
-            {
-                GoOffline();
-            }
+            GoOffline();
             MainPort.Connection = connection;
-            IDeviceIdentificationManager identification = MainPort.DeviceIdentificationManager;
             SequenceContext context = new SequenceContext();
             SequenceExecutionResult result = null;
             context.Finished += c => result = c.ExecutionResult;
-            identification.Sequence_DeviceIdentification(context, new ConnectionHandle(connection));
-            if (result == null)
+            MainPort.DeviceIdentificationManager.Sequence_DeviceIdentification(context, new ConnectionHandle(connection));
+            if (result == null || !result.IsSuccessful())
             {
                 MainPort.Connection = null;
-                return new SequenceExecutionResult(new CoDIAException("Device identification did not finish"));
-            }
-            if (!result.IsSuccessful())
-            {
-                MainPort.Connection = null;
-                return result;
+                return result ?? new SequenceExecutionResult(new CoDIAException("Device identification did not finish"));
             }
             MainPort.IsOnline = true;
-            MainPort.HostActivateOnlineServices(new SequenceContext());
-            foreach (DeviceModelSessionPortBase port in Ports)
+            MainPort.HostActivateOnlineServices(true);
+            foreach (DataAccessServerPortBase port in Ports.OfType<DataAccessServerPortBase>())
             {
                 port.HostActivate(new SequenceContext(), true);
             }
-            ConnectRules(connection);
-            return result;
-        }
-
-        /// <summary>
-        /// The online rules write through the connection and read device parameters from it (a parameter the device
-        /// does not hold, a local one, keeps its value); every device parameter is read once and every rule runs with
-        /// the parameters online.
-        /// </summary>
-        private void ConnectRules(IDeviceConnection connection)
-        {
-            DependencyEngine rules = OnlineRules;
-            rules.DeviceWriter = (dataObject, value) =>
-            {
-                string message;
-                return connection.Write((DataObjectBase)dataObject, value, out message) ? null : message ?? "the device refused the value";
-            };
-            rules.DeviceReader = dataObject =>
-            {
-                DataObjectBase parameter = dataObject as DataObjectBase;
-                if (parameter != null && parameter.IsDeviceParameter)
-                {
-                    connection.Read(parameter);
-                }
-            };
-            rules.IsOnline = true;
+            OnlineRules.Connection = connection;
             foreach (KeyValuePair<string, DataObjectBase> pair in MainPort.OnlineDeviceModel.ToplevelTreenode.Parameters.GetAllDataObjects())
             {
-                rules.Refresh(pair.Value);
+                OnlineRules.Refresh(pair.Value);
             }
-            rules.RunAll();
+            OnlineRules.RunAll();
+            return result;
         }
 
         /// <summary>Goes offline: deactivates the online services (which run BeforeGoingOffline) and the online ports.</summary>
@@ -236,16 +174,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             {
                 return;
             }
-            MainPort.HostDeactivateOnlineServices(new SequenceContext());
-            foreach (DeviceModelSessionPortBase port in Ports)
+            MainPort.HostActivateOnlineServices(false);
+            foreach (DataAccessServerPortBase port in Ports.OfType<DataAccessServerPortBase>())
             {
-                port.HostDeactivate(new SequenceContext(), true);
+                port.HostDeactivate(new SequenceContext());
             }
             MainPort.IsOnline = false;
             MainPort.Connection = null;
-            OnlineRules.IsOnline = false;
-            OnlineRules.DeviceWriter = null;
-            OnlineRules.DeviceReader = null;
+            OnlineRules.Connection = null;
         }
     }
 
@@ -285,32 +221,28 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             // Create: the main port (with its online device model), the Dataset, the ports.
             module.MainPort = (DeviceModelStaticMainPortBase)Activator.CreateInstance(mainPortType);
             module.MainPort.PortId = "StaticMainPort";
-            module.MainPort.PortName = mainPortType.Name;
             module.Log.Add("created StaticMainPort (" + mainPortType.Name + ")");
-            module.Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
-            module.MainPort.Dataset = module.Dataset.Container;
-            module.Log.Add("created Dataset (" + datasetType.Name + ", " + module.Dataset.Container.GetType().Name + ")");
+            DataObjectContainerDatasetBase dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
+            module.MainPort.Dataset = dataset.Container;
+            module.Log.Add("created Dataset (" + datasetType.Name + ", " + dataset.Container.GetType().Name + ")");
 
             // One rule engine per dataset, run once as it is built: the online device model and the Dataset
             // (which the frame holds open for editing).
-            AttachRules(module.MainPort.OnlineDeviceModel.ToplevelTreenode);
+            DataObjectToplevelTreenode online = module.MainPort.OnlineDeviceModel.ToplevelTreenode;
             DataObjectToplevelTreenode offline = module.MainPort.Dataset.ToplevelTreenode;
+            online.Rules = DependencyEngine.Attach(online);
             offline.Root.GetDataObject("DatasetState.DataSetLocked").SetValueFromDevice(true);
-            AttachRules(offline);
-            module.Log.Add("rules attached (" + module.OnlineRules.Rules.Count + " online, " + module.OfflineRules.Rules.Count + " offline)");
+            offline.Rules = DependencyEngine.Attach(offline);
+            module.Log.Add("rules attached (" + online.Rules.Rules.Count + " online, " + offline.Rules.Rules.Count + " offline)");
             portTypes.Sort((a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
             foreach (Type portType in portTypes)
             {
                 PortDefinitionAttribute definition = portType.GetCustomAttribute<PortDefinitionAttribute>();
                 DeviceModelSessionPortBase port = (DeviceModelSessionPortBase)Activator.CreateInstance(portType);
                 port.PortId = definition.PortId;
-                port.PortName = definition.PortName;
                 port.MainPort = module.MainPort;
-                if (port.SessionManager.Treenode == null)
-                {
-                    DataAccessServerPortBase dataPort = port as DataAccessServerPortBase;
-                    port.SessionManager.Treenode = dataPort != null && dataPort.Tree != null ? dataPort.Tree : module.MainPort.Dataset.ToplevelTreenode;
-                }
+                DataAccessServerPortBase dataPort = port as DataAccessServerPortBase;
+                port.SessionManager.Treenode = dataPort != null ? dataPort.Tree : offline;
                 module.Ports.Add(port);
                 module.Log.Add("created " + definition.PortId + " (" + portType.Name + ")");
             }
@@ -348,23 +280,13 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             }
             module.Log.Add("initialized");
 
-            SequenceContext activation = new SequenceContext();
-            module.MainPort.HostActivateModule(activation);
-            module.MainPort.HostActivateOfflineServices(new SequenceContext());
-            foreach (DeviceModelSessionPortBase port in module.Ports)
+            SequenceContext activation = module.MainPort.HostActivateModule();
+            foreach (DataAccessServerPortBase port in module.Ports.OfType<DataAccessServerPortBase>())
             {
                 port.HostActivate(new SequenceContext(), false);
             }
             module.Log.Add("module activated (" + (activation.ExecutionResult.IsSuccessful() ? "success" : activation.ExecutionResult.Result.ResponseCode.Message) + ")");
             return module;
-        }
-
-        /// <summary>Attaches the dataset's rule engine to its root (the menus) and its Parameters container, and runs it once.</summary>
-        public static DependencyEngine AttachRules(DataObjectToplevelTreenode tree)
-        {
-            DataObjectContainerBase parameters = tree.Parameters;
-            tree.Rules = parameters == null ? DependencyEngine.Attach(tree.Root) : DependencyEngine.Attach(tree.Root, parameters);
-            return tree.Rules;
         }
 
         /// <summary>A port of this module ("t_DeviceModel") or a frame service, by the port id the attribute names.</summary>
@@ -373,7 +295,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             object service = null;
             if (attribute.Component == "t_DeviceModel")
             {
-                service = module.Port(attribute.PortId);
+                service = module.Ports.Find(p => p.PortId == attribute.PortId);
             }
             else
             {

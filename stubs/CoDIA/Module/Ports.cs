@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
@@ -27,10 +27,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device
     {
         public ConnectionHandle(IDeviceConnection connection)
         {
-            Connection = connection;
         }
-
-        public IDeviceConnection Connection { get; private set; }
     }
 
     /// <summary>What the frame's communication offers the module: the device's identity and its parameter values.</summary>
@@ -74,14 +71,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device
         }
     }
 
-    /// <summary>Reads and writes data objects with the device, outside the cyclic data access.</summary>
-    public interface IExplicitDataObjectCommunicationServer
-    {
-        void ReadMultipleDataObjectsRequest(RequestIdentifier requestIdentifier, int options, IDataObjectBase[] dataObjects);
-    }
-
-    /// <summary>The explicit communication of the main port: reads through the current connection.</summary>
-    public class ExplicitDataObjectCommunicationServer : IExplicitDataObjectCommunicationServer
+    /// <summary>Reads data objects from the device, outside the cyclic data access: through the main port's connection.</summary>
+    public class ExplicitDataObjectCommunicationServer
     {
         private readonly Func<IDeviceConnection> _connection;
 
@@ -134,7 +125,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         IMessagingServer MessagingServer { get; }
         OnlineDeviceModelBase OnlineDeviceModel { get; }
         OfflineDeviceModelBase Dataset { get; }
-        bool IsOnline { get; }
     }
 
     /// <summary>The port's session: the data object tree it serves.</summary>
@@ -146,11 +136,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     /// <summary>Base of every port: services in, InitializeServicesResponse, Initialize.</summary>
     public abstract class DeviceModelSessionPortBase
     {
-        private readonly PortSessionManager _sessionManager = new PortSessionManager();
-
         public string PortId { get; internal set; }
-
-        public string PortName { get; internal set; }
 
         /// <summary>True once the port has answered InitializeServicesRequest with InitializeServicesResponse.</summary>
         public bool ServicesInitialized { get; private set; }
@@ -159,10 +145,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         public IDeviceModelStaticMainPort MainPort { get; internal set; }
 
-        public PortSessionManager SessionManager
-        {
-            get { return _sessionManager; }
-        }
+        public PortSessionManager SessionManager { get; } = new PortSessionManager();
 
         protected virtual void Initialize()
         {
@@ -191,33 +174,61 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         {
             Initialize();
         }
-
-        /// <summary>Host side: runs the port's activation when the module goes online (online ports) or starts (offline ports).</summary>
-        public virtual void HostActivate(SequenceContext context, bool online)
-        {
-        }
-
-        /// <summary>Host side: runs the port's deactivation.</summary>
-        public virtual void HostDeactivate(SequenceContext context, bool online)
-        {
-        }
     }
 
-    /// <summary>A port that serves data access on a data object tree.</summary>
+    /// <summary>A port that serves data access on a data object tree: its own session tree, or the main port's online device model (online) or Dataset (offline).</summary>
     public abstract class DataAccessServerPortBase : DeviceModelSessionPortBase, IDataAccessServer, IDataAccessServerCached, IBaseSubscriptionServer
     {
-        protected DataAccessServerPortBase(bool createTree)
+        private readonly bool _online;
+        private readonly DeviceModelTreeBase _session;
+
+        protected DataAccessServerPortBase(bool online, DeviceModelTreeBase session)
         {
-            CreateTree = createTree;
+            _online = online;
+            _session = session;
         }
 
-        public bool CreateTree { get; private set; }
+        protected virtual void Sequence_ActivateOnlinePort(SequenceContext context) { }
+        protected virtual void Sequence_DeactivateOnlinePort(SequenceContext context) { }
+        protected virtual void Sequence_ActivateOfflinePort(SequenceContext context) { }
+        protected virtual void Sequence_DeactivateOfflinePort(SequenceContext context) { }
 
-        /// <summary>The tree the port serves (its own session, or the main port's model).</summary>
-        public abstract DataObjectToplevelTreenode Tree { get; }
+        /// <summary>Host side: an online port activates when the module goes online, an offline port when it starts.</summary>
+        public void HostActivate(SequenceContext context, bool online)
+        {
+            if (online == _online)
+            {
+                if (online)
+                {
+                    Sequence_ActivateOnlinePort(context);
+                }
+                else
+                {
+                    Sequence_ActivateOfflinePort(context);
+                }
+            }
+        }
 
-        /// <summary>The device the port reads from when it reads directly; null when it serves offline data.</summary>
-        protected abstract IDeviceConnection DirectConnection { get; }
+        /// <summary>Host side: an online port deactivates when the module goes offline (the frame closes no offline port here).</summary>
+        public void HostDeactivate(SequenceContext context)
+        {
+            if (_online)
+            {
+                Sequence_DeactivateOnlinePort(context);
+            }
+        }
+
+        /// <summary>The tree the port serves.</summary>
+        public DataObjectToplevelTreenode Tree
+        {
+            get { return (_session ?? (_online ? (DeviceModelTreeBase)MainPort.OnlineDeviceModel : MainPort.Dataset)).ToplevelTreenode; }
+        }
+
+        /// <summary>The device the port reads from and writes to (online ports, while connected); null when it serves offline data.</summary>
+        private IDeviceConnection DirectConnection
+        {
+            get { return _online ? ((DeviceModelStaticMainPortBase)MainPort).Connection : null; }
+        }
 
         public void ReadDataObjectsRequest(RequestIdentifier requestIdentifier, DataReference[] dataReferences)
         {
@@ -229,31 +240,40 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             Read(requestIdentifier, dataReferences, true);
         }
 
+        /// <summary>The data object a request names; null (and the request answered with the error) when the tree has none.</summary>
+        private DataObjectBase Find(RequestIdentifier requestIdentifier, DataObjectReferenceValue reference)
+        {
+            DataObjectBase dataObject = Tree.Find(reference.Reference);
+            if (dataObject == null)
+            {
+                requestIdentifier.Respond(new CoDIAException("Unknown data object '" + reference.Reference + "'"));
+            }
+            return dataObject;
+        }
+
         private void Read(RequestIdentifier requestIdentifier, DataReference[] dataReferences, bool direct)
         {
             List<object> containers = new List<object>();
             foreach (DataReference reference in dataReferences)
             {
-                string path = reference.Reference.Reference;
-                DataObjectBase dataObject = Tree.Find(path);
+                DataObjectBase dataObject = Find(requestIdentifier, reference.Reference);
                 if (dataObject == null)
                 {
-                    requestIdentifier.Respond(new CoDIAException("Unknown data object '" + path + "'"));
                     return;
                 }
                 IDeviceConnection connection = DirectConnection;
                 if (direct && connection != null && !connection.Read(dataObject))
                 {
-                    requestIdentifier.Respond(new CoDIAException("Could not read '" + path + "' from the device"));
+                    requestIdentifier.Respond(new CoDIAException("Could not read '" + reference.Reference.Reference + "' from the device"));
                     return;
                 }
-                containers.Add(new DataContainer(path, ToBasicValue(dataObject.ObjectValue)));
+                containers.Add(new DataContainer(ToBasicValue(dataObject.ObjectValue)));
             }
             requestIdentifier.Respond(CoDIAException.Success, new DataAccessClientData.ReadDataObjectsResponse(containers.ToArray()));
         }
 
         /// <summary>The value as the framework's value type (U8Value, U16Value, ...), as read responses carry it.</summary>
-        public static object ToBasicValue(object value)
+        private static object ToBasicValue(object value)
         {
             if (value is byte) return new U8Value((byte)value);
             if (value is ushort) return new U16Value((ushort)value);
@@ -268,14 +288,12 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         {
             foreach (WriteRequestData request in writeRequests)
             {
-                string path = request.Reference.Reference;
-                DataObjectBase dataObject = Tree.Find(path);
+                DataObjectBase dataObject = Find(requestIdentifier, request.Reference);
                 if (dataObject == null)
                 {
-                    requestIdentifier.Respond(new CoDIAException("Unknown data object '" + path + "'"));
                     return;
                 }
-                object value = request.Value is BasicValue ? ((BasicValue)request.Value).ObjectValue : request.Value;
+                object value = DependencyEngine.Unwrap(request.Value);
                 string message;
                 IDeviceConnection connection = DirectConnection;
                 bool written = connection != null
@@ -283,7 +301,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
                     : dataObject.TrySetValue(value, out message);
                 if (!written)
                 {
-                    requestIdentifier.Respond(new CoDIAException(message ?? ("Could not write '" + path + "'")));
+                    requestIdentifier.Respond(new CoDIAException(message ?? ("Could not write '" + request.Reference.Reference + "'")));
                     return;
                 }
             }
@@ -294,60 +312,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     /// <summary>A port serving online data: its own session tree, or the main port's online device model.</summary>
     public abstract class DataAccessServerOnlinePortBase : DataAccessServerPortBase
     {
-        private readonly OnlineSessionBase _session;
-
-        protected DataAccessServerOnlinePortBase(bool createTree, OnlineSessionBase session)
-            : base(createTree)
+        protected DataAccessServerOnlinePortBase(bool createTree, OnlineSessionBase session = null)
+            : base(true, session)
         {
-            _session = session;
-        }
-
-        protected DataAccessServerOnlinePortBase(bool createTree)
-            : this(createTree, null)
-        {
-        }
-
-        public OnlineDeviceModelBase SessionDataObjectContainer
-        {
-            get { return _session != null ? (OnlineDeviceModelBase)_session : (MainPort == null ? null : MainPort.OnlineDeviceModel); }
-        }
-
-        public override DataObjectToplevelTreenode Tree
-        {
-            get { return SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode; }
-        }
-
-        protected override IDeviceConnection DirectConnection
-        {
-            get
-            {
-                DeviceModelStaticMainPortBase mainPort = MainPort as DeviceModelStaticMainPortBase;
-                return mainPort == null ? null : mainPort.Connection;
-            }
-        }
-
-        protected virtual void Sequence_ActivateOnlinePort(SequenceContext context)
-        {
-        }
-
-        protected virtual void Sequence_DeactivateOnlinePort(SequenceContext context)
-        {
-        }
-
-        public override void HostActivate(SequenceContext context, bool online)
-        {
-            if (online)
-            {
-                Sequence_ActivateOnlinePort(context);
-            }
-        }
-
-        public override void HostDeactivate(SequenceContext context, bool online)
-        {
-            if (online)
-            {
-                Sequence_DeactivateOnlinePort(context);
-            }
         }
     }
 
@@ -372,83 +339,28 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     /// <summary>A port serving offline data: its own session tree, or the Dataset.</summary>
     public abstract class DataAccessServerOfflinePortBase : DataAccessServerPortBase
     {
-        private readonly OfflineSessionBase _session;
-
-        protected DataAccessServerOfflinePortBase(bool createTree, OfflineSessionBase session)
-            : base(createTree)
+        protected DataAccessServerOfflinePortBase(bool createTree, OfflineSessionBase session = null)
+            : base(false, session)
         {
-            _session = session;
-        }
-
-        protected DataAccessServerOfflinePortBase(bool createTree)
-            : this(createTree, null)
-        {
-        }
-
-        public OfflineDeviceModelBase SessionDataObjectContainer
-        {
-            get { return _session != null ? (OfflineDeviceModelBase)_session : (MainPort == null ? null : MainPort.Dataset); }
-        }
-
-        public override DataObjectToplevelTreenode Tree
-        {
-            get { return SessionDataObjectContainer == null ? null : SessionDataObjectContainer.ToplevelTreenode; }
-        }
-
-        protected override IDeviceConnection DirectConnection
-        {
-            get { return null; }
-        }
-
-        protected virtual void Sequence_ActivateOfflinePort(SequenceContext context)
-        {
-        }
-
-        protected virtual void Sequence_DeactivateOfflinePort(SequenceContext context)
-        {
-        }
-
-        public override void HostActivate(SequenceContext context, bool online)
-        {
-            if (!online)
-            {
-                Sequence_ActivateOfflinePort(context);
-            }
-        }
-
-        public override void HostDeactivate(SequenceContext context, bool online)
-        {
-            if (!online)
-            {
-                Sequence_DeactivateOfflinePort(context);
-            }
         }
     }
 
     /// <summary>The port a frame asks before it shuts the module down.</summary>
     public abstract class PreventShutdownPortBase : DeviceModelSessionPortBase, IFunctionExecutionServer
     {
-        /// <summary>True while something in the module must not be interrupted.</summary>
-        public bool ShutdownPrevented { get; set; }
     }
 
     /// <summary>The module's static main port: the online device model, the Dataset, the messaging, going online and offline.</summary>
     public abstract class DeviceModelStaticMainPortBase : DeviceModelSessionPortBase, IDeviceModelStaticMainPort
     {
-        private readonly OnlineDeviceModelBase _onlineDeviceModel;
-        private readonly ExplicitDataObjectCommunicationServer _explicitCommunication;
-
         protected DeviceModelStaticMainPortBase(Type onlineDeviceModelType)
         {
-            _onlineDeviceModel = (OnlineDeviceModelBase)Activator.CreateInstance(onlineDeviceModelType);
-            _explicitCommunication = new ExplicitDataObjectCommunicationServer(() => Connection);
+            OnlineDeviceModel = (OnlineDeviceModelBase)Activator.CreateInstance(onlineDeviceModelType);
+            ExplicitDataObjectCommunicationServer = new ExplicitDataObjectCommunicationServer(() => Connection);
             MainPort = this;
         }
 
-        public OnlineDeviceModelBase OnlineDeviceModel
-        {
-            get { return _onlineDeviceModel; }
-        }
+        public OnlineDeviceModelBase OnlineDeviceModel { get; private set; }
 
         /// <summary>The Dataset's tree (set by the loader from the [Dataset] class).</summary>
         public OfflineDeviceModelBase Dataset { get; set; }
@@ -458,10 +370,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             get { return RequiredServices == null ? null : RequiredServices.Get<IMessagingServer>("Messaging"); }
         }
 
-        public IExplicitDataObjectCommunicationServer ExplicitDataObjectCommunicationServer
-        {
-            get { return _explicitCommunication; }
-        }
+        public ExplicitDataObjectCommunicationServer ExplicitDataObjectCommunicationServer { get; private set; }
 
         public IDeviceIdentificationManager DeviceIdentificationManager { get; set; }
 
@@ -487,13 +396,27 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         protected virtual void Sequence_DeactivateOfflineServices(SequenceContext context) { }
         protected virtual void Sequence_IsDeviceDataChanged(SequenceContext context) { }
 
-        public void HostActivateModule(SequenceContext context) { Sequence_ActivateModule(context); }
-        public void HostDeactivateModule(SequenceContext context) { Sequence_DeactivateModule(context); }
-        public void HostActivateOnlineServices(SequenceContext context) { Sequence_ActivateOnlineServices(context); }
-        public void HostDeactivateOnlineServices(SequenceContext context) { Sequence_DeactivateOnlineServices(context); }
-        public void HostActivateOfflineServices(SequenceContext context) { Sequence_ActivateOfflineServices(context); }
-        public void HostDeactivateOfflineServices(SequenceContext context) { Sequence_DeactivateOfflineServices(context); }
-        public void HostIsDeviceDataChanged(SequenceContext context) { Sequence_IsDeviceDataChanged(context); }
+        /// <summary>Host side: the module starts (activation, then the offline services); gives the activation's context.</summary>
+        public SequenceContext HostActivateModule()
+        {
+            SequenceContext activation = new SequenceContext();
+            Sequence_ActivateModule(activation);
+            Sequence_ActivateOfflineServices(new SequenceContext());
+            return activation;
+        }
+
+        /// <summary>Host side: going online or offline activates or deactivates the online services.</summary>
+        public void HostActivateOnlineServices(bool activate)
+        {
+            if (activate)
+            {
+                Sequence_ActivateOnlineServices(new SequenceContext());
+            }
+            else
+            {
+                Sequence_DeactivateOnlineServices(new SequenceContext());
+            }
+        }
     }
 
     /// <summary>The Dataset: the offline device model a module keeps in a project.</summary>
@@ -502,12 +425,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         protected DataObjectContainerDatasetBase(OfflineDeviceModelBase container, int version)
         {
             Container = container;
-            Version = version;
         }
 
         public OfflineDeviceModelBase Container { get; private set; }
-
-        public int Version { get; private set; }
     }
 }
 

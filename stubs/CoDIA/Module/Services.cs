@@ -1,52 +1,45 @@
 // Stand-in for the host framework: the service interfaces ports provide and require, with their request and response data.
-using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Services.Application.DataAccess;
 
 namespace CoDIA.Services.Application.DataAccess
 {
-    /// <summary>Names one data object (by its reference path) and an index.</summary>
+    /// <summary>Names one data object by its reference path (the index is not used here).</summary>
     public class DataReference
     {
         public DataReference(DataObjectReferenceValue reference, int index)
         {
             Reference = reference;
-            Index = index;
         }
 
         public DataObjectReferenceValue Reference { get; private set; }
-        public int Index { get; private set; }
     }
 
     /// <summary>The value read for one data object.</summary>
     public class DataContainer
     {
-        public DataContainer(string path, object value)
+        public DataContainer(object value)
         {
-            Path = path;
             Value = value;
         }
 
-        public string Path { get; private set; }
         public object Value { get; private set; }
     }
 }
 
 namespace CoDIA.Services.Application.DataAccess.DataAccessService
 {
-    /// <summary>One value to write into the data object named by the reference.</summary>
+    /// <summary>One value to write into the data object named by the reference (the index is not used here).</summary>
     public class WriteRequestData
     {
         public WriteRequestData(DataObjectReferenceValue reference, int index, object value)
         {
             Reference = reference;
-            Index = index;
             Value = value;
         }
 
         public DataObjectReferenceValue Reference { get; private set; }
-        public int Index { get; private set; }
         public object Value { get; private set; }
     }
 

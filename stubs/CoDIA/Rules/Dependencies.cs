@@ -1,6 +1,5 @@
 // Stand-in for the host framework: dependency base classes, CalcInfo, the dependency attributes and markers.
 using System;
-using System.Collections.Generic;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
@@ -10,23 +9,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         protected global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase DataObject;
         protected object[] _arguments = new object[0];
 
-        /// <summary>The engine that runs this rule (null until bound).</summary>
+        /// <summary>The engine that runs this rule.</summary>
         internal DependencyEngine Engine;
 
         /// <summary>Binds the owner and the arguments, in the order of the names in the DependencyAttribute.</summary>
-        public void Bind(object dataObject, object[] arguments, DependencyEngine engine)
+        internal void Bind(object dataObject, object[] arguments, DependencyEngine engine)
         {
             DataObject = dataObject as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
-            Owner = dataObject;
-            _arguments = arguments ?? new object[0];
+            _arguments = arguments;
             Engine = engine;
         }
-
-        /// <summary>The data object this rule is bound to.</summary>
-        public object Owner { get; private set; }
-
-        /// <summary>The bound arguments, in order.</summary>
-        public IList<object> Arguments { get { return _arguments; } }
 
         public virtual void Init()
         {
@@ -39,14 +31,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Runs the rule now, outside a change of one of its arguments.</summary>
         public virtual void Calculate()
         {
-            if (Engine != null)
-            {
-                Engine.Run(this, null);
-            }
-            else
-            {
-                DoCalculate(new CalcInfo(null, this, null));
-            }
+            Engine.Run(this);
         }
 
         public virtual void PerformDbCChecks()
@@ -60,12 +45,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         protected bool IsUpOrDownloadActive()
         {
-            return Engine != null && Engine.UpOrDownloadActive;
+            return Engine.UpOrDownloadActive;
         }
 
+        /// <summary>The frame restores no dataset here.</summary>
         protected bool IsRestoreActive()
         {
-            return Engine != null && Engine.RestoreActive;
+            return false;
         }
 
         public void Dispose()
@@ -92,28 +78,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// <summary>Why a rule runs now.</summary>
     public class CalcReason
     {
-        public CalcReason(bool valueChanged)
-        {
-            ValueChanged = valueChanged;
-        }
-
         /// <summary>True when an argument's value changed (false on the first run and on attribute changes).</summary>
-        public bool ValueChanged { get; private set; }
+        public bool ValueChanged { get; internal set; }
     }
 
-    /// <summary>What a rule gets on each run: argument checks, attribute reports, online state and device writes.</summary>
+    /// <summary>What a rule gets on each run: argument checks, online state and device writes.</summary>
     public class CalcInfo
     {
         private readonly DependencyEngine engine;
-        private readonly AttributeDependency rule;
-        private readonly List<string> checkedAttributes = new List<string>();
 
-        public CalcInfo(DependencyEngine engine, AttributeDependency rule, object changedArgument)
+        public CalcInfo(DependencyEngine engine, object changedArgument)
         {
             this.engine = engine;
-            this.rule = rule;
-            ChangedArgument = changedArgument;
-            Reason = new CalcReason(changedArgument != null);
+            Reason = new CalcReason { ValueChanged = changedArgument != null };
             available = true;
         }
 
@@ -122,69 +99,42 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public CalcReason Reason { get; private set; }
 
-        /// <summary>The argument whose change started this run (null on the first run).</summary>
-        public object ChangedArgument { get; private set; }
-
-        /// <summary>The attributes the rule reported as changed, in order.</summary>
-        public IList<string> CheckedAttributes { get { return checkedAttributes; } }
-
         /// <summary>A missing argument stops the rule: the engine catches the exception and skips it.</summary>
         public void CheckArgument(object dataObject)
         {
             available = dataObject != null;
             if (dataObject == null)
             {
-                throw new DependencyArgumentMissingException(rule);
+                throw new DependencyArgumentMissingException();
             }
         }
 
-        public void CheckAttribute(object dataObject, string attributeName)
+        /// <summary>A rule reports an attribute it changed (a name or a key of the enums below); the data object publishes the change itself.</summary>
+        public void CheckAttribute(object dataObject, object attribute)
         {
-            checkedAttributes.Add(attributeName);
-        }
-
-        public void CheckAttribute(object dataObject, DataClassificationAttributes attribute)
-        {
-            CheckAttribute(dataObject, attribute.ToString());
-        }
-
-        public void CheckAttribute(object dataObject, DataObjectAttributeIds attribute)
-        {
-            string name = attribute.ToString();
-            CheckAttribute(dataObject, name.EndsWith("Attribute") ? name.Substring(0, name.Length - "Attribute".Length) : name);
         }
 
         public bool IsParameterOnline(object dataObject)
         {
-            return engine != null && engine.IsOnline;
+            return engine.IsOnline;
         }
 
         /// <summary>Writes through: to the device when online, to the data object itself when offline.</summary>
         public void WriteValueToDevice(object dataObject, object value)
         {
-            if (engine != null)
-            {
-                engine.WriteValue(dataObject, value);
-            }
+            engine.WriteValue(dataObject, value);
         }
 
         /// <summary>Reads the data object again from the device.</summary>
         public void RefreshParameter(object dataObject)
         {
-            if (engine != null)
-            {
-                engine.Refresh(dataObject);
-            }
+            engine.Refresh(dataObject);
         }
     }
 
     /// <summary>Thrown by CalcInfo.CheckArgument when a rule's argument is missing.</summary>
     public class DependencyArgumentMissingException : Exception
     {
-        public DependencyArgumentMissingException(AttributeDependency rule)
-            : base("Argument missing in " + (rule == null ? "a dependency" : rule.GetType().Name))
-        {
-        }
     }
 
     /// <summary>The attribute keys of CheckAttribute in their classification form.</summary>
@@ -196,22 +146,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         Default,
         Range,
         EditFormat,
-        DisplayFormat,
-        EDDEnumerationlist,
-        MenuItems,
-        Path
+        DisplayFormat
     }
 
     /// <summary>The attribute keys of CheckAttribute in their id form.</summary>
     public enum DataObjectAttributeIds
     {
-        HandlingAttribute,
         ValidityAttribute,
-        UnitAttribute,
-        DefaultAttribute,
-        RangeAttribute,
-        EditFormatAttribute,
-        DisplayFormatAttribute,
         PathAttribute,
         MenuItemsListAttribute
     }
@@ -221,14 +162,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public const string Handling = "Handling";
         public const string Validity = "Validity";
-        public const string Unit = "Unit";
-        public const string Default = "Default";
-        public const string Range = "Range";
-        public const string EditFormat = "EditFormat";
-        public const string DisplayFormat = "DisplayFormat";
         public const string EDDEnumerationlist = "EDDEnumerationlist";
-        public const string MenuItems = "MenuItems";
-        public const string Path = "Path";
     }
 
     /// <summary>Binds a rule class to a data object and the data objects it depends on, in order.</summary>
@@ -244,7 +178,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] DependsOnDataObjectNames { get; private set; }
     }
 
-    /// <summary>After a write of the owner, the named data objects are read again from the device.</summary>
+    /// <summary>After a write of the owner, the named data objects are read again from the device (the interval is not used here).</summary>
     public class RefreshParametersAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public RefreshParametersAttribute(params string[] refreshParameteres)
@@ -254,11 +188,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public RefreshParametersAttribute(long refreshInterval, params string[] refreshParameteres)
         {
-            RefreshInterval = refreshInterval;
             RefreshParameters = refreshParameteres ?? new string[0];
         }
 
-        public long RefreshInterval { get; private set; }
         public string[] RefreshParameters { get; private set; }
     }
 
@@ -270,8 +202,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
     public enum MarshalMode
     {
-        MarshalByValue,
-        MarshalByReference
+        MarshalByValue
     }
 
     /// <summary>How a rule is marshalled; changes nothing here.</summary>
@@ -280,10 +211,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public DefaultMarshalModeAttribute(MarshalMode mode)
         {
-            Mode = mode;
         }
-
-        public MarshalMode Mode { get; private set; }
     }
 
     /// <summary>Names the EDD entry that calls this method; changes nothing.</summary>
@@ -292,12 +220,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public CallFromEDDAttribute(string eddId, Type dependencyKind)
         {
-            EddId = eddId;
-            DependencyKind = dependencyKind;
         }
-
-        public string EddId { get; private set; }
-        public Type DependencyKind { get; private set; }
     }
 
     /// <summary>Names the callback id of this method; changes nothing.</summary>
@@ -306,12 +229,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public CallbackIdAttribute(string id, string name)
         {
-            Id = id;
-            Name = name;
         }
-
-        public string Id { get; private set; }
-        public string Name { get; private set; }
     }
 
     /// <summary>Kind of an EDD dependency on an enumerated variable (named in CallFromEDD).</summary>

@@ -2,7 +2,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
@@ -15,10 +18,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         private const int MaxRunsPerChange = 20000;
 
-        private readonly Func<object, string, object> resolve;
+        private readonly DataObjectToplevelTreenode tree;
         private readonly List<AttributeDependency> rules = new List<AttributeDependency>();
-        private readonly Dictionary<object, List<AttributeDependency>> rulesByArgument = new Dictionary<object, List<AttributeDependency>>(ReferenceComparer.Instance);
-        private readonly Dictionary<object, List<object>> refreshByOwner = new Dictionary<object, List<object>>(ReferenceComparer.Instance);
+        private readonly Dictionary<object, List<AttributeDependency>> rulesByArgument = new Dictionary<object, List<AttributeDependency>>(ReferenceEqualityComparer.Instance);
+        private readonly Dictionary<object, List<DataObjectBase>> refreshByOwner = new Dictionary<object, List<DataObjectBase>>(ReferenceEqualityComparer.Instance);
         // Attribute rules (unit, range, formats, handling) run before far-value rules, so a value written by a far-value
         // rule meets the attributes that already follow the change (e.g. the range in the new unit).
         private readonly Queue<KeyValuePair<AttributeDependency, object>> pending = new Queue<KeyValuePair<AttributeDependency, object>>();
@@ -26,93 +29,110 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         private readonly HashSet<AttributeDependency> queued = new HashSet<AttributeDependency>();
         private bool running;
 
-        /// <param name="resolve">Finds the data object for a name as written in a dependency list, seen from the owner (null when unknown).</param>
-        public DependencyEngine(Func<object, string, object> resolve)
+        private DependencyEngine(DataObjectToplevelTreenode tree)
         {
-            this.resolve = resolve;
+            this.tree = tree;
         }
 
-        /// <summary>True while the dataset is connected to the device.</summary>
-        public bool IsOnline { get; set; }
+        /// <summary>The device while the dataset is connected to it (the loader sets it when going online); null offline.</summary>
+        public IDeviceConnection Connection { get; set; }
+
+        public bool IsOnline { get { return Connection != null; } }
 
         public bool UpOrDownloadActive { get; set; }
 
-        public bool RestoreActive { get; set; }
-
-        /// <summary>Writes a value to the device (online): (data object, value) gives null when written, else why the device refused it.</summary>
-        public Func<object, object, string> DeviceWriter { get; set; }
-
-        /// <summary>Reads a data object again from the device.</summary>
-        public Action<object> DeviceReader { get; set; }
-
-        /// <summary>Told after each rule run: the rule and what it reported.</summary>
-        public event Action<AttributeDependency, CalcInfo> RuleRan;
-
-        /// <summary>Told when a rule fails (the run is skipped, the others go on).</summary>
-        public event Action<AttributeDependency, Exception> RuleFailed;
-
         public IList<AttributeDependency> Rules { get { return rules; } }
 
-        /// <summary>Names that no data object answered to: "Owner rule: name".</summary>
-        public IList<string> UnresolvedNames { get; } = new List<string>();
-
-        /// <summary>Creates and binds the rules named in the attributes of one data object (the rules do not run yet).</summary>
-        public void Add(object dataObject, IEnumerable<object> attributes)
+        /// <summary>
+        /// Binds the rules of every data object of the dataset (its root with the menus, then its Parameters container),
+        /// follows their value changes and runs every attribute rule once.
+        /// </summary>
+        public static DependencyEngine Attach(DataObjectToplevelTreenode tree)
         {
-            if (dataObject == null || attributes == null)
+            DependencyEngine engine = new DependencyEngine(tree);
+            foreach (DataObjectContainerBase container in new[] { tree.Root, tree.Parameters }.Where(c => c != null))
             {
-                return;
-            }
-            foreach (object attribute in attributes)
-            {
-                DependencyAttribute dependency = attribute as DependencyAttribute;
-                if (dependency != null && dependency.DependencyType != null && typeof(AttributeDependency).IsAssignableFrom(dependency.DependencyType))
+                foreach (KeyValuePair<string, DataObjectBase> pair in container.GetAllDataObjects())
                 {
-                    AttributeDependency rule = (AttributeDependency)Activator.CreateInstance(dependency.DependencyType, true);
-                    object[] arguments = dependency.DependsOnDataObjectNames.Select(name => Resolve(dataObject, name, rule)).ToArray();
-                    rule.Bind(dataObject, arguments, this);
-                    rules.Add(rule);
-                    // A far-value rule runs when its owner's value changes (it writes the far values);
-                    // an attribute rule runs when one of its arguments changes.
-                    IEnumerable<object> triggers = rule is FarValueDependency ? new[] { dataObject } : arguments.Where(a => a != null);
-                    foreach (object argument in triggers.Distinct(ReferenceComparer.Instance))
-                    {
-                        List<AttributeDependency> list;
-                        if (!rulesByArgument.TryGetValue(argument, out list))
-                        {
-                            rulesByArgument[argument] = list = new List<AttributeDependency>();
-                        }
-                        list.Add(rule);
-                    }
+                    engine.Add(pair.Value);
                 }
-                RefreshParametersAttribute refresh = attribute as RefreshParametersAttribute;
-                if (refresh != null)
-                {
-                    List<object> list;
-                    if (!refreshByOwner.TryGetValue(dataObject, out list))
-                    {
-                        refreshByOwner[dataObject] = list = new List<object>();
-                    }
-                    list.AddRange(refresh.RefreshParameters.Select(name => Resolve(dataObject, name, null)).Where(o => o != null));
-                }
+                container.DataObjectValueChanged += (sender, args) => engine.OnValueChanged(args.DataObject);
             }
-        }
-
-        /// <summary>Calls Init on every rule and runs every rule once (the dataset is built).</summary>
-        public void Start()
-        {
-            foreach (AttributeDependency rule in rules.ToArray())
+            foreach (AttributeDependency rule in engine.rules.ToArray())
             {
                 try
                 {
                     rule.Init();
                 }
-                catch (Exception exception)
+                catch (Exception)
                 {
-                    Fail(rule, exception);
+                    // a failing Init leaves the rule as it is (as the host does)
                 }
             }
-            RunAll();
+            engine.RunAll();
+            return engine;
+        }
+
+        /// <summary>Creates and binds the rules named in the attributes of one data object (the rules do not run yet).</summary>
+        private void Add(DataObjectBase dataObject)
+        {
+            foreach (DependencyAttribute dependency in dataObject.Attributes.OfType<DependencyAttribute>())
+            {
+                if (dependency.DependencyType == null || !typeof(AttributeDependency).IsAssignableFrom(dependency.DependencyType))
+                {
+                    continue;
+                }
+                AttributeDependency rule = (AttributeDependency)Activator.CreateInstance(dependency.DependencyType, true);
+                object[] arguments = dependency.DependsOnDataObjectNames.Select(name => Resolve(dataObject, name)).ToArray();
+                rule.Bind(dataObject, arguments, this);
+                rules.Add(rule);
+                // A far-value rule runs when its owner's value changes (it writes the far values);
+                // an attribute rule runs when one of its arguments changes.
+                IEnumerable<object> triggers = rule is FarValueDependency ? new object[] { dataObject } : arguments.Where(a => a != null);
+                foreach (object argument in triggers.Distinct(ReferenceEqualityComparer.Instance))
+                {
+                    ListOf(rulesByArgument, argument).Add(rule);
+                }
+            }
+            foreach (RefreshParametersAttribute refresh in dataObject.Attributes.OfType<RefreshParametersAttribute>())
+            {
+                ListOf(refreshByOwner, dataObject).AddRange(refresh.RefreshParameters.Select(name => Resolve(dataObject, name)).Where(o => o != null));
+            }
+        }
+
+        private static List<T> ListOf<T>(Dictionary<object, List<T>> lists, object key)
+        {
+            List<T> list;
+            if (!lists.TryGetValue(key, out list))
+            {
+                lists[key] = list = new List<T>();
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// A name as written in a dependency list, seen from the owner: from the owner's container up through its
+        /// parents ("^." goes one container up; from a container without a parent: to the dataset's root), then as the
+        /// dataset names it (DataObjectToplevelTreenode.Find). Null when nothing has that name.
+        /// </summary>
+        public DataObjectBase Resolve(DataObjectBase owner, string name)
+        {
+            DataObjectContainerBase start = owner.Container;
+            string path = name;
+            while (path.StartsWith("^.", StringComparison.Ordinal) && start != null)
+            {
+                start = start.Parent ?? (start != tree.Root ? tree.Root : null);
+                path = path.Substring(2);
+            }
+            for (DataObjectContainerBase c = start; c != null; c = c.Parent)
+            {
+                DataObjectBase found = c.GetDataObject(path);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return tree.Find(path);
         }
 
         /// <summary>Runs every attribute rule once, then whatever their changes start. Far-value rules run only
@@ -127,10 +147,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
         /// <summary>A data object's value changed: every rule that has it as an argument (a far-value rule: as owner) runs again.</summary>
-        public void OnValueChanged(object dataObject)
+        private void OnValueChanged(object dataObject)
         {
             List<AttributeDependency> list;
-            if (dataObject == null || !rulesByArgument.TryGetValue(dataObject, out list))
+            if (!rulesByArgument.TryGetValue(dataObject, out list))
             {
                 return;
             }
@@ -141,77 +161,24 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             Drain();
         }
 
-        /// <summary>The data objects to read again after the owner was written (its RefreshParametersAttribute).</summary>
-        public IList<object> RefreshListOf(object dataObject)
-        {
-            List<object> list;
-            return dataObject != null && refreshByOwner.TryGetValue(dataObject, out list) ? list : new List<object>();
-        }
-
         /// <summary>After a write of the owner to the device: the parameters named in its RefreshParametersAttribute are read again.</summary>
-        public void AfterWrite(object dataObject)
+        private void AfterWrite(object dataObject)
         {
-            foreach (object refreshed in RefreshListOf(dataObject))
+            List<DataObjectBase> list;
+            if (refreshByOwner.TryGetValue(dataObject, out list))
             {
-                Refresh(refreshed);
+                foreach (DataObjectBase refreshed in list)
+                {
+                    Refresh(refreshed);
+                }
             }
         }
 
         /// <summary>Runs one rule now (or after the current run when a run is going on).</summary>
-        public void Run(AttributeDependency rule, object changedArgument)
+        internal void Run(AttributeDependency rule)
         {
-            Enqueue(rule, changedArgument);
+            Enqueue(rule, null);
             Drain();
-        }
-
-        /// <summary>
-        /// Binds the rules of every data object of the containers (the dataset: its root with the menus first, then its
-        /// Parameters container), follows their value changes and runs every attribute rule once. Names resolve from the
-        /// owner's container up through its parents, then in the containers given in order; "^." goes one container up
-        /// (from a container without a parent: to the first container given, the dataset's root).
-        /// </summary>
-        public static DependencyEngine Attach(params global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase[] containers)
-        {
-            DependencyEngine engine = new DependencyEngine((owner, name) => ResolveIn(owner, name, containers));
-            foreach (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase container in containers)
-            {
-                foreach (KeyValuePair<string, global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase> pair in container.GetAllDataObjects())
-                {
-                    engine.Add(pair.Value, pair.Value.Attributes);
-                }
-                container.DataObjectValueChanged += (sender, args) => engine.OnValueChanged(args.DataObject);
-            }
-            engine.Start();
-            return engine;
-        }
-
-        private static object ResolveIn(object owner, string name, global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase[] containers)
-        {
-            global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase ownerObject = owner as global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase;
-            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase start = ownerObject == null ? null : ownerObject.Container;
-            string path = name;
-            while (path.StartsWith("^.", StringComparison.Ordinal) && start != null)
-            {
-                start = start.Parent ?? (start != containers[0] ? containers[0] : null);
-                path = path.Substring(2);
-            }
-            for (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase c = start; c != null; c = c.Parent)
-            {
-                object found = c.GetDataObject(path);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            foreach (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase c in containers)
-            {
-                object found = c.GetDataObject(path);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
         }
 
         /// <summary>
@@ -219,116 +186,71 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// its rules refuse, and then the parameters of its RefreshParametersAttribute are read again; offline into the
         /// dataset after the parameter's rules checked the value. The rules that depend on it follow.
         /// </summary>
-        public bool Write(object dataObject, object value, out string message)
+        public bool Write(DataObjectBase dataObject, object value, out string message)
         {
-            if (IsOnline && DeviceWriter != null)
+            if (!IsOnline)
             {
-                message = DeviceWriter(dataObject, Unwrap(value));
-                if (message != null)
-                {
-                    return false;
-                }
-                AfterWrite(dataObject);
-                return true;
+                return dataObject.TrySetValue(Unwrap(value), out message);
             }
-            global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase known = dataObject as global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase;
-            if (known != null)
+            message = WriteToDevice(dataObject, value);
+            if (message != null)
             {
-                return known.TrySetValue(Unwrap(value), out message);
+                return false;
             }
-            SetValue(dataObject, value);
-            message = null;
+            AfterWrite(dataObject);
             return true;
         }
 
-        /// <summary>A write by a rule (CalcInfo.WriteValueToDevice): through to the device when online (a refusal fails the rule), into the dataset when offline.</summary>
+        /// <summary>A write by a rule or a wizard: through to the device when online (a refusal throws), then stored as the device holds it.</summary>
         internal void WriteValue(object dataObject, object value)
         {
             if (dataObject == null)
             {
                 return;
             }
-            if (IsOnline && DeviceWriter != null)
+            if (IsOnline)
             {
-                string message = DeviceWriter(dataObject, Unwrap(value));
+                string message = WriteToDevice(dataObject, value);
                 if (message != null)
                 {
                     throw new InvalidOperationException(message);
                 }
             }
-            SetValue(dataObject, value);
+            // stored as the device holds it: no range check, the change is published
+            ((DataObjectBase)dataObject).SetValueFromDevice(Unwrap(value));
             if (IsOnline)
             {
                 AfterWrite(dataObject);
             }
         }
 
-        /// <summary>Reads a data object again from the device (online only; the rules that depend on it follow its change).</summary>
+        /// <summary>Null when the device took the value, else why it refused it.</summary>
+        private string WriteToDevice(object dataObject, object value)
+        {
+            string message;
+            return Connection.Write((DataObjectBase)dataObject, Unwrap(value), out message) ? null : message ?? "the device refused the value";
+        }
+
+        /// <summary>Reads a device parameter again from the device (online only; a local parameter keeps its value; the rules that depend on it follow its change).</summary>
         public void Refresh(object dataObject)
         {
-            if (dataObject != null && IsOnline && DeviceReader != null)
+            DataObjectBase parameter = dataObject as DataObjectBase;
+            if (parameter != null && IsOnline && parameter.IsDeviceParameter)
             {
-                DeviceReader(dataObject);
+                Connection.Read(parameter);
             }
         }
 
-        /// <summary>Sets the Value of a data object from a value object (U8Value, FloatValue...) or a plain value.</summary>
-        public static void SetValue(object dataObject, object value)
-        {
-            global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase known = dataObject as global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBase;
-            if (known != null)
-            {
-                // stored as the device holds it: no range check, the change is published
-                known.SetValueFromDevice(Unwrap(value));
-                return;
-            }
-            PropertyInfo target = FindValueProperty(dataObject.GetType());
-            if (target == null || !target.CanWrite)
-            {
-                return;
-            }
-            object plain = Unwrap(value);
-            Type type = Nullable.GetUnderlyingType(target.PropertyType) ?? target.PropertyType;
-            if (plain != null && !type.IsInstanceOfType(plain))
-            {
-                plain = type.IsEnum ? Enum.ToObject(type, plain) : Convert.ChangeType(plain, type, System.Globalization.CultureInfo.InvariantCulture);
-            }
-            target.SetValue(dataObject, plain);
-        }
-
-        /// <summary>The plain value held by a value object (its Value property), or the value itself.</summary>
+        /// <summary>The plain value a write carries: the value of a source data object or of a value object (U8Value, FloatValue...), or the value itself.</summary>
         public static object Unwrap(object value)
         {
-            if (value == null || value.GetType().IsPrimitive || value is string || value is decimal)
+            DataObjectBase source = value as DataObjectBase;
+            if (source != null)
             {
-                return value;
+                return source.ObjectValue;
             }
-            PropertyInfo inner = FindValueProperty(value.GetType());
-            return inner != null && inner.CanRead ? inner.GetValue(value) : value;
-        }
-
-        private static PropertyInfo FindValueProperty(Type type)
-        {
-            // The most derived "Value" property (a derived class may hide its base's).
-            for (Type t = type; t != null; t = t.BaseType)
-            {
-                PropertyInfo property = t.GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (property != null && property.GetIndexParameters().Length == 0)
-                {
-                    return property;
-                }
-            }
-            return null;
-        }
-
-        private object Resolve(object owner, string name, AttributeDependency rule)
-        {
-            object found = resolve == null ? null : resolve(owner, name);
-            if (found == null)
-            {
-                UnresolvedNames.Add((rule == null ? "refresh" : rule.GetType().Name) + ": " + name);
-            }
-            return found;
+            BasicValue basic = value as BasicValue;
+            return basic != null ? basic.ObjectValue : value;
         }
 
         private void Enqueue(AttributeDependency rule, object changedArgument)
@@ -353,22 +275,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 {
                     KeyValuePair<AttributeDependency, object> next = pending.Count > 0 ? pending.Dequeue() : pendingFarValues.Dequeue();
                     queued.Remove(next.Key);
-                    CalcInfo calcInfo = new CalcInfo(this, next.Key, next.Value);
                     try
                     {
-                        next.Key.DoCalculate(calcInfo);
+                        next.Key.DoCalculate(new CalcInfo(this, next.Value));
                     }
-                    catch (DependencyArgumentMissingException)
+                    catch (Exception)
                     {
-                        // an argument is missing: the rule does not run (as the host does)
-                    }
-                    catch (Exception exception)
-                    {
-                        Fail(next.Key, exception);
-                    }
-                    if (RuleRan != null)
-                    {
-                        RuleRan(next.Key, calcInfo);
+                        // a missing argument or a failing rule: this run is skipped, the others go on (as the host does)
                     }
                 }
                 pending.Clear();
@@ -378,29 +291,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             finally
             {
                 running = false;
-            }
-        }
-
-        private void Fail(AttributeDependency rule, Exception exception)
-        {
-            if (RuleFailed != null)
-            {
-                RuleFailed(rule, exception);
-            }
-        }
-
-        private sealed class ReferenceComparer : IEqualityComparer<object>
-        {
-            public static readonly ReferenceComparer Instance = new ReferenceComparer();
-
-            public new bool Equals(object x, object y)
-            {
-                return ReferenceEquals(x, y);
-            }
-
-            public int GetHashCode(object obj)
-            {
-                return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
             }
         }
     }

@@ -40,19 +40,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     /// <summary>What a sequence sees of the last answer it waited for, or of its own SetSequenceResult.</summary>
     public class SequenceExecutionResult
     {
-        public SequenceExecutionResult(SequenceResult result)
-        {
-            Result = result;
-        }
-
         public SequenceExecutionResult(CoDIAException responseCode, params object[] values)
-            : this(new SequenceResult(responseCode, values))
         {
-        }
-
-        public static SequenceExecutionResult Success
-        {
-            get { return new SequenceExecutionResult(CoDIAException.Success); }
+            Result = new SequenceResult(responseCode, values);
         }
 
         public SequenceResult Result { get; private set; }
@@ -69,21 +59,16 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     /// </summary>
     public class RequestIdentifier
     {
+        private readonly SequenceContext _context;
+
         internal RequestIdentifier(SequenceContext context)
         {
-            Context = context;
-        }
-
-        public SequenceContext Context { get; private set; }
-
-        public void Respond(SequenceExecutionResult result)
-        {
-            Context.ReceiveResponse(result);
+            _context = context;
         }
 
         public void Respond(CoDIAException responseCode, params object[] values)
         {
-            Respond(new SequenceExecutionResult(responseCode, values));
+            _context.ReceiveResponse(new SequenceExecutionResult(responseCode, values));
         }
     }
 
@@ -107,7 +92,6 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
         private readonly Stack<object> _objects = new Stack<object>();
         private SequenceExecutionResult _pendingResponse;
-        private bool _suspended;
         private int _resumePosition;
         private bool _disposed;
 
@@ -116,7 +100,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             ExecutionPosition = -1;
             ExecutionState = SequenceExecutionState.NotStarted;
             ContextInformation = new SequenceContextInformation();
-            ExecutionResult = SequenceExecutionResult.Success;
+            ExecutionResult = new SequenceExecutionResult(CoDIAException.Success);
             RequestIdentifier = new RequestIdentifier(this);
             SequenceParameters = new object[0];
         }
@@ -136,13 +120,10 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public bool BreakAfterYield { get; set; }
 
         /// <summary>The context that started this one with NewChild(); null for a top-level run.</summary>
-        public SequenceContext Parent { get; private set; }
+        private SequenceContext _parent;
 
         /// <summary>True while the sequence waits for an answer and will be re-entered when it comes.</summary>
-        public bool IsSuspended
-        {
-            get { return _suspended; }
-        }
+        public bool IsSuspended { get; private set; }
 
         /// <summary>Called when the run has ended (not when it suspends).</summary>
         public event Action<SequenceContext> Finished;
@@ -150,7 +131,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         public SequenceContext NewChild()
         {
             SequenceContext child = new SequenceContext();
-            child.Parent = this;
+            child._parent = this;
             return child;
         }
 
@@ -173,7 +154,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 return false;
             }
             _resumePosition = position;
-            _suspended = true;
+            IsSuspended = true;
             return true;
         }
 
@@ -203,9 +184,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             {
                 throw new ExecutionFinishedException();
             }
-            if (_suspended)
+            if (IsSuspended)
             {
-                _suspended = false;
+                IsSuspended = false;
                 ExecutionResult = result;
                 ExecutionPosition = _resumePosition;
                 CoRoutine.Run(this);
@@ -230,9 +211,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             {
                 finished(this);
             }
-            if (Parent != null)
+            if (_parent != null)
             {
-                Parent.ReceiveResponse(ExecutionResult);
+                _parent.ReceiveResponse(ExecutionResult);
             }
         }
     }

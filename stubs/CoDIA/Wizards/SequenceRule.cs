@@ -1,10 +1,7 @@
 // Stand-in for the host framework: wizard (sequence) rules, their buttons and the attributes that bind them.
 using System;
 using System.Collections.Generic;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
@@ -16,7 +13,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// </summary>
     public enum EButtonType
     {
-        None = 0,
         Next = 1,
         NEXT = Next,
         NextButton = Next,
@@ -33,8 +29,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         CANCEL = Abort
     }
 
-    /// <summary>One wizard button: its look (label, icon, help, busy text, shown, enabled) and,
-    /// while a press is handled, its type and phase (Start, then Success or Error).</summary>
+    /// <summary>One wizard button: its label, whether it is shown and enabled (help, icon and busy text are not
+    /// shown here) and, while a press is handled, its type and phase (Start, then Success or Error).</summary>
     public class ButtonControl
     {
         public ButtonControl(EButtonType type)
@@ -50,16 +46,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public bool Error { get; private set; }
 
         public LocalizedString Label { get; private set; }
-        public LocalizedString Help { get; private set; }
-        public LocalizedString BusyText { get; private set; }
-        public LocalizedImage Icon { get; private set; }
         public bool IsVisible { get; private set; }
         public bool IsEnabled { get; private set; }
 
-        public void SetIcon(LocalizedImage icon) { Icon = icon; }
+        public void SetIcon(LocalizedImage icon) { }
         public void SetLabel(LocalizedString label) { Label = label; }
-        public void SetHelp(LocalizedString help) { Help = help; }
-        public void SetBusyText(LocalizedString text) { BusyText = text; }
+        public void SetHelp(LocalizedString help) { }
+        public void SetBusyText(LocalizedString text) { }
         public void Show() { IsVisible = true; }
         public void Hide() { IsVisible = false; }
         public void Enable() { IsEnabled = true; }
@@ -87,8 +80,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         protected CalcInfo calcInfo;
 
         private readonly List<bool> _validity = new List<bool>();
-        private readonly List<Exception> _writeErrors = new List<Exception>();
-        private int _pageCount;
 
         protected SequenceRule()
         {
@@ -101,7 +92,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public ButtonControl Previous { get; private set; }
         public ButtonControl Abort { get; private set; }
         public ushort CurrentPage { get; private set; }
-        public int PageCount { get { return _pageCount; } }
 
         /// <summary>Number of WriteParameter/ReadParameter calls since the engine last asked.</summary>
         internal int Transfers { get; set; }
@@ -114,19 +104,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         protected virtual void OnParameterWritten(IDataObjectBase parameter, EButtonType buttonType, bool success) { }
 
-        public bool IsPageValid(int page)
-        {
-            return page >= 0 && page < _pageCount && _validity[page];
-        }
-
         public void SetItemValidity(int page, bool isValid)
         {
-            if (page >= 0 && page < _pageCount) _validity[page] = isValid;
+            if (page >= 0 && page < _validity.Count) _validity[page] = isValid;
         }
 
         public void JumpTo(int page)
         {
-            if (page < 0 || page >= _pageCount || page == CurrentPage) return;
+            if (page < 0 || page >= _validity.Count || page == CurrentPage) return;
             int old = CurrentPage;
             CurrentPage = (ushort)page;
             OnCurrentPageChanged(old, page);
@@ -135,7 +120,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Moves to the next valid page; stays when there is none.</summary>
         public void JumpToNext()
         {
-            for (int page = CurrentPage + 1; page < _pageCount; page++)
+            for (int page = CurrentPage + 1; page < _validity.Count; page++)
             {
                 if (_validity[page]) { JumpTo(page); return; }
             }
@@ -153,49 +138,59 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Writes a value to a parameter (to the device when the parameter is online) and reports it.</summary>
         public void WriteParameter(object parameter, object value, EButtonType buttonType)
         {
-            bool success = Container != null && Container.Write(parameter, value);
-            Transfers++;
-            if (!success) TransfersFailed = true;
+            bool success = Transfer(() => Container.Engine.WriteValue(parameter, value), parameter);
             OnParameterWritten(parameter as IDataObjectBase, buttonType, success);
         }
 
-        /// <summary>Reads a parameter again (from the device when it is online) and reports it.</summary>
+        /// <summary>Reads a parameter again (from the device when it is online).</summary>
         public void ReadParameter(object parameter, EButtonType buttonType)
         {
-            bool success = Container != null && Container.Read(parameter);
-            Transfers++;
-            if (!success) TransfersFailed = true;
+            Transfer(() => Container.Engine.Refresh(parameter), parameter);
         }
 
-        internal void Setup(object[] arguments, int pageCount)
+        /// <summary>Counts a transfer for the engine; a missing parameter or a refusal fails it.</summary>
+        private bool Transfer(Action transfer, object parameter)
         {
+            bool success = parameter != null;
+            if (success)
+            {
+                try
+                {
+                    transfer();
+                }
+                catch (Exception)
+                {
+                    success = false;
+                }
+            }
+            Transfers++;
+            if (!success) TransfersFailed = true;
+            return success;
+        }
+
+        /// <summary>Binds the rule to its wizard: the arguments, one valid page per page, page 0 current.</summary>
+        internal void Setup(WizardContainer container, object[] arguments, int pageCount)
+        {
+            Container = container;
             _arguments = arguments;
-            _pageCount = pageCount;
-            _validity.Clear();
             for (int i = 0; i < pageCount; i++) _validity.Add(true);
-            CurrentPage = 0;
+            OnCurrentPageChanged(0, 0);
         }
 
         internal void SetCalcInfo(CalcInfo info) { calcInfo = info; }
-
-        internal void PageChanged(int oldNumber, int newNumber) { OnCurrentPageChanged(oldNumber, newNumber); }
     }
 
     /// <summary>Binds a wizard menu to its rule: the WizardContainer field that holds its state,
-    /// the rule type and the parameters handed to it as _arguments (in this order).</summary>
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class SequenceDependencyAttribute : DataObjectDecoratorAttributeBase
+    /// the rule type and the parameters handed to it as _arguments (in this order, named as in a DependencyAttribute).</summary>
+    public class SequenceDependencyAttribute : DependencyAttribute
     {
         public SequenceDependencyAttribute(string sequenceContainerName, Type sequenceRule, params string[] parameterPaths)
+            : base(sequenceRule, parameterPaths)
         {
             SequenceContainerName = sequenceContainerName;
-            SequenceRule = sequenceRule;
-            ParameterPaths = parameterPaths ?? new string[0];
         }
 
         public string SequenceContainerName { get; private set; }
-        public Type SequenceRule { get; private set; }
-        public string[] ParameterPaths { get; private set; }
     }
 }
 
@@ -204,24 +199,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
     using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
     /// <summary>A button that opens a menu (a wizard): a menu name or a path "rootMenu;A;B;C" whose last part is the menu.</summary>
-    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
     public class JumpToMenuAttribute : DataObjectDecoratorAttributeBase
     {
         public JumpToMenuAttribute(string menu)
         {
-            Menu = menu;
+            string[] parts = (menu ?? string.Empty).Split(';');
+            MenuName = parts[parts.Length - 1].Trim();
         }
-
-        public string Menu { get; private set; }
 
         /// <summary>The name of the menu the button opens (the last part of a path).</summary>
-        public string MenuName
-        {
-            get
-            {
-                string[] parts = (Menu ?? string.Empty).Split(';');
-                return parts[parts.Length - 1].Trim();
-            }
-        }
+        public string MenuName { get; private set; }
     }
 }

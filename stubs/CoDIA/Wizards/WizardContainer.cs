@@ -1,6 +1,9 @@
 // Stand-in for the host framework: the page engine that runs one wizard (sequence) menu.
 using System;
-using System.Collections.Generic;
+using System.Linq;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
@@ -11,48 +14,45 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// </summary>
     public class WizardContainer
     {
-        public WizardContainer()
-        {
-        }
-
-        /// <summary>The dependency engine of the dataset the wizard works on: writes go through it
-        /// (to the device when online) and it answers IsParameterOnline. Null: writes set the value.</summary>
-        public DependencyEngine Engine { get; set; }
+        /// <summary>The dependency engine of the dataset the wizard works on: writes go through it (to the device when online).</summary>
+        internal DependencyEngine Engine { get; private set; }
 
         public string MenuName { get; private set; }
         public SequenceRule Rule { get; private set; }
-        public object[] Pages { get; private set; }
-        public object[] Arguments { get; private set; }
+        public MenuListItem[] Pages { get; private set; }
         public bool IsOpen { get; private set; }
 
         /// <summary>The failure of the last rule run that failed (null when none failed).</summary>
         public string LastError { get; private set; }
-        public int CurrentPage { get { return Rule == null ? -1 : Rule.CurrentPage; } }
-        public object CurrentPageItem { get { return IsOpen && CurrentPage < Pages.Length ? Pages[CurrentPage] : null; } }
+        public int CurrentPage { get { return Rule.CurrentPage; } }
 
-        /// <summary>Opens the wizard: resolve names the parameters (null for an unknown name).</summary>
-        public void Open(string menuName, SequenceDependencyAttribute sequence, object[] pages, Func<string, object> resolve)
+        /// <summary>The menu name of the current page (a MenuMenuListItem names its menu), or null.</summary>
+        public string CurrentPageName
         {
-            if (sequence == null) throw new ArgumentNullException("sequence");
-            MenuName = menuName;
-            Pages = pages ?? new object[0];
-            Arguments = new object[sequence.ParameterPaths.Length];
-            for (int i = 0; i < Arguments.Length; i++)
+            get
             {
-                Arguments[i] = resolve(sequence.ParameterPaths[i]);
+                MenuListItem page = IsOpen && CurrentPage < Pages.Length ? Pages[CurrentPage] : null;
+                return page == null ? null : page.Reference ?? page.ToString();
             }
-            Rule = (SequenceRule)Activator.CreateInstance(sequence.SequenceRule, true);
-            Rule.Container = this;
-            Rule.Setup(Arguments, Pages.Length);
+        }
+
+        /// <summary>Opens the wizard menu of the dataset: its pages are the menu's items, its arguments the parameters the SequenceDependencyAttribute names (null for an unknown name).</summary>
+        public void Open(EDDMenuDataObject menu, DataObjectToplevelTreenode tree)
+        {
+            SequenceDependencyAttribute sequence = menu.GetAttribute<SequenceDependencyAttribute>();
+            MenuName = menu.Name;
+            Engine = tree.Rules;
+            Pages = menu.GetItems();
+            Rule = (SequenceRule)Activator.CreateInstance(sequence.DependencyType, true);
+            Rule.Setup(this, sequence.DependsOnDataObjectNames.Select(path => (object)tree.Find(path)).ToArray(), Pages.Length);
             IsOpen = true;
-            Rule.PageChanged(0, 0);
             Calculate(null, null);
         }
 
         /// <summary>Runs the rule again after an argument changed (a set while the wizard is open).</summary>
-        public void ArgumentChanged(object sender)
+        public void ArgumentChanged()
         {
-            if (IsOpen) Calculate(sender, null);
+            if (IsOpen) Calculate(null, null);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             if (type == EButtonType.Abort)
             {
-                Close();
+                IsOpen = false;
                 return true;
             }
             Calculate(this, null);
@@ -96,44 +96,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             throw new ArgumentOutOfRangeException("type");
         }
 
-        public void Close()
-        {
-            IsOpen = false;
-        }
-
-        internal bool Write(object parameter, object value)
-        {
-            if (parameter == null) return false;
-            try
-            {
-                if (Engine != null) new CalcInfo(Engine, null, null).WriteValueToDevice(parameter, value);
-                else DependencyEngine.SetValue(parameter, value);
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
-        internal bool Read(object parameter)
-        {
-            if (parameter == null) return false;
-            try
-            {
-                if (Engine != null) new CalcInfo(Engine, null, null).RefreshParameter(parameter);
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
         /// <summary>One run of the rule with a fresh CalcInfo; a missing argument (CheckArgument) ends the run.</summary>
         private void Calculate(object sender, ButtonControl button)
         {
-            Rule.SetCalcInfo(new CalcInfo(Engine, null, sender));
+            Rule.SetCalcInfo(new CalcInfo(Engine, sender));
             try
             {
                 Rule.DoCalculate(sender, null, button);
