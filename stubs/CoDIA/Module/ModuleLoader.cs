@@ -230,9 +230,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             // (which the frame holds open for editing).
             DataObjectToplevelTreenode online = module.MainPort.OnlineDeviceModel.ToplevelTreenode;
             DataObjectToplevelTreenode offline = module.MainPort.Dataset.ToplevelTreenode;
-            online.Rules = DependencyEngine.Attach(online);
+            online.Rules = DependencyEngine.Attach(online, true);
             offline.Root.GetDataObject("DatasetState.DataSetLocked").SetValueFromDevice(true);
-            offline.Rules = DependencyEngine.Attach(offline);
+            offline.Rules = DependencyEngine.Attach(offline, false);
             module.Log.Add("rules attached (" + online.Rules.Rules.Count + " online, " + offline.Rules.Rules.Count + " offline)");
             portTypes.Sort((a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
             foreach (Type portType in portTypes)

@@ -114,9 +114,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
         }
 
+        /// <summary>True for a parameter of the online device model (connected or not), false for one of the offline Dataset.</summary>
         public bool IsParameterOnline(object dataObject)
         {
-            return engine.IsOnline;
+            return engine.IsOnlineModel;
         }
 
         /// <summary>Writes through: to the device when online, to the data object itself when offline.</summary>

@@ -29,10 +29,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         private readonly HashSet<AttributeDependency> queued = new HashSet<AttributeDependency>();
         private bool running;
 
-        private DependencyEngine(DataObjectToplevelTreenode tree)
+        private DependencyEngine(DataObjectToplevelTreenode tree, bool onlineModel)
         {
             this.tree = tree;
+            IsOnlineModel = onlineModel;
         }
+
+        /// <summary>True for the online device model, whose parameters are online from the start; false for the offline Dataset.</summary>
+        public bool IsOnlineModel { get; private set; }
 
         /// <summary>The device while the dataset is connected to it (the loader sets it when going online); null offline.</summary>
         public IDeviceConnection Connection { get; set; }
@@ -47,9 +51,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// Binds the rules of every data object of the dataset (its root with the menus, then its Parameters container),
         /// follows their value changes and runs every attribute rule once.
         /// </summary>
-        public static DependencyEngine Attach(DataObjectToplevelTreenode tree)
+        public static DependencyEngine Attach(DataObjectToplevelTreenode tree, bool onlineModel)
         {
-            DependencyEngine engine = new DependencyEngine(tree);
+            DependencyEngine engine = new DependencyEngine(tree, onlineModel);
             foreach (DataObjectContainerBase container in new[] { tree.Root, tree.Parameters }.Where(c => c != null))
             {
                 foreach (KeyValuePair<string, DataObjectBase> pair in container.GetAllDataObjects())
