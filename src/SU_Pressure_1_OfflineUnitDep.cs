@@ -40,7 +40,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// becomes 0.0025. A code that ConvertUnits does not convert leaves the values as they are.
 		/// The dynamic variables (arguments 23, 34, 73, 83) and the output range (87, 89) hold a
 		/// pressure only while their selector (103 to 106, 107) names one, as the temperature rule
-		/// gates its selected values.
+		/// gates its selected values. The set points, the pressures after damping and the scaled
+		/// variable's X points (arguments 6, 20, 27, 28, 78, 100) are left to
+		/// SU_Pressure_1_LocalParametersUnitDep, which converts them online and offline.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -58,12 +60,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				int[] selected = { 23, 34, 73, 83, 87, 89 };
 				int[] selectors = { 103, 104, 105, 106, 107, 107 };
+				int[] local = { 6, 20, 27, 28, 78, 100 };
 				for (int i = 1; i < _arguments.Length; i++)
 				{
 					EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
 					int s = System.Array.IndexOf(selected, i);
 					uint selection = s < 0 ? 1119u : (uint)(_arguments[selectors[s]] as EDDEnumerated16DataObject).Value;
-					if (value != null && (selection == 1119 || selection == 3415))
+					if (value != null && System.Array.IndexOf(local, i) < 0 && (selection == 1119 || selection == 3415))
 					{
 						value.Value = convert.ConvertUnitsToActual_Pressure(convert.ConvertUnitsToBase_Pressure(value.Value, fromUnit), toUnit);
 					}

@@ -14,7 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// is a value in that unit. Each value goes through ConvertUnitsToBase_ScaledVariableUnitList
 		/// from activeUnit and ConvertUnitsToActual_ScaledVariableUnitList into the offline unit. A
 		/// code that ConvertUnits does not convert leaves the values as they are; as every listed
-		/// code has factor 1 and offset 0, the values keep their numbers.
+		/// code has factor 1 and offset 0, the values keep their numbers. The local Y points
+		/// (arguments 1 and 36) are left to SU_ScaledVariableUnit_1_LocalParametersUnitDep.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -32,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				for (int i = 1; i < _arguments.Length; i++)
 				{
 					EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
-					if (value != null)
+					if (value != null && i != 1 && i != 36)
 					{
 						value.Value = convert.ConvertUnitsToActual_ScaledVariableUnitList(convert.ConvertUnitsToBase_ScaledVariableUnitList(value.Value, fromUnit), toUnit);
 					}

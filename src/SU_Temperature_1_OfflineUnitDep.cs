@@ -11,6 +11,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// activeUnit to Kelvin, and the second converts from Kelvin to offlineUnit. This two-step
         /// path needs six formulas instead of one per unit pair. Example: 20 under unit 1001
         /// becomes 20 + 273.15 = 293.15; written under 1002 it is 293.15 / 0.5555556 - 459.67 ≈ 68.
+        /// Local_TemperatureMinus10_1 and Local_Temperature40_1 (arguments 10 and 12) are written back
+        /// by SU_Temperature_1_LocalParametersUnitDep, which converts them online and offline.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -251,9 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						{
 							c8046_0_0_0_41.Value = c8046_0_0_0_35002 * 1f / 1f - 273.15f;
 						}
-						c8046_0_0_0_42.Value = c8046_0_0_0_35003 * 1f / 1f - 273.15f;
 						c8046_0_0_0_43.Value = c8046_0_0_0_34004 * 1f / 1f - 273.15f;
-						c8046_0_0_0_44.Value = c8046_0_0_0_33005 * 1f / 1f - 273.15f;
 						c8046_0_0_0_62.Value = c8046_0_0_0_34005 * 1f / 1f - 273.15f;
 						c8046_0_0_0_63.Value = c8046_0_0_0_33006 * 1f / 1f - 273.15f;
 						c8046_0_0_0_64.Value = c8046_0_0_0_34006 * 1f / 1f - 273.15f;
@@ -284,9 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						{
 							c8046_0_0_0_41.Value = c8046_0_0_0_35002 * 1f / 0.5555556f - 459.66998f;
 						}
-						c8046_0_0_0_42.Value = c8046_0_0_0_35003 * 1f / 0.5555556f - 459.66998f;
 						c8046_0_0_0_43.Value = c8046_0_0_0_34004 * 1f / 0.5555556f - 459.66998f;
-						c8046_0_0_0_44.Value = c8046_0_0_0_33005 * 1f / 0.5555556f - 459.66998f;
 						c8046_0_0_0_62.Value = c8046_0_0_0_34005 * 1f / 0.5555556f - 459.66998f;
 						c8046_0_0_0_63.Value = c8046_0_0_0_33006 * 1f / 0.5555556f - 459.66998f;
 						c8046_0_0_0_64.Value = c8046_0_0_0_34006 * 1f / 0.5555556f - 459.66998f;
@@ -317,9 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						{
 							c8046_0_0_0_41.Value = c8046_0_0_0_35002 * 1f / 1f - 0f;
 						}
-						c8046_0_0_0_42.Value = c8046_0_0_0_35003 * 1f / 1f - 0f;
 						c8046_0_0_0_43.Value = c8046_0_0_0_34004 * 1f / 1f - 0f;
-						c8046_0_0_0_44.Value = c8046_0_0_0_33005 * 1f / 1f - 0f;
 						c8046_0_0_0_62.Value = c8046_0_0_0_34005 * 1f / 1f - 0f;
 						c8046_0_0_0_63.Value = c8046_0_0_0_33006 * 1f / 1f - 0f;
 						c8046_0_0_0_64.Value = c8046_0_0_0_34006 * 1f / 1f - 0f;

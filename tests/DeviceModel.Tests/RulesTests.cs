@@ -69,6 +69,49 @@ namespace DeviceModel.Tests
             Assert.Equal(5, p.LocalUserLevel.Value);
         }
 
+        [Fact]
+        public void Job4_AParameterOfTheOnlineModelIsOnlineFromTheStart_HeartbeatVerificationRunsToItsEnd()
+        {
+            frame.Execute("connect 17 42 2");
+            frame.Device.Write("STD_SWOptionActiveOverview_1", 32u); // the Heartbeat verification option
+            frame.Execute("get STD_SWOptionActiveOverview_1");
+
+            frame.Execute("press Online_PSHeartbeatVerification_Button");
+            for (int page = 2; page <= 6; page++)
+            {
+                frame.Execute("next");
+            }
+
+            Assert.Contains("wizard Online_PSHeartbeatVerification_1939288220_564494157_1: page 6/6 ", output.ToString());
+        }
+
+        [Fact]
+        public void Job5_AValueARuleAssignsIsKeptBeforeItsRangeFollows()
+        {
+            frame.Execute("offline");
+            frame.Execute("set SU_Pressure_1 1137");
+            frame.Execute("set PRES_PressureLowerRangeValue_1 7");
+
+            frame.Execute("set SU_Pressure_1 1138"); // the rule assigns 7000 before the range follows into mbar
+
+            Assert.Equal(7000f, Offline.PRES_PressureLowerRangeValue_1.Value, 3);
+        }
+
+        [Fact]
+        public void Job5_AnOfflineUnitChangeConvertsEachValueOnce()
+        {
+            frame.Execute("offline");
+            DatasetParameterContainer p = Offline;
+
+            frame.Execute("set SILProof_SetPoint1_1 1000");
+            frame.Execute("set SU_Pressure_1 1137");
+            Assert.Equal(1f, p.SILProof_SetPoint1_1.Value, 3); // 1000 mbar
+
+            frame.Execute("set SU_Temperature_1 1002");
+            Assert.Equal(14f, p.Local_TemperatureMinus10_1.Value, 3); // -10 °C
+            Assert.Equal(104f, p.Local_Temperature40_1.Value, 3); // 40 °C
+        }
+
         [Theory]
         [InlineData(256, false)]
         [InlineData(2048, true)]

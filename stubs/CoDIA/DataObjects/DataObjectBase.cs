@@ -380,11 +380,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         {
         }
 
-        /// <summary>Getting gives the stored value; setting checks the rules first and keeps the stored value if one refuses it.</summary>
+        /// <summary>
+        /// Getting gives the stored value; setting (what a rule assigns) stores it without the constraint check, as the
+        /// range it must meet may follow later in the same change. The user's and the methods' writes go through TrySetValue.
+        /// </summary>
         public T Value
         {
             get { return storedValue; }
-            set { TrySetValue(value, out _); }
+            set { StoreValue(value, PublishingReasons.CreateValueChanged); }
         }
 
         public T Default { get; set; }
