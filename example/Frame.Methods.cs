@@ -13,7 +13,8 @@ namespace Example
     /// <summary>
     /// The method commands: `press BUTTON` runs the button's method (MethodDependencyAttribute) against the
     /// device and prints each step, and says which frame module a button with an OpenModuleAttribute would
-    /// open; a button that jumps to a menu goes on to the parts registered before this one. `upload` copies
+    /// open; a button that jumps to a menu goes on to the parts registered before this one. A hidden or locked
+    /// button (IsVisible or IsDeviceWritable false) prints `NAME: disabled` and runs nothing. `upload` copies
     /// the up/download dataset from the device into the offline Dataset, `download` copies it back; both run
     /// the UploadDownloadPort's pre and post sequences around the copy.
     /// </summary>
@@ -28,6 +29,12 @@ namespace Example
                 if (button == null || (button.GetAttribute<MethodDependencyAttribute>() == null && button.GetAttribute<OpenModuleAttribute>() == null))
                 {
                     press(words);
+                    return;
+                }
+                if (!button.IsVisible || !button.IsDeviceWritable)
+                {
+                    // The frame shows no such button: a hidden or locked button runs nothing.
+                    output.WriteLine(words[1] + ": disabled");
                     return;
                 }
                 Press(button);

@@ -208,7 +208,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         }
     }
 
-    /// <summary>Kept equal online and offline by the frame: the stand-in has no such synchronization, so it has no effect.</summary>
+    /// <summary>Kept equal online and offline by the frame (the loader ties the copies together).</summary>
     public class AutoSynchronizeOnlineOfflineAttribute : DataObjectDecoratorAttributeBase
     {
     }

@@ -87,6 +87,38 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             return Tree.Root.GetDataObject(name) as EDDMenuDataObject;
         }
 
+        /// <summary>
+        /// The names of the parameters a menu reaches: its valid parameter items and, through its valid sub-menu items,
+        /// theirs; in list order, each data object once (names that resolve to nothing are left out).
+        /// </summary>
+        public IList<string> GetParameterNames(EDDMenuDataObject menu)
+        {
+            List<string> names = new List<string>();
+            CollectParameterNames(menu, names, new HashSet<DataObjectBase>());
+            return names;
+        }
+
+        private void CollectParameterNames(EDDMenuDataObject menu, List<string> names, HashSet<DataObjectBase> seen)
+        {
+            if (!seen.Add(menu))
+            {
+                return;
+            }
+            MenuListItem[] items = menu.GetItems();
+            for (int i = 0; i < items.Length; i++)
+            {
+                DataObjectBase target = menu.IsItemValid(i) ? Tree.Find(items[i].Reference) : null;
+                if (items[i] is MenuMenuListItem && target is EDDMenuDataObject)
+                {
+                    CollectParameterNames((EDDMenuDataObject)target, names, seen);
+                }
+                else if (items[i] is ParameterMenuListItem && target != null && seen.Add(target))
+                {
+                    names.Add(items[i].Reference);
+                }
+            }
+        }
+
         /// <summary>Whether the user level lets the menu be shown: the value of its user level parameter is at least its level.</summary>
         public bool IsAllowed(EDDMenuDataObject menu)
         {

@@ -38,9 +38,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     }
 
     /// <summary>
-    /// Upload: pre sequence, then every data object of the Dataset that has a dataset affinity is read from the
-    /// device (online data access) and written into the Dataset (offline data access), then the post sequence.
-    /// Download: pre sequence, the same data objects are written from the Dataset to the device, post sequence.
+    /// Upload: pre sequence, then every parameter the upload menu reaches (its valid items, through their sub-menus)
+    /// is read from the device (online data access) and written into the Dataset (offline data access), then the post
+    /// sequence. Download: pre sequence, the parameters of the list the download menu offers (its first valid item) are
+    /// written from the Dataset to the device (read-only ones skipped), post sequence.
     /// A pre sequence that ends with an error result stops the transfer.
     /// </summary>
     public abstract class UpDownloadPortBase : DeviceModelSessionPortBase
@@ -126,20 +127,15 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             SetUpOrDownloadActive(true);
             try
             {
-                foreach (KeyValuePair<string, DataObjectBase> pair in Dataset.ToplevelTreenode.Parameters.GetAllDataObjects())
+                foreach (string path in TransferredParameters(upload, result))
                 {
-                    if (pair.Value.DatasetAffinity <= 0)
-                    {
-                        continue; // not part of the up/download dataset
-                    }
-                    string path = "Parameters." + pair.Key;
                     DataObjectBase deviceSide = SessionDataObjectContainer.ToplevelTreenode.Find(path);
                     if (!upload && deviceSide != null && !deviceSide.IsDeviceWritable)
                     {
                         result.Skipped.Add(path);
                         continue;
                     }
-                    bool ok = upload ? CopyFromDevice(path) : CopyToDevice(path, pair.Value);
+                    bool ok = upload ? CopyFromDevice(path) : CopyToDevice(path, Dataset.ToplevelTreenode.Find(path));
                     (ok ? result.Copied : result.Failed).Add(path);
                 }
             }
@@ -150,6 +146,19 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             bool successful = result.Failed.Count == 0;
             result.PostResult = RunSequence(c => { if (upload) Sequence_PostUploadFromDevice(c, false, successful); else Sequence_PostDownloadToDevice(c, false, successful); });
             return result;
+        }
+
+        /// <summary>
+        /// The names of the parameters the transfer copies, as the Dataset's menus resolve them: upload takes those the
+        /// upload menu reaches (its valid items, through their sub-menus), download those of the list the download menu
+        /// offers (its first valid item).
+        /// </summary>
+        private IList<string> TransferredParameters(bool upload, UpDownloadResult result)
+        {
+            MenuNavigator menus = new MenuNavigator(Dataset.ToplevelTreenode);
+            string listName = upload ? UploadMenuName : result.MenuItems.Count > 0 ? result.MenuItems[0] : null;
+            EDDMenuDataObject list = listName == null ? null : menus.FindMenu(listName);
+            return list == null ? new List<string>() : menus.GetParameterNames(list);
         }
 
         private void SetUpOrDownloadActive(bool active)

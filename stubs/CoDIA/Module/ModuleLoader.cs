@@ -1,11 +1,13 @@
 // Stand-in for the host framework and the frame's services: loads a device model module (ports, Dataset,
-// services, initialisation, activation) and takes it online and offline.
+// services, initialisation, activation), keeps the parameters marked for it equal online and offline, and takes
+// it online and offline.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
@@ -247,6 +249,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
                 module.Log.Add("created " + definition.PortId + " (" + portType.Name + ")");
             }
 
+            SynchronizeOnlineOffline(module);
+
             // Services in, and wait for every port's InitializeServicesResponse.
             List<DeviceModelSessionPortBase> all = new List<DeviceModelSessionPortBase>();
             all.Add(module.MainPort);
@@ -287,6 +291,47 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
             }
             module.Log.Add("module activated (" + (activation.ExecutionResult.IsSuccessful() ? "success" : activation.ExecutionResult.Result.ResponseCode.Message) + ")");
             return module;
+        }
+
+        /// <summary>
+        /// The frame keeps a parameter with an AutoSynchronizeOnlineOfflineAttribute equal in every tree of the module
+        /// (the Dataset, the online device model, the ports' session trees): a value change in one is stored in the others.
+        /// </summary>
+        private static void SynchronizeOnlineOffline(LoadedModule module)
+        {
+            List<DataObjectToplevelTreenode> trees = new List<DataObjectToplevelTreenode> { module.MainPort.Dataset.ToplevelTreenode, module.MainPort.OnlineDeviceModel.ToplevelTreenode };
+            foreach (DeviceModelSessionPortBase port in module.Ports)
+            {
+                DataAccessServerPortBase dataPort = port as DataAccessServerPortBase;
+                UpDownloadPortBase upDownloadPort = port as UpDownloadPortBase;
+                DataObjectToplevelTreenode tree = dataPort != null ? dataPort.Tree : upDownloadPort != null ? upDownloadPort.SessionDataObjectContainer.ToplevelTreenode : null;
+                if (tree != null && tree.Parameters != null && !trees.Contains(tree))
+                {
+                    trees.Add(tree);
+                }
+            }
+            foreach (KeyValuePair<string, DataObjectBase> pair in module.MainPort.Dataset.ToplevelTreenode.Parameters.GetAllDataObjects())
+            {
+                if (pair.Value.GetAttribute<AutoSynchronizeOnlineOfflineAttribute>() == null)
+                {
+                    continue;
+                }
+                List<DataObjectBase> copies = trees.Select(t => t.Parameters.GetDataObject(pair.Key)).Where(d => d != null).ToList();
+                foreach (DataObjectBase copy in copies)
+                {
+                    DataObjectBase source = copy;
+                    source.ValueChanged += (sender, e) =>
+                    {
+                        foreach (DataObjectBase other in copies)
+                        {
+                            if (other != source)
+                            {
+                                other.SetValueFromDevice(source.ObjectValue);
+                            }
+                        }
+                    };
+                }
+            }
         }
 
         /// <summary>A port of this module ("t_DeviceModel") or a frame service, by the port id the attribute names.</summary>
