@@ -8,7 +8,7 @@ namespace Example
     /// The wizard commands: `press BUTTON` on a button with a JumpToMenuAttribute opens the wizard it
     /// names (when its *_Button_GlobalDep rule lets it be pressed), `menu NAME` on a wizard menu opens
     /// it, `next`, `previous`, `abort` press the open wizard's buttons; each step prints the page.
-    /// A `set` while a wizard is open runs its rule again. Other `menu`/`press`/`set` lines go on to
+    /// A `set` while a wizard of the current tree is open shows its page again (its rule follows its arguments). Other `menu`/`press`/`set` lines go on to
     /// the parts registered before this one.
     /// </summary>
     public partial class Frame
@@ -60,9 +60,8 @@ namespace Example
             commands["set"] = words =>
             {
                 set(words);
-                if (wizardHost != null && wizardHost.Current != null)
+                if (wizardHost != null && wizardHost.Current != null && wizardHost.Tree == CurrentTree)
                 {
-                    wizardHost.Current.ArgumentChanged();
                     ShowWizard(wizardHost, null);
                 }
             };
@@ -98,7 +97,7 @@ namespace Example
             }
             if (wizardHost.Current == null)
             {
-                output.WriteLine("wizard " + wizard.MenuName + " closed on page " + page);
+                output.WriteLine("wizard " + wizard.MenuName + " closed on page " + page + (wizard.CurrentPage + 1 != page ? " (its rule returned to page " + (wizard.CurrentPage + 1) + ")" : ""));
                 return;
             }
             ShowWizard(wizardHost, menu);

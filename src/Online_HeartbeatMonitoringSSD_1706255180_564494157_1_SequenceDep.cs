@@ -218,11 +218,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                // Abort acts only on the Start phase. Because the flag is cleared
+                                // Next acts only on the Start phase. Because the flag is cleared
                                 // on the line before, the check depends only on argument 1, and
                                 // the jump to page 1 happens only when it equals 33138. Otherwise
-                                // Abort does nothing on this page.
-                                case EButtonType.Abort: if (!button.Start) { break; }
+                                // Next does nothing on this page.
+                                case EButtonType.Next: if (!button.Start) { break; }
                                     WriteParameterFlag = false;
                                     if (this.WriteParameterFlag == false && argumentVar1.Value == 33138)
                                     {
@@ -236,11 +236,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                // Next works in two phases. Start writes 33138 into argument 0 and
+                                // Abort works in two phases. Start writes 33138 into argument 0 and
                                 // does not change page. The later Success or Error callback for
                                 // the same button returns to page 0 in both cases, so a failed
                                 // write does not leave the page.
-                                case EButtonType.Next: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
+                                case EButtonType.Abort: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
                                     if (button.Success) { this.JumpTo(0); break; }
                                     if (button.Error) { this.JumpTo(0); break; }
                                     break;
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     break;
                 #endregion
                 // Pages 1 to 4 share the same layout. Previous and Next are shown and enabled, and
-                // Abort starts a Start phase that moves forward one page.
+                // Next starts a Start phase that moves forward one page.
                 case 1:
                     {
                         #region State 1
@@ -280,10 +280,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                // On pages 1 to 4, Abort moves to the next page instead of leaving
-                                // the sequence, so four Abort presses from page 1 reach the final
-                                // page 5.
-                                case EButtonType.Abort: if (!button.Start) { break; }
+                                // On pages 1 to 4, Next moves to the next valid page, so at most
+                                // four Next presses from page 1 reach the final page 5.
+                                case EButtonType.Next: if (!button.Start) { break; }
                                     WriteParameterFlag = false;
                                     this.JumpToNext();
                                     break;
@@ -296,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 // The same write-then-return behaviour as on page 0 applies here.
                                 // Whatever the outcome, the sequence goes back to page 0 after the
                                 // write.
-                                case EButtonType.Next: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
+                                case EButtonType.Abort: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
                                     if (button.Success) { this.JumpTo(0); break; }
                                     if (button.Error) { this.JumpTo(0); break; }
                                     break;
@@ -344,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                case EButtonType.Abort: if (!button.Start) { break; }
+                                case EButtonType.Next: if (!button.Start) { break; }
                                     WriteParameterFlag = false;
                                     this.JumpToNext();
                                     break;
@@ -354,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                case EButtonType.Next: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
+                                case EButtonType.Abort: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
                                     if (button.Success) { this.JumpTo(0); break; }
                                     if (button.Error) { this.JumpTo(0); break; }
                                     break;
@@ -399,7 +398,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                case EButtonType.Abort: if (!button.Start) { break; }
+                                case EButtonType.Next: if (!button.Start) { break; }
                                     WriteParameterFlag = false;
                                     this.JumpToNext();
                                     break;
@@ -409,7 +408,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                case EButtonType.Next: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
+                                case EButtonType.Abort: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
                                     if (button.Success) { this.JumpTo(0); break; }
                                     if (button.Error) { this.JumpTo(0); break; }
                                     break;
@@ -454,7 +453,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                case EButtonType.Abort: if (!button.Start) { break; }
+                                case EButtonType.Next: if (!button.Start) { break; }
                                     WriteParameterFlag = false;
                                     this.JumpToNext();
                                     break;
@@ -464,7 +463,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
 
-                                case EButtonType.Next: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
+                                case EButtonType.Abort: if (button.Start) { this.WriteParameter(argumentVar0, new U16Value(33138), EButtonType.Next); break; }
                                     if (button.Success) { this.JumpTo(0); break; }
                                     if (button.Error) { this.JumpTo(0); break; }
                                     break;

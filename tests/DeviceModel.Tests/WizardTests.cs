@@ -38,7 +38,67 @@ namespace DeviceModel.Tests
             Run("set PRES_PressureDamping_1 2");
             Assert.Equal(2f, frame.Device.Read("PRES_PressureDamping_1", null));
             Assert.Contains(Wizard + ": page 3/16 ", Run("previous"));
-            Assert.Contains(Wizard + " closed on page 3", Run("abort"));
+            Assert.Contains(Wizard + " closed on page 3 (its rule returned to page 1)", Run("abort"));
+        }
+
+        /// <summary>The device reports a value of its own (it computes none): the test writes it there and the frame reads it again.</summary>
+        private void DeviceReports(string name, object value)
+        {
+            frame.Device.Write(name, value);
+            frame.Execute("get " + name);
+        }
+
+        [Fact]
+        public void SilLockingPassesOverThePagesItsRuleMarksInvalidToItsEnd()
+        {
+            const string Wizard = "wizard Online_SILLocking_1931351679_924509887_1: page ";
+            frame.Execute("connect 17 42 2");
+            Run("press Online_SILLocking_Button", "set Local_SILWelcomeCheckbox_1 1");
+
+            Assert.Contains(Wizard + "4/15 Online_SILLockingCode_", Run("next")); // unlocked, no Bluetooth display
+            DeviceReports("SIL_SILState_1", (byte)4); // Finished
+            Assert.Contains(Wizard + "6/15 Online_CharacterTest_", Run("next")); // page 5 only after a failed preparation
+            Run("set SIL_ConfirmCharacterTest_1 33138", "next", "set SIL_ConfirmDevice_1 33138", "next", "next",
+                "set SIL_ConfirmPressureCommon_1 33138", "next", "set SIL_ConfirmPressure_1 33138", "next",
+                "set SIL_ConfirmOutputSettings_1 33138");
+            Assert.Contains(Wizard + "13/15 Online_SILLockEnd_", Run("next")); // page 12 only when the checksums are equal
+            DeviceReports("STD_LockingState_1", (ushort)1024); // locked
+            Assert.Contains(Wizard + "14/15 Online_SILLockingResultPrint_", Run("next"));
+            Assert.Contains(Wizard + "15/15 Online_EndOfSILLocking_", Run("next"));
+        }
+
+        [Fact]
+        public void SilProofTestWithProcedureBPassesOverTheProcedureAPage()
+        {
+            const string Wizard = "wizard Online_PSSILProofTest_2144250030_924509887_1: page ";
+            frame.Execute("connect 17 42 2");
+            Run("press Online_PSSILProofTest_Button", "set Local_SILProofWelcomeCheckbox_1 1", "next",
+                "set SILProof_VisualInspection_1 1427", "next", "set SILProof_ConfirmDeviceIdentification_1 33138", "next", "next",
+                "set SILProof_SelectTestProcedure_1 2121", "set SILProof_SafetyFunction_1 2124");
+
+            Assert.Contains(Wizard + "6/9 Online_PSSILProofSimulateFailureCurrent_", Run("next"));
+            Run("set SILProof_ConfirmLocalFailureCurrent_1 33138", "press Local_SILProofSimulateHA_1");
+            DeviceReports("STDCO_TerminalCurrent_1", 22.5f); // the high alarm current
+            Run("set SILProof_ConfirmLocalTerminalCurrent_1 33138", "press Local_SILProofSimulateLA_1");
+            DeviceReports("STDCO_TerminalCurrent_1", 3.5f); // the low alarm current
+            Assert.Contains(Wizard + "8/9 Online_PSSILProofResult_", Run("next"));
+            Assert.Contains(Wizard + "9/9 Online_EndOfPSSILProofTest_", Run("next"));
+        }
+
+        [Fact]
+        public void SsdMonitoringNextGoesForwardAndCancelWritesTheCancelFunction()
+        {
+            const string Wizard = "wizard Online_HeartbeatMonitoringSSD_1706255180_564494157_1";
+            frame.Execute("connect 17 42 2");
+            Run("press Online_HeartbeatMonitoringSSD_Button", "set SSD_SSDActive_1 32887");
+            DeviceReports("SSD_BaselineIsAvailable_1", (ushort)33138);
+
+            Assert.Contains(Wizard + ": page 2/6 Online_SSDBaselineSignal_", Run("next"));
+            Assert.Contains(Wizard + ": page 6/6 Online_SSDFinish_", Run("next", "next", "next", "next"));
+            Assert.Equal((ushort)32979, frame.Device.Read("SSD_BaselineCancelFunction_1", null));
+            Run("previous");
+            Assert.Contains(Wizard + " closed on page 5 (its rule returned to page 1)", Run("abort"));
+            Assert.Equal((ushort)33138, frame.Device.Read("SSD_BaselineCancelFunction_1", null));
         }
 
         [Fact]

@@ -109,12 +109,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (page >= 0 && page < _validity.Count) _validity[page] = isValid;
         }
 
+        /// <summary>
+        /// Shows page n or, when the rule has marked it invalid, the first valid page after it (invalid pages
+        /// are passed over as JumpToNext does), by the validity the rule set in this run before it jumped; lands
+        /// on n when no page at or after n is valid (no wizard marks its last page invalid).
+        /// </summary>
         public void JumpTo(int page)
         {
-            if (page < 0 || page >= _validity.Count || page == CurrentPage) return;
+            if (page < 0 || page >= _validity.Count) return;
+            int shown = page;
+            while (shown < _validity.Count && !_validity[shown]) shown++;
+            if (shown == _validity.Count) shown = page;
+            if (shown == CurrentPage) return;
             int old = CurrentPage;
-            CurrentPage = (ushort)page;
-            OnCurrentPageChanged(old, page);
+            CurrentPage = (ushort)shown;
+            OnCurrentPageChanged(old, shown);
         }
 
         /// <summary>Moves to the next valid page; stays when there is none.</summary>

@@ -3,6 +3,7 @@ using System;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
@@ -10,10 +11,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// <summary>
     /// The state of one wizard: its rule, its pages (the n-th item of the pages list is page n) and
     /// whether it is open. Open creates the rule named by the SequenceDependencyAttribute, hands it the
-    /// named parameters as _arguments and shows page 0; Press runs a button through the rule.
+    /// named parameters as _arguments and shows page 0; Press runs a button through the rule. While it
+    /// is open, a change of an argument's value (a write, a rule, a read from the device) runs the rule again.
     /// </summary>
     public class WizardContainer
     {
+        private DataObjectBase[] watched = new DataObjectBase[0];
+        private bool running;
+
         /// <summary>The dependency engine of the dataset the wizard works on: writes go through it (to the device when online).</summary>
         internal DependencyEngine Engine { get; private set; }
 
@@ -40,19 +45,31 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void Open(EDDMenuDataObject menu, DataObjectToplevelTreenode tree)
         {
             SequenceDependencyAttribute sequence = menu.GetAttribute<SequenceDependencyAttribute>();
+            Close();
             MenuName = menu.Name;
             Engine = tree.Rules;
             Pages = menu.GetItems();
             Rule = (SequenceRule)Activator.CreateInstance(sequence.DependencyType, true);
-            Rule.Setup(this, sequence.DependsOnDataObjectNames.Select(path => (object)tree.Find(path)).ToArray(), Pages.Length);
+            object[] arguments = sequence.DependsOnDataObjectNames.Select(path => (object)tree.Find(path)).ToArray();
+            Rule.Setup(this, arguments, Pages.Length);
             IsOpen = true;
+            watched = arguments.OfType<DataObjectBase>().Distinct().ToArray();
+            foreach (DataObjectBase argument in watched) argument.ValueChanged += OnArgumentValueChanged;
             Calculate(null, null);
         }
 
-        /// <summary>Runs the rule again after an argument changed (a set while the wizard is open).</summary>
-        public void ArgumentChanged()
+        /// <summary>Closes the wizard: its rule no longer follows its arguments.</summary>
+        internal void Close()
         {
-            if (IsOpen) Calculate(null, null);
+            IsOpen = false;
+            foreach (DataObjectBase argument in watched) argument.ValueChanged -= OnArgumentValueChanged;
+            watched = new DataObjectBase[0];
+        }
+
+        /// <summary>An argument changed outside a run of the rule: the rule runs again; a change the rule makes itself waits for the engine's next run.</summary>
+        private void OnArgumentValueChanged(object sender, DataObjectChangedEventArgs args)
+        {
+            if (!running && IsOpen) Calculate(null, null);
         }
 
         /// <summary>
@@ -78,7 +95,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             if (type == EButtonType.Abort)
             {
-                IsOpen = false;
+                Close();
                 return true;
             }
             Calculate(this, null);
@@ -100,6 +117,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         private void Calculate(object sender, ButtonControl button)
         {
             Rule.SetCalcInfo(new CalcInfo(Engine, sender));
+            running = true;
             try
             {
                 Rule.DoCalculate(sender, null, button);
@@ -111,6 +129,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 // A failing rule run is reported and skipped, as the engine does for dependencies.
                 LastError = Rule.GetType().Name + ": " + exception.GetType().Name + " " + exception.Message;
+            }
+            finally
+            {
+                running = false;
             }
         }
     }

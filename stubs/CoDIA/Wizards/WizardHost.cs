@@ -45,7 +45,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             return button == null || (button.IsVisible && button.IsDeviceWritable);
         }
 
-        /// <summary>Opens the wizard menu; page 0 shows.</summary>
+        /// <summary>Opens the wizard menu; page 0 shows. A wizard that was open before is closed (one shows at a time).</summary>
         public WizardContainer Open(string menuName)
         {
             EDDMenuDataObject menu = (EDDMenuDataObject)Tree.Root.GetDataObject(menuName);
@@ -56,6 +56,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 container = new WizardContainer();
                 field.SetValue(Tree.Parameters, container);
+            }
+            if (Current != null && Current != container)
+            {
+                Current.Close();
             }
             container.Open(menu, Tree);
             Current = container;
