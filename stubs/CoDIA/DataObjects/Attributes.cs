@@ -523,19 +523,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         }
     }
 
-    /// <summary>Which dataset (up/download set) a parameter belongs to.</summary>
+    /// <summary>Which dataset a parameter belongs to: what an up/download copies comes from the model's upload and download menus, so nothing is kept.</summary>
     public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
     {
         public DatasetAffinityAttribute(long affinity, string datasetParameter)
         {
-            Affinity = (int)affinity;
-        }
-
-        public int Affinity { get; }
-
-        public override void Apply(DataObjectBase dataObject)
-        {
-            dataObject.DatasetAffinity = Affinity;
         }
     }
 

@@ -144,8 +144,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects
         public bool IsDeviceParameter => HartNumber >= 0;
         public bool ToBeRead { get; set; }
 
-        public int DatasetAffinity { get; set; }
-
         /// <summary>The rules that a new value must pass (from ConstraintAttribute); empty with NoConstraintsAttribute.</summary>
         public List<ConstraintRuleBase> Constraints { get; } = new List<ConstraintRuleBase>();
 
