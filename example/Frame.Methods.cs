@@ -31,7 +31,7 @@ namespace Example
                     press(words);
                     return;
                 }
-                if (!button.IsVisible || !button.IsDeviceWritable)
+                if (!Wizards().CanPress(words[1]))
                 {
                     // The frame shows no such button: a hidden or locked button runs nothing.
                     output.WriteLine(words[1] + ": disabled");

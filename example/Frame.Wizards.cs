@@ -8,8 +8,8 @@ namespace Example
     /// The wizard commands: `press BUTTON` on a button with a JumpToMenuAttribute opens the wizard it
     /// names (when its *_Button_GlobalDep rule lets it be pressed), `menu NAME` on a wizard menu opens
     /// it, `next`, `previous`, `abort` press the open wizard's buttons; each step prints the page.
-    /// A `set` while a wizard of the current tree is open shows its page again (its rule follows its arguments). Other `menu`/`press`/`set` lines go on to
-    /// the parts registered before this one.
+    /// A `set` while a wizard of the current tree is open shows its page again (its rule follows its
+    /// arguments). Other `menu`/`press`/`set` lines go on to the parts registered before this one.
     /// </summary>
     public partial class Frame
     {
