@@ -1,6 +1,8 @@
 // Stand-in for the HART device: a simulated transmitter that keeps one value per parameter. It starts
 // from each parameter's default, answers reads with what it holds and stores what writes carry. Its
 // identity is given when the frame connects. It computes nothing and has no option or licence logic.
+// It holds no software option: the options are the customer's purchase, so a new device reads
+// STD_SWOptionActiveOverview_1 as 0, not its default, until a test's own Write stores one.
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects;
@@ -9,6 +11,8 @@ namespace CoDIA.Device
 {
     public class SimulatedHartDevice
     {
+        private const string SoftwareOptions = "STD_SWOptionActiveOverview_1";
+
         private readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.Ordinal);
 
         public SimulatedHartDevice(ushort manufacturerId, ushort deviceType, byte deviceRevision)
@@ -22,12 +26,15 @@ namespace CoDIA.Device
         public ushort DeviceType { get; }
         public byte DeviceRevision { get; }
 
-        /// <summary>The value the device holds for the parameter; the first read of a parameter finds its default.</summary>
+        /// <summary>
+        /// The value the device holds for the parameter; the first read of a parameter finds its default,
+        /// that of the software options finds none ordered.
+        /// </summary>
         public object Read(string parameter, object defaultValue)
         {
             if (!values.TryGetValue(parameter, out object value))
             {
-                value = defaultValue;
+                value = parameter == SoftwareOptions ? 0u : defaultValue;
                 values[parameter] = value;
             }
             return value;
