@@ -473,9 +473,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             if(((argSP_Pressure1InstallOffset_1Handling.Value & 256) != 256) && ((argSP_Pressure1InstallOffset_1Handling.Value & 1024) != 1024) && 
             ((argSP_Pressure1InstallOffset_1Handling.Value & 512) != 512) && ((argSP_Pressure1InstallOffset_1Handling.Value & 4096) != 4096))
             {
-                // Unlike the install offset rule, there is no online check here, so with no flag
-                // set this parameter is writable even when it is offline.
-                v1.IsDeviceWritable = true;
+                // As in the install offset rule, with no flag set a parameter that is not online
+                // stays read-only.
+                v1.IsDeviceWritable = calcInfo.IsParameterOnline(v1);
             }
             else
             {
