@@ -39,15 +39,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             calcInfo.CheckArgument(argListed_HARTDeviceStatus);
 
-            // The if/else below always sets IsDeviceWritable, so the offline result does not
-            // survive this method.
+            // When the parameter is offline it stays non-writable; otherwise the status decides.
             if (!calcInfo.IsParameterOnline(dataObject_Button_Device))
             {
                 dataObject_Button_Device.IsDeviceWritable = false;
             }
             // The match is on the whole status value. Only these eight exact values disable the
             // button, and any other combination leaves it writable.
-            if (argListed_HARTDeviceStatus.Value != 0x100 && argListed_HARTDeviceStatus.Value != 0x400 && argListed_HARTDeviceStatus.Value != 0x1000 && argListed_HARTDeviceStatus.Value != 0x500 && argListed_HARTDeviceStatus.Value != 0x1100 && argListed_HARTDeviceStatus.Value != 0x1400 && argListed_HARTDeviceStatus.Value != 0x1500 && argListed_HARTDeviceStatus.Value != 0x200)
+            else if (argListed_HARTDeviceStatus.Value != 0x100 && argListed_HARTDeviceStatus.Value != 0x400 && argListed_HARTDeviceStatus.Value != 0x1000 && argListed_HARTDeviceStatus.Value != 0x500 && argListed_HARTDeviceStatus.Value != 0x1100 && argListed_HARTDeviceStatus.Value != 0x1400 && argListed_HARTDeviceStatus.Value != 0x1500 && argListed_HARTDeviceStatus.Value != 0x200)
             {
                 dataObject_Button_Device.IsDeviceWritable = true;
 
