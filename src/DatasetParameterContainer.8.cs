@@ -138,6 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 new DependencyAttribute( typeof(HO_PVSelector_1_GlobalDep), new string[] { "STD_LockingState_1" } ),
                 new RefreshParametersAttribute( 5000, new string[] { "STDCO_ProcessVariableOutputCurrent_1","HO_PVassign_1","HO_PVSelector_1","STDCO_LowerRangeValueOutput_1","PRES_PressureRangeValueMax_1","PRES_PressureRangeValueMin_1","STDCO_UpperRangeValueOutput_1","SIL_CRCOperatorCurrent_1"} ),
                 new DependencyAttribute(typeof(HO_PVSelector_1_FarValueDep),new string[] { "STDCO_ProcessVariableOutputCurrent_1"  }), 
+                new DatasetAffinityAttribute( 1, _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute( "DeviceModelResources", "AssignPV", "694a9652-9c87-7a5b-5858-580922091227", "Assign PV", "Vesta Code of the DV assigned to the PV" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "AssignPV_TT", "466b618b-ac6e-7e5f-4c65-5a5b8700191e", "Assign measured variable to primary dynamic variable (PV)", "Vesta Code of the DV assigned to the PV" ),
                 new UserLevelAttribute( 1, 2 ),
