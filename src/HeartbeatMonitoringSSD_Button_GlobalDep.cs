@@ -42,8 +42,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(argListed_RegOperationAvailabilityForRBE008);
             calcInfo.CheckArgument(argListed_HARTDeviceStatus);
 
-            // Being offline clears writability, but the status comparison below reassigns it in
-            // either branch.
+            // Being offline clears writability, and the status comparison below keeps it cleared
+            // while offline.
             if (!calcInfo.IsParameterOnline(dataObject_Button_Device))
             {
                 dataObject_Button_Device.IsDeviceWritable = false;
@@ -59,10 +59,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 dataObject_Button_Device.IsVisible = false;
             }
             // This is the same exact-value list as the other status rules. Any other value,
-            // including combinations not listed such as 0x300, enables the button.
+            // including combinations not listed such as 0x300, enables the button while online.
             if (argListed_HARTDeviceStatus.Value != 0x100 && argListed_HARTDeviceStatus.Value != 0x400 && argListed_HARTDeviceStatus.Value != 0x1000 && argListed_HARTDeviceStatus.Value != 0x500 && argListed_HARTDeviceStatus.Value != 0x1100 && argListed_HARTDeviceStatus.Value != 0x1400 && argListed_HARTDeviceStatus.Value != 0x1500 && argListed_HARTDeviceStatus.Value != 0x200)
             {
-                dataObject_Button_Device.IsDeviceWritable = true;
+                dataObject_Button_Device.IsDeviceWritable = calcInfo.IsParameterOnline(dataObject_Button_Device);
 
             }
             else
