@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 (PS_ProofTest_PS_ProofRequestArg.Value != EDD_PS_ProofTest_PS_ProofRequest_PS_ProofTest_PS_ProofRequest.KeyBypassUncodedDefect) &&
                 (PS_ProofTest_PS_ProofRequestArg.Value != EDD_PS_ProofTest_PS_ProofRequest_PS_ProofTest_PS_ProofRequest.KeyPSMaintenanceMode)
                         )
-                    targetDataObject.IsDeviceWritable = true;
+                    targetDataObject.IsDeviceWritable = calcInfo.IsParameterOnline(targetDataObject);
                 else
                     targetDataObject.IsDeviceWritable = false;
                 // </expression>
