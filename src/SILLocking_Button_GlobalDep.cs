@@ -68,9 +68,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // </else>
             }
             // <expression>
-            if (SILLock_PreSelectionArg.Value != EDD_SILLock_PreSelection_SILLock_PreSelection.KeyOffNoSIL)
+            if (SILLock_PreSelectionArg.Value != EDD_SILLock_PreSelection_SILLock_PreSelection.KeyOffNoSIL && calcInfo.IsParameterOnline(targetDataObject))
             {
-                // Any pre-selection other than KeyOffNoSIL unlocks the button. Visibility and
+                // Any pre-selection other than KeyOffNoSIL unlocks the button while online. Visibility and
                 // writability are decided independently, so a hidden button can still be writable.
                 targetDataObject.IsDeviceWritable = true;
             }
