@@ -57,9 +57,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			
 
 		Log.Debug(this, "Parameter: STDCO_CurrentRangeOutput_1 start IsDynamicEnum Dependency: "   );
-		// This checks the status argument again although the count argument is what the test below
-		// reads.
-		calcInfo.CheckArgument(eddDevOpStat);
+		// This checks the count argument, which the test below reads.
+		calcInfo.CheckArgument(eloop);
 		// Item 3 is offered only when the count is five or more; for example 4 disables it and 5
 		// enables it.
 		if (eloop.Value >= 5 )
