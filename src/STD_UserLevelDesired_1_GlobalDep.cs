@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckAttribute(thisDataObject, "Handling");
 
 	        Log.Debug(this, "Parameter: STD_UserLevelDesired_1 start IsDynamicEnum Dependency: ");
-	        calcInfo.CheckArgument(Protection);
+	        calcInfo.CheckArgument(ManDevMode);
 	        // Item 2 is offered at mode 2 or higher; at 0 or 1 it is removed from the choices.
 	        if (ManDevMode.Value >= 2)
 	        {
