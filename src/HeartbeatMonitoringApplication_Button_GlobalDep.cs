@@ -40,9 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(argListed_RegOperationAvailabilityForRBE008);
             calcInfo.CheckArgument(argListed_HARTDeviceStatus);
 
-            // Being offline clears writability here, but the status check below assigns
-            // IsDeviceWritable in both branches. As a result, this assignment is always
-            // overwritten.
+            // Being offline clears writability here, and the status check below keeps it cleared
+            // while offline.
             if (!calcInfo.IsParameterOnline(dataObject_Button_Device))
             {
                 dataObject_Button_Device.IsDeviceWritable = false;
@@ -61,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // it combines 0x100 and 0x400, and a value such as 0x101 stays writable.
             if (argListed_HARTDeviceStatus.Value != 0x100 && argListed_HARTDeviceStatus.Value != 0x400 && argListed_HARTDeviceStatus.Value != 0x1000 && argListed_HARTDeviceStatus.Value != 0x500 && argListed_HARTDeviceStatus.Value != 0x1100 && argListed_HARTDeviceStatus.Value != 0x1400 && argListed_HARTDeviceStatus.Value != 0x1500 && argListed_HARTDeviceStatus.Value != 0x200)
             {
-                dataObject_Button_Device.IsDeviceWritable = true;
+                dataObject_Button_Device.IsDeviceWritable = calcInfo.IsParameterOnline(dataObject_Button_Device);
 
             }
             else
