@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // </expression>
             {
                 // <expression>
-                targetDataObject.IsDeviceWritable = true;
+                targetDataObject.IsDeviceWritable = calcInfo.IsParameterOnline(targetDataObject);
                 // </expression>
             }
             else
