@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
     /// <summary>
     /// Sets unit, range, write lock and number formats for SP_Pressure1UpperCal. These are taken
-    /// from the global unit settings, the sensor limits and the write mode status. Unlike the lower
-    /// calibration rule, the write lock here does not depend on the online state.
+    /// from the global unit settings, the sensor limits and the write mode status. As in the lower
+    /// calibration rule, an offline parameter stays read-only.
     /// </summary>
     public class SP_Pressure1UpperCalMeasured_1_GlobalDep  : AttributeDependency 
     {
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Manage Read only
             if ((_WriteMode.Value & 0x100) != 0x100 && (_WriteMode.Value & 0x400) != 0x400 && (_WriteMode.Value & 0x200) != 0x200 && (_WriteMode.Value & 0x1000) != 0x1000)
             {
-                _dependencyTarget.IsDeviceWritable = true;
+                _dependencyTarget.IsDeviceWritable = calcInfo.IsParameterOnline(_dependencyTarget);
             }
             else
             {
