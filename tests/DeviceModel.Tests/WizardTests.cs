@@ -141,5 +141,19 @@ namespace DeviceModel.Tests
 
             Assert.Contains("Online_HeartbeatMonitoringSPD_Button: disabled", Run("press Online_HeartbeatMonitoringSPD_Button"));
         }
+
+        [Theory]
+        [InlineData("Online_Commissioning20_Button")]
+        [InlineData("Online_HeartbeatMonitoringSSD_Button")]
+        [InlineData("Online_HeartbeatMonitoringApplication_Button")]
+        [InlineData("Online_HeartbeatMonitoringSPD_Button")]
+        [InlineData("Online_SILLocking_Button")]
+        [InlineData("Online_PSSILProofTest_Button")]
+        public void AnOnlineWizardButtonIsDisabledInTheOfflineDataset(string button)
+        {
+            frame.Execute("offline");
+
+            Assert.Contains(button + ": disabled", Run("press " + button));
+        }
     }
 }
