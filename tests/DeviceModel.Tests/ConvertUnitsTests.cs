@@ -6,11 +6,11 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 11: ConvertUnits and the UTC timestamps, as the offline rules use them.</summary>
+    /// <summary>ConvertUnits and the UTC timestamps, as the offline rules use them.</summary>
     public class ConvertUnitsTests
     {
         [Fact]
-        public void Job11_SensorRangeIsConvertedIntoTheUnitsAndTheInspectionIsStampedInUtc()
+        public void SensorRangeIsConvertedIntoTheUnitsAndTheInspectionIsStampedInUtc()
         {
             var frame = new Frame(new StringWriter());
             var p = ((OfflineDeviceModelDataset)frame.OfflineDataset).Parameters;

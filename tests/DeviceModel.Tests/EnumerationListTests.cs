@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 12: the drop-down list providers, as the parameters show and check their values.</summary>
+    /// <summary>The drop-down list providers, as the parameters show and check their values.</summary>
     public class EnumerationListTests
     {
         private readonly StringWriter output = new StringWriter();
@@ -17,7 +17,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job12_ValuesShowTheTextOfTheirListItem()
+        public void ValuesShowTheTextOfTheirListItem()
         {
             frame.Execute("set PRES_ScaledVariableProcessAlert_1 0x80EE");
             frame.Execute("get SPV_CurrentSysConditionUnion_1");

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Jobs 6 and 7: the online and offline menu trees from their roots, as the frame shows them.</summary>
+    /// <summary>The online and offline menu trees from their roots, as the frame shows them.</summary>
     public class MenuTests
     {
         private const string System = "Online_System20_2104690051_0_1";
@@ -26,7 +26,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job6_OnlineRootAndAPageWithParametersAndItsHelpArea()
+        public void OnlineRootAndAPageWithParametersAndItsHelpArea()
         {
             frame.Execute("connect 17 42 2");
 
@@ -37,7 +37,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job7_OfflineRootHidesItemsTwoToFiveUntilThePreselectionIsDone()
+        public void OfflineRootHidesItemsTwoToFiveUntilThePreselectionIsDone()
         {
             frame.Execute("offline");
 

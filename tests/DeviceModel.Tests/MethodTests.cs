@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 8 (button methods) and job 10 (upload and download), as the frame runs them.</summary>
+    /// <summary>Button methods, and upload and download, as the frame runs them.</summary>
     public class MethodTests
     {
         private readonly StringWriter output = new StringWriter();
@@ -60,7 +60,7 @@ namespace DeviceModel.Tests
         [InlineData("Local_SILProofSimulateLA_1", "SIL_SILProofTestActions_1", "3750", "set SILProof_ConfirmLocalFailureCurrent_1 33138;press Local_SILProofSimulateHA_1;STDCO_TerminalCurrent_1=21.5;set SILProof_ConfirmLocalTerminalCurrent_1 33138")]
         [InlineData("Local_SILProofSimulateHA_1", "SIL_SILProofTestActions_1", "3749", "set SILProof_ConfirmLocalFailureCurrent_1 33138")]
         [InlineData("Local_StartHBVerification_1", "HBT_PerformVerification_1", "1429", "")]
-        public void Job8_PressingAButtonWritesItsMethodsValuesToTheDevice(string button, string parameter, string expected, string state)
+        public void PressingAButtonWritesItsMethodsValuesToTheDevice(string button, string parameter, string expected, string state)
         {
             Prepare(state);
 
@@ -101,7 +101,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job10_UploadFillsTheDatasetAndDownloadWritesItBack()
+        public void UploadFillsTheDatasetAndDownloadWritesItBack()
         {
             frame.Execute("set PRES_ScaledVariableLowCut_1 7.5");
             frame.Execute("upload");

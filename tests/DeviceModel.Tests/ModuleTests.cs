@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Jobs 1 and 2: the module start and going online with the identification check.</summary>
+    /// <summary>The module start and going online with the identification check.</summary>
     public class ModuleTests
     {
         private readonly StringWriter output = new StringWriter();
@@ -20,7 +20,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job1_StartCreatesThePortsAndTheDatasetAndActivates()
+        public void StartCreatesThePortsAndTheDatasetAndActivates()
         {
             string text = output.ToString();
             foreach (string port in new[] { "StaticMainPort", "PORT_ONLINEGUI", "PORT_OFFLINEGUI", "PORT_ONLINEPRINT", "PORT_DIRECTONLINEDATA",
@@ -33,7 +33,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job2_ConnectReadsTheUserLevelAndDisconnectGoesOffline()
+        public void ConnectReadsTheUserLevelAndDisconnectGoesOffline()
         {
             frame.Execute("connect 17 42 2");
             Assert.True(frame.IsOnline);

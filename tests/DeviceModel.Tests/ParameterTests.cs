@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 3: parameters read and written through the online dataset on the simulated device.</summary>
+    /// <summary>Parameters read and written through the online dataset on the simulated device.</summary>
     public class ParameterTests
     {
         private readonly StringWriter output = new StringWriter();
@@ -17,7 +17,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job3_WrittenParameterIsHeldByTheDeviceAndReadBackWithItsAttributes()
+        public void WrittenParameterIsHeldByTheDeviceAndReadBackWithItsAttributes()
         {
             frame.Execute("set PRES_PressureDamping_1 12.5");
             Assert.Equal(12.5f, frame.Device.Read("PRES_PressureDamping_1", null));

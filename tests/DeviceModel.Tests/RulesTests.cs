@@ -5,7 +5,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Jobs 4 and 5: the project's rules on the datasets the module loader builds, driven through the example frame.</summary>
+    /// <summary>The project's rules on the datasets the module loader builds, driven through the example frame.</summary>
     public class RulesTests
     {
         private readonly StringWriter output = new StringWriter();
@@ -27,7 +27,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job4_OnlineRulesFollowUnitSensorLimitsSelectorAndClonesAndRefreshAfterWrite()
+        public void OnlineRulesFollowUnitSensorLimitsSelectorAndClonesAndRefreshAfterWrite()
         {
             frame.Execute("connect 17 42 2");
             DatasetParameterContainer p = Online;
@@ -51,7 +51,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job5_OfflineUnitChangesConvertStoredValuesAndTheAccessCodeSetsTheUserLevel()
+        public void OfflineUnitChangesConvertStoredValuesAndTheAccessCodeSetsTheUserLevel()
         {
             frame.Execute("offline");
             DatasetParameterContainer p = Offline;
@@ -70,7 +70,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job4_AParameterOfTheOnlineModelIsOnlineFromTheStart_HeartbeatVerificationRunsToItsEnd()
+        public void AParameterOfTheOnlineModelIsOnlineFromTheStart_HeartbeatVerificationRunsToItsEnd()
         {
             frame.Execute("connect 17 42 2");
             frame.Device.Write("STD_SWOptionActiveOverview_1", 32u); // the Heartbeat verification option
@@ -86,7 +86,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job5_AValueARuleAssignsIsKeptBeforeItsRangeFollows()
+        public void AValueARuleAssignsIsKeptBeforeItsRangeFollows()
         {
             frame.Execute("offline");
             frame.Execute("set SU_Pressure_1 1137");
@@ -98,7 +98,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job5_AnOfflineUnitChangeConvertsEachValueOnce()
+        public void AnOfflineUnitChangeConvertsEachValueOnce()
         {
             frame.Execute("offline");
             DatasetParameterContainer p = Offline;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 9: wizards page by page, with Next, Previous and Abort, as the frame runs them.</summary>
+    /// <summary>Wizards page by page, with Next, Previous and Abort, as the frame runs them.</summary>
     public class WizardTests
     {
         private const string Preselection = "Offline_OfflinePreselection_178483310_0_1";
@@ -27,7 +27,7 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
-        public void Job9_CommissioningFromItsButtonMovesPageByPageAndWritesWhatAPageSets()
+        public void CommissioningFromItsButtonMovesPageByPageAndWritesWhatAPageSets()
         {
             const string Wizard = "wizard Online_Commissioning20_1313968575_924509887_1";
             frame.Execute("connect 17 42 2");
