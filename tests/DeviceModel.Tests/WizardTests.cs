@@ -1,6 +1,7 @@
 using System.IO;
 using Example;
 using Xunit;
+using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
@@ -53,7 +54,7 @@ namespace DeviceModel.Tests
         {
             const string Wizard = "wizard Online_SILLocking_1931351679_924509887_1: page ";
             frame.Execute("connect 17 42 2");
-            DeviceReports("STD_SWOptionActiveOverview_1", 32u); // the option of the Heartbeat verification and the proof test
+            DeviceReports("STD_SWOptionActiveOverview_1", EDD_SafetySwOptions_SafetySwOptions.KeyHeartbeatSigchVrfcPSSILProof);
             Run("press Online_SILLocking_Button", "set Local_SILWelcomeCheckbox_1 1");
 
             Assert.Contains(Wizard + "4/15 Online_SILLockingCode_", Run("next")); // unlocked, no Bluetooth display
@@ -73,7 +74,7 @@ namespace DeviceModel.Tests
         {
             const string Wizard = "wizard Online_PSSILProofTest_2144250030_924509887_1: page ";
             frame.Execute("connect 17 42 2");
-            DeviceReports("STD_SWOptionActiveOverview_1", 32u); // the option of the Heartbeat verification and the proof test
+            DeviceReports("STD_SWOptionActiveOverview_1", EDD_SafetySwOptions_SafetySwOptions.KeyHeartbeatSigchVrfcPSSILProof);
             Run("press Online_PSSILProofTest_Button", "set Local_SILProofWelcomeCheckbox_1 1", "next",
                 "set SILProof_VisualInspection_1 1427", "next", "set SILProof_ConfirmDeviceIdentification_1 33138", "next", "next",
                 "set SILProof_SelectTestProcedure_1 2121", "set SILProof_SafetyFunction_1 2124");
@@ -92,7 +93,7 @@ namespace DeviceModel.Tests
         {
             const string Wizard = "wizard Online_HeartbeatMonitoringSSD_1706255180_564494157_1";
             frame.Execute("connect 17 42 2");
-            DeviceReports("STD_SWOptionActiveOverview_1", 64u); // the Heartbeat monitoring option
+            DeviceReports("STD_SWOptionActiveOverview_1", EDD_SafetySwOptions_SafetySwOptions.KeyHeartbeatSigchVrfcMonitoring);
             Run("press Online_HeartbeatMonitoringSSD_Button", "set SSD_SSDActive_1 32887");
             DeviceReports("SSD_BaselineIsAvailable_1", (ushort)33138);
 
@@ -133,7 +134,7 @@ namespace DeviceModel.Tests
         public void HardwareLockDisablesTheHeartbeatMonitoringButton()
         {
             frame.Execute("connect 17 42 2");
-            DeviceReports("STD_SWOptionActiveOverview_1", 64u); // the Heartbeat monitoring option
+            DeviceReports("STD_SWOptionActiveOverview_1", EDD_SafetySwOptions_SafetySwOptions.KeyHeartbeatSigchVrfcMonitoring);
             Assert.Contains("wizard Online_HeartbeatMonitoringSPD_", Run("press Online_HeartbeatMonitoringSPD_Button", "abort"));
 
             frame.Device.Write("STD_LockingState_1", (ushort)0x100);
