@@ -304,289 +304,289 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ),
                 new EnumListItem
                 (
-                0,
+                1,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorConnection_1_go,
                 new LocalizedString("DeviceModelResources", "062SensorConnectionFaulty", "46befe70-e45d-e872-82c5-b4daf9335732", "062 SensorConnectionFaulty", "Mainboard HW and Sensor HW cannot communicate to each other.")
                 ),
                 new EnumListItem
                 (
-                1,
+                2,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorInitialization_1_go,
                 new LocalizedString("DeviceModelResources", "081SensorInitializationFaulty", "e3287dc9-3b8b-e2af-8a91-93b6dcd8bc8e", "081 SensorInitializationFaulty", "STD 150")
                 ),
                 new EnumListItem
                 (
-                2,
+                3,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorError_1_go,
                 new LocalizedString("DeviceModelResources", "100SensorError", "d75987f1-8a32-8d4f-0261-432376e7e8c3", "100 SensorError", "STD 150")
                 ),
                 new EnumListItem
                 (
-                3,
+                4,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorTemperature_1_go,
                 new LocalizedString("DeviceModelResources", "101SensorTemperature", "739bf866-eca1-b7a9-7647-52578868402f", "101 SensorTemperature", "no description available")
                 ),
                 new EnumListItem
                 (
-                4,
+                5,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorIncompatibleFailure_1_go,
                 new LocalizedString("DeviceModelResources", "102SensorIncompatibleFailure", "cb0b4aca-6117-4b14-e48a-aebbe9bd7692", "102 SensorIncompatibleFailure", "Sensor Incompatible Failure Event")
                 ),
                 new EnumListItem
                 (
-                5,
+                6,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_DeviceMalfunction_1_go,
                 new LocalizedString("DeviceModelResources", "203HART_DeviceMalfunction", "a3213151-d2a7-b698-65b2-8a7be59d938e", "203 HART_DeviceMalfunction", "no description available")
                 ),
                 new EnumListItem
                 (
-                6,
+                7,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_ElectronicDefect_1_go,
                 new LocalizedString("DeviceModelResources", "204HART_ElectronicDefect", "bc88e456-b18b-e2a4-9fb7-7594bb8b7576", "204 HART_ElectronicDefect", "no description available")
                 ),
                 new EnumListItem
                 (
-                7,
+                8,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_IncompatibleSWConfiguration_1_go,
                 new LocalizedString("DeviceModelResources", "242FirmwareIncompatible", "a82c47cb-6b0f-0c9e-91bc-7f75be9ac598", "242 FirmwareIncompatible", "Mainboard SW and Sensor SW are not compatible.")
                 ),
                 new EnumListItem
                 (
-                8,
+                9,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_IncompatibleHWConfiguration_1_go,
                 new LocalizedString("DeviceModelResources", "252ModuleIncompatible", "b01a51d4-f0b1-01a2-68c5-996bc89bb99c", "252 ModuleIncompatible", "Mainboard HW and Sensor HW are not compatible (e.g. HART EVO2 Mainboard combined with Sensor Module FTL)")
                 ),
                 new EnumListItem
                 (
-                9,
+                10,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ElectronicLowTemperatureConfigurationError_1_go,
                 new LocalizedString("DeviceModelResources", "263IncompatibilityDetected", "2b7bd73d-a9af-c74c-0700-da2c34342dd2", "263 IncompatibilityDetected", "no description available")
                 ),
                 new EnumListItem
                 (
-                10,
+                11,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SequenceCounterMBIsInvalid_1_go,
                 new LocalizedString("DeviceModelResources", "270MainElectronicsDefective", "932347bf-60f7-53f2-e9c5-83c5dfcb894b", "270 MainElectronicsDefective", "This event is set if the ProToF-IO-Module detects a wrong sequence of measured values.")
                 ),
                 new EnumListItem
                 (
-                11,
+                12,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_InternalCriticalError_1_go,
                 new LocalizedString("DeviceModelResources", "272MainElectronicsFaulty", "e0defa65-eb7e-e683-98a8-8a91b6b8bb82", "272 MainElectronicsFaulty", "Internal critical error (caused by HW failures, SW or EEProm errors)")
                 ),
                 new EnumListItem
                 (
-                12,
+                13,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_MemoryHardwareErrorMainboard_1_go,
                 new LocalizedString("DeviceModelResources", "273MainElectronicsDefective", "d81021a3-54fe-4106-e842-00c8ad94c1a9", "273 MainElectronicsDefective", "Main Electronics internal data memory can no longer be accessed.")
                 ),
                 new EnumListItem
                 (
-                13,
+                14,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_FT_ContentIncompatibeOrCorrupt_1_go,
                 new LocalizedString("DeviceModelResources", "282DataStorageInconsistent", "ba322992-3518-1f30-0af0-383afaae827d", "282 DataStorageInconsistent", "Content of the Data Unit (DU) does not fit to the device type.")
                 ),
                 new EnumListItem
                 (
-                14,
+                15,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_MemoryContentErrorFT_1_go,
                 new LocalizedString("DeviceModelResources", "283MemoryContentInconsistent", "07e762d1-c881-f0bc-6a81-a2b3bdd3c4b3", "283 MemoryContentInconsistent", "This event is set if the data content of the Data Unit (DU) is corrupt. This error can be caused by e.g. power interruption or EMC influences.")
                 ),
                 new EnumListItem
                 (
-                15,
+                16,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_MemoryContentErrorReset_1_go,
                 new LocalizedString("DeviceModelResources", "287MemoryContentInconsistent", "f9247bf0-310f-5d7e-86b7-c39f89b5a8a1", "287 MemoryContentInconsistent", "A file needed for the Parameter Reset  is corrupted. Result: The concerned reset levels can not be triggered anymore. This is no problem, as long the customer is not forced to perform a reset (e.g. customer reset).")
                 ),
                 new EnumListItem
                 (
-                16,
+                17,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_MemoryHardwareErrorFT_1_go,
                 new LocalizedString("DeviceModelResources", "388ElectronicsAndHistoROMDefective", "d92b2ab7-52bb-43f9-f82e-b1bdc2a6c086", "388 ElectronicsAndHistoROMDefective", "This diagnostic is set if the data memory (integrated or changeable module) or components of the electronic board cannot be accessed.")
                 ),
                 new EnumListItem
                 (
-                17,
+                18,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_LastParaDownloadNotSuccessful_1_go,
                 new LocalizedString("DeviceModelResources", "410DataTransferFailed", "c73423ae-1815-e683-84cc-b6c9e679a285", "410 DataTransferFailed", "Last parameter download ended up with errors")
                 ),
                 new EnumListItem
                 (
-                18,
+                19,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ParaDownloadProcessing_1_go,
                 new LocalizedString("DeviceModelResources", "412ProcessingDownload", "79d6fe43-e9be-b27a-93c4-a370e5a1b336", "412 ProcessingDownload", "The download data set is processed in the device. The device can not provide valid measured values while  this diagnose is active. Cyclic services are still active but deliver the last valid value. Acyclic accesses to device are blocked")
                 ),
                 new EnumListItem
                 (
-                19,
+                20,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_DeviceConfigurationLocked_1_go,
                 new LocalizedString("DeviceModelResources", "420HART_DeviceConfigurationLocked", "0e94a888-20fd-47e4-d519-cd2c5cfbe6e8", "420 HART_DeviceConfigurationLocked", "no description available")
                 ),
                 new EnumListItem
                 (
-                20,
+                21,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_LoopCurrentFixed_1_go,
                 new LocalizedString("DeviceModelResources", "421HART_LoopCurrentFix", "4ba2e950-c55d-efb4-72b6-83c89899b8f3", "421 HART_LoopCurrentFix", "no description available")
                 ),
                 new EnumListItem
                 (
-                21,
+                22,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_Trim_1_go,
                 new LocalizedString("DeviceModelResources", "431TrimXRequired", "065a9ff1-444b-783e-acad-d0d617e9e6bd", "431 TrimXRequired", "Trim required")
                 ),
                 new EnumListItem
                 (
-                22,
+                23,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_Linearization_1_go,
                 new LocalizedString("DeviceModelResources", "435LinearizationFaulty", "889fb853-d4c0-0e31-2358-4a6b65264234", "435 LinearizationFaulty", "STD 150")
                 ),
                 new EnumListItem
                 (
-                23,
+                24,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ConfigurationSetIncompatibleToPresentSWVersion_1_go,
                 new LocalizedString("DeviceModelResources", "437ConfigurationIncompatible", "69a0ad08-975a-c579-5ea3-808cb45c06cb", "437 ConfigurationIncompatible", "Configuration Set (parameter values) is not compatible with the present software version. This can happen after software up/downgarde or change of mainboard.")
                 ),
                 new EnumListItem
                 (
-                24,
+                25,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_LastParaDownloadWithWarnings_1_go,
                 new LocalizedString("DeviceModelResources", "438DatasetDifferent", "d0137109-cdd2-dc8b-90cf-97b7aba7aa96", "438 DatasetDifferent", "Last parameter download ended up with warnings (parameters not avaiable)")
                 ),
                 new EnumListItem
                 (
-                25,
+                26,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_RangeCurrentOut_1_go,
                 new LocalizedString("DeviceModelResources", "441CurrentOutputXSaturated_1", "72d60c3a-71af-d5c7-97be-bfa5f2a37f09", "441 CurrentOutputXSaturated_1", "Current output out of range")
                 ),
                 new EnumListItem
                 (
-                26,
+                27,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SimulationFailsafe_1_go,
                 new LocalizedString("DeviceModelResources", "484FailureModeSimulationActive", "d13142b3-c5c6-e180-876a-a8beecd78e93", "484 FailureModeSimulationActive", "no description available")
                 ),
                 new EnumListItem
                 (
-                27,
+                28,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SimulationValue_1_go,
                 new LocalizedString("DeviceModelResources", "485ProcessVariableSimulationActive", "d63671cb-07a0-ceb9-a0a2-99d6f6aba849", "485 ProcessVariableSimulationActive", "STD 150")
                 ),
                 new EnumListItem
                 (
-                28,
+                29,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SimulationCurrentOutput_1_go,
                 new LocalizedString("DeviceModelResources", "491CurrentOutputXSimulationActive", "d84284d1-6420-2be2-0006-41129bae98c3", "491 CurrentOutputXSimulationActive", "STD 150")
                 ),
                 new EnumListItem
                 (
-                29,
+                30,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ProcessAlertPressure_1_go,
                 new LocalizedString("DeviceModelResources", "500XProcessAlertPressure", "8ee0fc23-bab1-c6ba-6292-aa9edacdce9d", "500 XProcessAlertPressure", "no description available")
                 ),
                 new EnumListItem
                 (
-                30,
+                31,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ProcessAlertScaledVariable_1_go,
                 new LocalizedString("DeviceModelResources", "501XProcessAlertScaledVariable", "d8163bcb-4c13-2720-ecf1-ef00e1c5985b", "501 XProcessAlertScaledVariable", "no description available")
                 ),
                 new EnumListItem
                 (
-                31,
+                32,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ProcessAlertTemperature_1_go,
                 new LocalizedString("DeviceModelResources", "502XProcessAlertTemperature", "0b2d70d2-752b-8d74-77c8-c98aa0bab27c", "502 XProcessAlertTemperature", "no description available")
                 ),
                 new EnumListItem
                 (
-                32,
+                33,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorZeroCalibration_1_go,
                 new LocalizedString("DeviceModelResources", "503SensorZeroCalibration", "f8d5fd60-ed74-b3a5-9888-66c0c2bcc3a8", "503 SensorZeroCalibration", "no description available")
                 ),
                 new EnumListItem
                 (
-                33,
+                34,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_PowerLow_1_go,
                 new LocalizedString("DeviceModelResources", "801SupplyVoltageTooLow", "95ea96fb-6f3f-9236-f23d-405758214801", "801 SupplyVoltageTooLow", "STD 150")
                 ),
                 new EnumListItem
                 (
-                34,
+                35,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_PowerHigh_1_go,
                 new LocalizedString("DeviceModelResources", "802SupplyVoltageTooHigh", "4ce1fd68-5e5c-6942-1922-325179341a30", "802 SupplyVoltageTooHigh", "STD 150")
                 ),
                 new EnumListItem
                 (
-                35,
+                36,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ReadBackCurrentIsWrongAlarm_1_go,
                 new LocalizedString("DeviceModelResources", "805LoopCurrentXFaulty", "a42b55b6-e18e-c684-a7ce-a887e6b47897", "805 LoopCurrentXFaulty", "no description available")
                 ),
                 new EnumListItem
                 (
-                36,
+                37,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SPDStatisticPowerDiagnostic_1_go,
                 new LocalizedString("DeviceModelResources", "806XStatisticalPowerDiagnostics", "7efd4090-5720-642a-0e31-12d0383f9ea5", "806 XStatisticalPowerDiagnostics", "no description available")
                 ),
                 new EnumListItem
                 (
-                37,
+                38,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_LoopDiagnosticsInsufficientVoltage_1_go,
                 new LocalizedString("DeviceModelResources", "807LoopDiagnosticsInsufficientVoltage", "5aa3a60f-ae86-ab57-3586-84404b13f6f7", "807 LoopDiagnosticsInsufficientVoltage", "no description available")
                 ),
                 new EnumListItem
                 (
-                38,
+                39,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ProcessTemperature_1_go,
                 new LocalizedString("DeviceModelResources", "822SensorTemperatureOutOfRange", "df362dac-f6bd-d376-8ca5-8bd8edb3c77a", "822 SensorTemperatureOutOfRange", "STD 150")
                 ),
                 new EnumListItem
                 (
-                39,
+                40,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_ElectronicTemperatureOutOfRange_1_go,
                 new LocalizedString("DeviceModelResources", "825ElectronicTemperature", "d53373c6-0230-3504-f1f8-12d0ebb9b44c", "825 ElectronicTemperature", "no description available")
                 ),
                 new EnumListItem
                 (
-                40,
+                41,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_SensorRange_1_go,
                 new LocalizedString("DeviceModelResources", "841OperatingRange", "d75983fc-813e-6e4d-1e50-380665565029", "841 OperatingRange", "STD 150")
                 ),
                 new EnumListItem
                 (
-                41,
+                42,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_NonPrimaryVariableOutOfLimit_1_go,
                 new LocalizedString("DeviceModelResources", "846HART_NonPrimaryVariableOutOfLimit", "1a5f8e1a-8189-814f-52e8-01e542220eec", "846 HART_NonPrimaryVariableOutOfLimit", "no description available")
                 ),
                 new EnumListItem
                 (
-                42,
+                43,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_PrimaryVariableOutOfLimit_1_go,
                 new LocalizedString("DeviceModelResources", "847HART_PrimaryVariableOutOfLimit", "3379af6f-380a-08fc-b407-1e293326c1f5", "847 HART_PrimaryVariableOutOfLimit", "no description available")
                 ),
                 new EnumListItem
                 (
-                43,
+                44,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HART_DeviceVariableAlert_1_go,
                 new LocalizedString("DeviceModelResources", "848HART_DeviceVariableAlert", "9cfaebb4-fc29-819c-45a6-85b4e8849b66", "848 HART_DeviceVariableAlert", "no description available")
                 ),
                 new EnumListItem
                 (
-                44,
+                45,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_HighSignalNoiseDetection_1_go,
                 new LocalizedString("DeviceModelResources", "900XHighSignalNoiseDetected", "cc3659b0-441f-5499-4c96-96cae08a825b", "900 XHighSignalNoiseDetected", "no description available")
                 ),
                 new EnumListItem
                 (
-                45,
+                46,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_LowSignalNoiseDetection_1_go,
                 new LocalizedString("DeviceModelResources", "901XLowSignalNoiseDetected", "ea4150be-4cc4-cd74-49c2-b3c8a0689c92", "901 XLowSignalNoiseDetected", "no description available")
                 ),
                 new EnumListItem
                 (
-                46,
+                47,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_MinSignalNoiseDetection_1_go,
                 new LocalizedString("DeviceModelResources", "902XMinSignalNoiseDetected", "de2f50be-4cc4-cd74-49c2-b3c8a0689c94", "902 XMinSignalNoiseDetected", "no description available")
                 ),
                 new EnumListItem
                 (
-                47,
+                48,
                 (uint)DiagCodeSimulation_ENUM32_List.NotCategorized_OutOfRangeSignalDetection_1_go,
                 new LocalizedString("DeviceModelResources", "906XOutOfRangeSignalDetected", "e00850cf-250e-5007-e468-9fa4eba88565", "906 XOutOfRangeSignalDetected", "no description available")
                 )

@@ -1,6 +1,7 @@
 using System.IO;
 using Example;
 using Xunit;
+using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
@@ -34,6 +35,16 @@ namespace DeviceModel.Tests
 
             Assert.Contains("refused: STD_LanguagesSupported_1: the bits 0x1000 are not entries of the list", output.ToString());
             Assert.Contains("Languages supported = 2", output.ToString());
+        }
+
+        [Fact]
+        public void EachItemOfTheDiagnosticSimulationListIsFoundByItsOwnIndex()
+        {
+            var p = ((OfflineDeviceModelDataset)frame.OfflineDataset).Parameters;
+
+            Assert.Equal("Off", p.SPV_SimulateDiagCode_1.GetItemDescription(0).ToString());
+            Assert.Equal("062 SensorConnectionFaulty", p.SPV_SimulateDiagCode_1.GetItemDescription(1).ToString());
+            Assert.Equal("906 XOutOfRangeSignalDetected", p.SPV_SimulateDiagCode_1.GetItemDescription(48).ToString());
         }
     }
 }
